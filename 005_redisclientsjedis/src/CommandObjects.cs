@@ -1,0 +1,69 @@
+using System;
+using IKVM.Runtime;
+using java.lang;
+using redis.clients.jedis.annots;
+using redis.clients.jedis.args;
+using redis.clients.jedis.commands;
+using redis.clients.jedis.commands.unified.cluster;
+using redis.clients.jedis.commands.unified.pipeline.cluster;
+using redis.clients.jedis.executors;
+using redis.clients.jedis.json;
+using redis.clients.jedis.json.commands;
+using redis.clients.jedis.json.path;
+using redis.clients.jedis.masterreplicas;
+using redis.clients.jedis.modules.bloom;
+using redis.clients.jedis.modules.cuckoo;
+using redis.clients.jedis.modules.graph;
+using redis.clients.jedis.modules.json;
+using redis.clients.jedis.modules.search;
+using redis.clients.jedis.modules.timeseries;
+using redis.clients.jedis.params_Renamed;
+using redis.clients.jedis.providers;
+using redis.clients.jedis.resps;
+using redis.clients.jedis.search;
+using redis.clients.jedis.search.aggr;
+using redis.clients.jedis.search.schemafields;
+using redis.clients.jedis.timeseries;
+using redis.clients.jedis.util;
+
+namespace redis.clients.jedis
+{
+	public partial class CommandObjects : java.lang.Object
+	{
+
+
+		/// <summary>
+		/// Adapts a java.util.function.Consumer so each map entry passed to it is handed, with the
+		/// captured argument list, to CommandObjects.lw.
+		/// </summary>
+		[System.Runtime.CompilerServices.SpecialName]
+		private sealed class fx : java.util.function.Consumer
+		{
+			/// <summary>
+			/// Every accept call writes into this same argument list, so entries land in the order
+			/// the map is iterated.
+			/// </summary>
+			private readonly CommandArguments bms;
+			
+			internal fx(CommandArguments bms)
+			{
+				this.bms = bms;
+			}
+			
+			[IKVM.Attributes.HideFromJava]
+			public void accept(object a)
+			{
+				// The cast throws InvalidCastException if the item is not a java.util.Map.Entry,
+				// so feed only entry sets here.
+				CommandObjects.lw(bms, (java.util.Map.Entry) a);
+			}
+			
+			[System.Runtime.CompilerServices.SpecialName]
+			public java.util.function.Consumer andThen(java.util.function.Consumer a)
+			{
+				// Chains this consumer with the given one through the interface's default andThen.
+				return java.util.function.Consumer.__n371e0bbe69d3da72c8a9571a(this, a);
+			}
+		}
+	}
+}
