@@ -1,7 +1,7 @@
 // Stand-in for java.lang.Object: the plain base class of every converted Java class.
 namespace java.lang
 {
-	public class Object
+	public partial class Object
 	{
 	}
 }
