@@ -7,7 +7,7 @@ namespace com.mysql.cj.x.protobuf
     using global::java.lang;
     using global::java.util;
 
-    public sealed partial class MysqlxExpr : Object
+    public sealed partial class MysqlxExpr : global::java.lang.Object
     {
         public sealed partial class Array : GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxExpr.ArrayOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
         {
@@ -100,7 +100,7 @@ namespace com.mysql.cj.x.protobuf
                         this.ensureValueIsMutable();
                         // The index must lie within 0 to count minus one; set replaces and never
                         // grows the list.
-                        this.value_.set(index, (Object)value);
+                        this.value_.set(index, (object)value);
                         // onChanged lets a parent builder holding this one learn that its nested
                         // value changed.
                         this.onChanged();
@@ -118,7 +118,7 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.set(index, (Object)builderForValue.build());
+                        this.value_.set(index, (object)builderForValue.build());
                         this.onChanged();
                     }
                     else
@@ -142,7 +142,7 @@ namespace com.mysql.cj.x.protobuf
                             throw new NullPointerException();
                         }
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (Object)value);
+                        this.value_.add(index, (object)value);
                         this.onChanged();
                     }
                     else
@@ -159,7 +159,7 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add((Object)builderForValue.build());
+                        this.value_.add((object)builderForValue.build());
                         this.onChanged();
                     }
                     else
@@ -177,7 +177,7 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (Object)builderForValue.build());
+                        this.value_.add(index, (object)builderForValue.build());
                         this.onChanged();
                     }
                     else

@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 
 namespace com.mysql.cj.x.protobuf
 {
-    public sealed partial class MysqlxExpr : object
+    public sealed partial class MysqlxExpr : java.lang.Object
     {
         public sealed partial class DocumentPathItem : GeneratedMessageV3, DocumentPathItemOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
         {
@@ -109,7 +109,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (extensionRegistry == null)
                     {
-                        throw new NullPointerException();
+                        throw new global::java.lang.NullPointerException();
                     }
                     try
                     {
@@ -263,7 +263,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (value == null)
                     {
-                        throw new NullPointerException();
+                        throw new global::java.lang.NullPointerException();
                     }
                     bitField0_ |= 1;
                     type_ = value.getNumber();
@@ -374,7 +374,7 @@ namespace com.mysql.cj.x.protobuf
                     return MysqlxExpr.cgq();
                 }
 
-                protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+                protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
                     return MysqlxExpr.cgr().ensureFieldAccessorsInitialized((global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, (global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
                 }
@@ -395,11 +395,11 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 // A stored number that valueOf does not recognize is reported as the fallback
-                // member cid rather than null.
+                // member MEMBER rather than null.
                 public MysqlxExpr.DocumentPathItem.Type getType()
                 {
                     MysqlxExpr.DocumentPathItem.Type type = MysqlxExpr.DocumentPathItem.Type.valueOf(type_);
-                    return type != null ? type : MysqlxExpr.DocumentPathItem.Type.cid;
+                    return type != null ? type : MysqlxExpr.DocumentPathItem.Type.MEMBER;
                 }
 
                 public MysqlxExpr.DocumentPathItem.Builder clearType()
@@ -451,7 +451,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (value == null)
                     {
-                        throw new NullPointerException();
+                        throw new global::java.lang.NullPointerException();
                     }
                     bitField0_ |= 2;
                     value_ = value;
@@ -475,7 +475,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (value == null)
                     {
-                        throw new NullPointerException();
+                        throw new global::java.lang.NullPointerException();
                     }
                     bitField0_ |= 2;
                     value_ = value;

@@ -1,5 +1,5 @@
 namespace com.mysql.cj.x.protobuf {
-	public sealed partial class MysqlxExpr : global::System.Object {
+	public sealed partial class MysqlxExpr : global::java.lang.Object {
 		public sealed partial class DocumentPathItem : global::com.google.protobuf.GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItemOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
 			public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItemOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
 				/// <summary>
@@ -356,7 +356,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.Runtime.CompilerServices.SpecialName]
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Object;Lcom/google/protobuf/Internal$EnumLiteMap<Lcom/mysql/cj/x/protobuf/MysqlxExpr$DocumentPathItem$Type;>;")]
 				[global::IKVM.Attributes.EnclosingMethodAttribute(null, null, null)]
-				internal sealed class fw : global::System.Object, global::com.google.protobuf.Internal.EnumLiteMap {
+				internal sealed class fw : global::java.lang.Object, global::com.google.protobuf.Internal.EnumLiteMap {
 					[global::IKVM.Attributes.LineNumberTableAttribute(3348)]
 					public global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type findValueByNumber(global::System.Int32 number)
 					{
@@ -371,7 +371,7 @@ namespace com.mysql.cj.x.protobuf {
 					
 					[global::IKVM.Attributes.LineNumberTableAttribute(3346)]
 					[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-					public global::com.google.protobuf.Internal.EnumLite findValueByNumber(global::System.Int32 number)
+					global::com.google.protobuf.Internal.EnumLite global::com.google.protobuf.Internal.EnumLiteMap.findValueByNumber(global::System.Int32 number)
 					{
 						return
 							findValueByNumber(number);

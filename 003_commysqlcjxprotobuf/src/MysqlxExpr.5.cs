@@ -214,7 +214,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgw();
+				return MysqlxExpr.getExprDescriptor();
 			}
 
 			/// <summary>
@@ -251,7 +251,7 @@ namespace com.mysql.cj.x.protobuf
 
 			protected internal override FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgx().ensureFieldAccessorsInitialized(ClassLiteral<Expr>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getExprFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Expr>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			/// <summary>
@@ -261,7 +261,7 @@ namespace com.mysql.cj.x.protobuf
 			public Type getType()
 			{
 				Type type = Type.valueOf(type_);
-				return (type != null) ? type : MysqlxExpr.Expr.Type.cja;
+				return (type != null) ? type : MysqlxExpr.Expr.Type.IDENT;
 			}
 
 			public ColumnIdentifierOrBuilder getIdentifierOrBuilder()
@@ -424,72 +424,72 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Expr parseFrom(ByteBuffer data)
 			{
-				return (Expr)cik.parseFrom(data);
+				return (Expr)parserInstance.parseFrom(data);
 			}
 
 			public static Expr parseFrom(ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)cik.parseFrom(data, extensionRegistry);
+				return (Expr)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Expr parseFrom(ByteString data)
 			{
-				return (Expr)cik.parseFrom(data);
+				return (Expr)parserInstance.parseFrom(data);
 			}
 
 			public static Expr parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)cik.parseFrom(data, extensionRegistry);
+				return (Expr)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Expr parseFrom(byte[] data)
 			{
-				return (Expr)cik.parseFrom(data);
+				return (Expr)parserInstance.parseFrom(data);
 			}
 
 			public static Expr parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)cik.parseFrom(data, extensionRegistry);
+				return (Expr)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Expr parseFrom(InputStream input)
 			{
-				return (Expr)GeneratedMessageV3.parseWithIOException(cik, input);
+				return (Expr)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Expr parseFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)GeneratedMessageV3.parseWithIOException(cik, input, extensionRegistry);
+				return (Expr)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Expr parseDelimitedFrom(InputStream input)
 			{
-				return (Expr)GeneratedMessageV3.parseDelimitedWithIOException(cik, input);
+				return (Expr)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 			}
 
 			public static Expr parseDelimitedFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)GeneratedMessageV3.parseDelimitedWithIOException(cik, input, extensionRegistry);
+				return (Expr)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Expr parseFrom(CodedInputStream input)
 			{
-				return (Expr)GeneratedMessageV3.parseWithIOException(cik, input);
+				return (Expr)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Expr parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Expr)GeneratedMessageV3.parseWithIOException(cik, input, extensionRegistry);
+				return (Expr)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Parser parser()
 			{
-				return cik;
+				return parserInstance;
 			}
 
 			public override Parser getParserForType()
 			{
-				return cik;
+				return parserInstance;
 			}
 
 			/// <summary>
@@ -499,7 +499,7 @@ namespace com.mysql.cj.x.protobuf
 			static Expr()
 			{
 				DEFAULT_INSTANCE = new Expr();
-				cik = new fx();
+				parserInstance = new fx();
 			}
 
 			Message MessageOrBuilder.getDefaultInstanceForType()

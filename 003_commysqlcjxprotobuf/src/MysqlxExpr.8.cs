@@ -56,7 +56,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 						// per occurrence, appended in stream order.
 						case 18:
 						{
-							Expr expr = (Expr)input.readMessage(Expr.cik, extensionRegistry);
+							Expr expr = (Expr)input.readMessage(Expr.parserInstance, extensionRegistry);
 							if (paramBuilder_ == null)
 							{
 								ensureParamIsMutable();
@@ -387,7 +387,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				return MysqlxExpr.cgy();
 			}
 
-			protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxExpr.cgz().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
 			}
@@ -641,7 +641,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			/// </summary>
 			public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				Builder builder = Operator.newBuilder();
+				Operator.Builder builder = Operator.newBuilder();
 				try
 				{
 					builder.mergeFrom(input, extensionRegistry);

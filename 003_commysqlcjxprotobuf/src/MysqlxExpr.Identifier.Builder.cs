@@ -257,7 +257,7 @@ return MysqlxExpr.getIdentifierDescriptor();
 {
 170, 39, 111, 39
 })]
-protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 {
 return MysqlxExpr.getIdentifierFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Identifier>.Value, ClassLiteral<Identifier.Builder>.Value);
 }

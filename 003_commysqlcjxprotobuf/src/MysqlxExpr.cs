@@ -9,7 +9,7 @@ using java.util;
 
 namespace com.mysql.cj.x.protobuf;
 
-public sealed partial class MysqlxExpr : object
+public sealed partial class MysqlxExpr : java.lang.Object
 {
 	public sealed partial class Array : GeneratedMessageV3, ArrayOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 	{
@@ -474,7 +474,7 @@ public sealed partial class MysqlxExpr : object
 							// embedded Expr; each occurrence appends one element, so repeated
 							// values accumulate in wire order.
 							case 10:
-								Expr expr = (Expr)input.readMessage(Expr.cik, extensionRegistry);
+								Expr expr = (Expr)input.readMessage(Expr.parserInstance, extensionRegistry);
 								if (valueBuilder_ == null)
 								{
 									ensureValueIsMutable();
