@@ -10,5 +10,11 @@ internal static class Program
 		// Part 004: the string preparation profile.
 		var stringPrep = new org.postgresql.shaded.com.ongres.stringprep.StringPrep();
 		Console.WriteLine("StringPrep created: " + stringPrep.GetType().FullName);
+
+		// Part 006: two messages of different arities sent to the console sender.
+		var console = new host.ConsoleSender();
+		var admins = new me.ralrinia.luckperms.common.model.Group("admins");
+		me.ralrinia.luckperms.common.locale.Message.ERF.send(console, "perm.node");
+		me.ralrinia.luckperms.common.locale.Message.ERE.send(console, admins, "perm.node", net.luckperms.api.context.ContextSet.of("server", "lobby"));
 	}
 }

@@ -735,6 +735,9 @@ namespace me.ralrinia.luckperms.common.locale {
 				// different template, so the accessor chosen decides the text.
 				return me.ralrinia.luckperms.common.locale.Message.ul.edl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
+			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
+				Message.Args3.bwh(this, a, b, c, d);
+			}
 		}
 	}
 }
