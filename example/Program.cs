@@ -16,5 +16,22 @@ internal static class Program
 		var admins = new me.ralrinia.luckperms.common.model.Group("admins");
 		me.ralrinia.luckperms.common.locale.Message.ERF.send(console, "perm.node");
 		me.ralrinia.luckperms.common.locale.Message.ERE.send(console, admins, "perm.node", net.luckperms.api.context.ContextSet.of("server", "lobby"));
+
+		// Part 003: a query through the JDBC driver, its rows read through ResultSetImpl.
+		try
+		{
+			using (var conn = jdbc.DriverConnection.open())
+			{
+				java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT 1 AS n, 'one' AS word UNION ALL SELECT 2, 'two'");
+				while (rs.next())
+				{
+					Console.WriteLine("Row: " + rs.getInt("n") + " " + rs.getString("word"));
+				}
+			}
+		}
+		catch (java.sql.SQLException e)
+		{
+			Console.WriteLine("No database (" + e.getMessage() + "): set BACKEND_DB to reach a MariaDB server.");
+		}
 	}
 }

@@ -21,8 +21,8 @@ namespace java.sql
 		int getQueryTimeout();
 		void setQueryTimeout(int seconds);
 		void cancel() => throw new SQLFeatureNotSupportedException();
-		java.sql.SQLWarning getWarnings();
-		void clearWarnings();
+		java.sql.SQLWarning getWarnings() => throw new SQLFeatureNotSupportedException();
+		void clearWarnings() => throw new SQLFeatureNotSupportedException();
 		void setCursorName(string name) => throw new SQLFeatureNotSupportedException();
 		bool execute(string sql);
 		java.sql.ResultSet getResultSet();

@@ -1,0 +1,174 @@
+// Stand-in for the JDBC driver's callable statement: {call name(?, ...)} with IN and OUT parameters, over DriverConnection.
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using com.mysql.cj.jdbc.result;
+using com.mysql.cj.protocol.a.result;
+
+namespace jdbc
+{
+	/// <summary>
+	/// Calls a stored procedure. Parameter n passes through the session variable @_jdbc_pn: the
+	/// bound values are set into the variables, the procedure is called with them, and after the
+	/// call the variables are read back as a one-row result, where OUT values are read.
+	/// </summary>
+	public class DriverCallableStatement : DriverPreparedStatement, java.sql.CallableStatement
+	{
+		private static readonly Regex CallSyntax = new Regex(@"^\s*\{?\s*call\s+([^\s(}]+)\s*(?:\((.*)\))?\s*\}?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+		private readonly string procedureName;
+		private readonly int parameterCount;
+		private readonly string callSql;
+		private readonly SortedSet<int> outParameters = new SortedSet<int>();
+		private List<string> parameterNames;
+		private ResultSetImpl outValues;
+
+		internal DriverCallableStatement(DriverConnection connection, string sql) : base(connection, sql, java.sql.ResultSet.TYPE_FORWARD_ONLY, java.sql.ResultSet.CONCUR_READ_ONLY)
+		{
+			Match match = CallSyntax.Match(sql);
+			if (!match.Success)
+			{
+				throw new java.sql.SQLException("Not a stored procedure call: " + sql, "42000");
+			}
+			procedureName = match.Groups[1].Value;
+			int n = 0;
+			string arguments = Regex.Replace(match.Groups[2].Value, @"\?", m => "@_jdbc_p" + (++n));
+			parameterCount = n;
+			callSql = "CALL " + procedureName + "(" + arguments + ")";
+		}
+
+		/// <summary>Sets the variables, calls the procedure, then reads the variables back.</summary>
+		public override bool execute()
+		{
+			List<object> values = boundParametersOrNull();
+			List<string> assignments = new List<string>();
+			for (int i = 1; i <= parameterCount; i++)
+			{
+				assignments.Add("@_jdbc_p" + i + " = ?");
+			}
+			if (parameterCount > 0)
+			{
+				connection.execute("SET " + string.Join(", ", assignments), values, 0, getQueryTimeout(), out _, out _, out _);
+			}
+			bool hasResult = run(callSql, new List<object>());
+			outValues = null;
+			if (outParameters.Count > 0)
+			{
+				List<string> variables = new List<string>();
+				for (int i = 1; i <= parameterCount; i++)
+				{
+					variables.Add("@_jdbc_p" + i);
+				}
+				NativeResultset tbl = connection.execute("SELECT " + string.Join(", ", variables), new List<object>(), 0, getQueryTimeout(), out _, out _, out _);
+				outValues = new ResultSetImpl(tbl, connection, this, java.sql.ResultSet.TYPE_FORWARD_ONLY, java.sql.ResultSet.CONCUR_READ_ONLY);
+				outValues.next();
+			}
+			return hasResult;
+		}
+
+		public virtual void registerOutParameter(int parameterIndex, int sqlType)
+		{
+			checkClosed();
+			if (parameterIndex < 1 || parameterIndex > parameterCount)
+			{
+				throw new java.sql.SQLException("Parameter index of " + parameterIndex + " is out of range (1, " + parameterCount + ").", "S1009");
+			}
+			outParameters.Add(parameterIndex);
+		}
+
+		public virtual void registerOutParameter(string parameterName, int sqlType) => registerOutParameter(indexOf(parameterName), sqlType);
+
+		public virtual bool wasNull() => outValue().wasNull();
+
+		public virtual string getString(int parameterIndex) => outValue(parameterIndex).getString(parameterIndex);
+
+		public virtual int getInt(int parameterIndex) => outValue(parameterIndex).getInt(parameterIndex);
+
+		public virtual long getLong(int parameterIndex) => outValue(parameterIndex).getLong(parameterIndex);
+
+		public virtual double getDouble(int parameterIndex) => outValue(parameterIndex).getDouble(parameterIndex);
+
+		public virtual java.math.BigDecimal getBigDecimal(int parameterIndex) => outValue(parameterIndex).getBigDecimal(parameterIndex);
+
+		public virtual java.sql.Timestamp getTimestamp(int parameterIndex) => outValue(parameterIndex).getTimestamp(parameterIndex);
+
+		public virtual object getObject(int parameterIndex) => outValue(parameterIndex).getObject(parameterIndex);
+
+		public virtual string getString(string parameterName) => getString(indexOf(parameterName));
+
+		public virtual int getInt(string parameterName) => getInt(indexOf(parameterName));
+
+		public virtual long getLong(string parameterName) => getLong(indexOf(parameterName));
+
+		public virtual double getDouble(string parameterName) => getDouble(indexOf(parameterName));
+
+		public virtual java.math.BigDecimal getBigDecimal(string parameterName) => getBigDecimal(indexOf(parameterName));
+
+		public virtual java.sql.Timestamp getTimestamp(string parameterName) => getTimestamp(indexOf(parameterName));
+
+		public virtual object getObject(string parameterName) => getObject(indexOf(parameterName));
+
+		public virtual void setNull(string parameterName, int sqlType) => set(indexOf(parameterName), null);
+
+		public virtual void setInt(string parameterName, int x) => set(indexOf(parameterName), x);
+
+		public virtual void setLong(string parameterName, long x) => set(indexOf(parameterName), x);
+
+		public virtual void setString(string parameterName, string x) => set(indexOf(parameterName), x);
+
+		public virtual void setObject(string parameterName, object x) => set(indexOf(parameterName), x);
+
+		/// <summary>The bound values by index, null for a parameter bound to nothing (an OUT parameter).</summary>
+		private List<object> boundParametersOrNull()
+		{
+			List<object> values = new List<object>();
+			for (int i = 1; i <= parameterCount; i++)
+			{
+				values.Add(null);
+			}
+			foreach (KeyValuePair<int, object> parameter in boundValues())
+			{
+				if (parameter.Key > parameterCount)
+				{
+					throw new java.sql.SQLException("Parameter index of " + parameter.Key + " is out of range (1, " + parameterCount + ").", "S1009");
+				}
+				values[parameter.Key - 1] = parameter.Value;
+			}
+			return values;
+		}
+
+		private ResultSetImpl outValue()
+		{
+			if (outValues == null)
+			{
+				throw new java.sql.SQLException("No output parameters returned by procedure.", "S1000");
+			}
+			return outValues;
+		}
+
+		private ResultSetImpl outValue(int parameterIndex)
+		{
+			if (!outParameters.Contains(parameterIndex))
+			{
+				throw new java.sql.SQLException("Parameter " + parameterIndex + " is not registered as an output parameter.", "S1009");
+			}
+			return outValue();
+		}
+
+		/// <summary>The position of a named parameter in the procedure's declaration, from the server's catalog.</summary>
+		private int indexOf(string parameterName)
+		{
+			if (parameterNames == null)
+			{
+				string name = procedureName.Substring(procedureName.LastIndexOf('.') + 1).Trim('`');
+				NativeResultset tbl = connection.execute("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = ? AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", new List<object> { name }, 0, getQueryTimeout(), out _, out _, out _);
+				parameterNames = tbl.rows.ConvertAll(row => (string)row[0]);
+			}
+			int index = parameterNames.FindIndex(n => string.Equals(n, parameterName.TrimStart('@'), System.StringComparison.OrdinalIgnoreCase));
+			if (index < 0)
+			{
+				throw new java.sql.SQLException("No parameter named '" + parameterName + "'", "S1009");
+			}
+			return index + 1;
+		}
+	}
+}
