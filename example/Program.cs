@@ -17,10 +17,11 @@ internal static class Program
 		me.ralrinia.luckperms.common.locale.Message.ERF.send(console, "perm.node");
 		me.ralrinia.luckperms.common.locale.Message.ERE.send(console, admins, "perm.node", net.luckperms.api.context.ContextSet.of("server", "lobby"));
 
-		// Part 003: a query through the JDBC driver, its rows read through ResultSetImpl.
+		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
+		// rows read through the result-set proxy over ResultSetImpl.
 		try
 		{
-			using (var conn = jdbc.DriverConnection.open())
+			using (var conn = new com.meltalor.hikari.pool.ProxyConnection(jdbc.DriverConnection.open()))
 			{
 				java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT 1 AS n, 'one' AS word UNION ALL SELECT 2, 'two'");
 				while (rs.next())
