@@ -10,7 +10,7 @@ namespace net.bytebuddy.description.field
 		"net.bytebuddy.matcher.FilterableList"
 	})]
 	[global::IKVM.Attributes.Signature("<T::Lnet/bytebuddy/description/field/FieldDescription;>Ljava/lang/Object;Lnet/bytebuddy/matcher/FilterableList<TT;Lnet/bytebuddy/description/field/FieldList<TT;>;>;")]
-	public interface FieldList : global::net.bytebuddy.matcher.FilterableList, global::java.util.List, global::java.util.Collection, global::java.lang.Iterable {
+	public partial interface FieldList : global::net.bytebuddy.matcher.FilterableList, global::java.util.List, global::java.util.Collection, global::java.lang.Iterable {
 		[global::IKVM.Attributes.Signature("()Lnet/bytebuddy/description/field/FieldList<Lnet/bytebuddy/description/field/FieldDescription$InDefinedShape;>;")]
 		global::net.bytebuddy.description.field.FieldList asDefined();
 		
@@ -29,6 +29,13 @@ namespace net.bytebuddy.description.field
 				// The given list is handed straight to the new list, so later changes to it may
 				// show through.
 				return new global::net.bytebuddy.description.field.FieldList.Explicit(values);
+			}
+			
+			// The base list asks for its derived lists through this untyped bridge, which routes
+			// them to wrap.
+			protected internal override global::net.bytebuddy.matcher.FilterableList wrapFilterable(global::java.util.List values)
+			{
+				return wrap(values);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(56)]

@@ -24,7 +24,7 @@ namespace net.bytebuddy.description.type
 	/// </summary>
 	[Implements(new string[]{"net.bytebuddy.matcher.FilterableList"})]
 	[Signature("<T::Lnet/bytebuddy/description/type/RecordComponentDescription;>Ljava/lang/Object;Lnet/bytebuddy/matcher/FilterableList<TT;Lnet/bytebuddy/description/type/RecordComponentList<TT;>;>;")]
-	public interface RecordComponentList : FilterableList, List, Collection, Iterable
+	public partial interface RecordComponentList : FilterableList, List, Collection, Iterable
 	{
 		// Returns the generic types of the components, in list order.
 		TypeList.Generic asTypeList();
@@ -260,7 +260,7 @@ namespace net.bytebuddy.description.type
 			[LineNumberTable(62)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[Modifiers(Modifiers.Protected | Modifiers.Synthetic | Modifiers.Bridge)]
-			protected internal virtual FilterableList wrapFilterable(List l)
+			protected internal override FilterableList wrapFilterable(List l)
 			{
 				return this.wrap(l);
 			}
