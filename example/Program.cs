@@ -24,5 +24,22 @@ internal static class Program
 		var fieldList = new net.bytebuddy.description.field.FieldList.Explicit(fields);
 		Console.WriteLine("Fields named count: " + fieldList.filter(new net.bytebuddy.matcher.NameMatcher("count")));
 		Console.WriteLine("Field tokens: " + fieldList.asTokenList(new net.bytebuddy.matcher.NameMatcher("none")));
+
+		// Part 003: a query through the JDBC driver, its rows read through ResultSetImpl.
+		try
+		{
+			using (var conn = jdbc.DriverConnection.open())
+			{
+				java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT 1 AS n, 'one' AS word UNION ALL SELECT 2, 'two'");
+				while (rs.next())
+				{
+					Console.WriteLine("Row: " + rs.getInt("n") + " " + rs.getString("word"));
+				}
+			}
+		}
+		catch (java.sql.SQLException e)
+		{
+			Console.WriteLine("No database (" + e.getMessage() + "): set BACKEND_DB to reach a MariaDB server.");
+		}
 	}
 }
