@@ -25,6 +25,12 @@ internal static class Program
 		Console.WriteLine("Fields named count: " + fieldList.filter(new net.bytebuddy.matcher.NameMatcher("count")));
 		Console.WriteLine("Field tokens: " + fieldList.asTokenList(new net.bytebuddy.matcher.NameMatcher("none")));
 
+		// Part 005: a two-entry map turned into a command's arguments.
+		var hash = new java.util.LinkedHashMap();
+		hash.put("name", "Ada");
+		hash.put("lang", "en");
+		Console.WriteLine("Command arguments: " + new redis.clients.jedis.CommandObjects().mapArguments(hash).getArguments());
+
 		// Part 003: a query through the JDBC driver, its rows read through ResultSetImpl.
 		try
 		{

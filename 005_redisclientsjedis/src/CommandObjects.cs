@@ -1,30 +1,6 @@
 using System;
 using IKVM.Runtime;
 using java.lang;
-using redis.clients.jedis.annots;
-using redis.clients.jedis.args;
-using redis.clients.jedis.commands;
-using redis.clients.jedis.commands.unified.cluster;
-using redis.clients.jedis.commands.unified.pipeline.cluster;
-using redis.clients.jedis.executors;
-using redis.clients.jedis.json;
-using redis.clients.jedis.json.commands;
-using redis.clients.jedis.json.path;
-using redis.clients.jedis.masterreplicas;
-using redis.clients.jedis.modules.bloom;
-using redis.clients.jedis.modules.cuckoo;
-using redis.clients.jedis.modules.graph;
-using redis.clients.jedis.modules.json;
-using redis.clients.jedis.modules.search;
-using redis.clients.jedis.modules.timeseries;
-using redis.clients.jedis.params_Renamed;
-using redis.clients.jedis.providers;
-using redis.clients.jedis.resps;
-using redis.clients.jedis.search;
-using redis.clients.jedis.search.aggr;
-using redis.clients.jedis.search.schemafields;
-using redis.clients.jedis.timeseries;
-using redis.clients.jedis.util;
 
 namespace redis.clients.jedis
 {
