@@ -58,8 +58,21 @@ public class Part003JdbcTests
 		Assert.Equal("S1009", Assert.Throws<SQLException>(() => rs.getString(3)).getSQLState());
 		Assert.Equal("S1009", Assert.Throws<SQLException>(() => rs.getInt("word")).getSQLState());
 		Assert.Equal(2, rs.findColumn("n"));
+		Assert.Null(rs.getWarnings());
 		Assert.False(rs.next());
 		Assert.Throws<SQLException>(() => rs.getInt(2));
+	}
+
+	[Fact]
+	public void ServerWarningsChainOnTheResultSet()
+	{
+		using DriverConnection conn = DriverConnection.open();
+		ResultSet rs = conn.createStatement().executeQuery("SELECT CAST('12abc' AS SIGNED) AS n");
+		Assert.True(rs.next());
+		Assert.Equal(12, rs.getInt(1));
+		Assert.Contains("12abc", rs.getWarnings().getMessage());
+		rs.clearWarnings();
+		Assert.Null(rs.getWarnings());
 	}
 
 	[Fact]

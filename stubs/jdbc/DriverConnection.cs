@@ -18,21 +18,11 @@ namespace jdbc
 		internal readonly MySqlConnection connection;
 		internal readonly MySqlConnectionStringBuilder settings;
 
-		/// <summary>Warnings the server reported for the command running now.</summary>
-		private readonly List<string> warnings = new List<string>();
-
 		/// <summary>Opens a connection; user variables are allowed, as callable statements pass their parameters through them.</summary>
 		public DriverConnection(string connectionString)
 		{
 			settings = new MySqlConnectionStringBuilder(connectionString) { AllowUserVariables = true };
 			connection = new MySqlConnection(settings.ConnectionString);
-			connection.InfoMessage += (sender, args) =>
-			{
-				foreach (MySqlError error in args.Errors)
-				{
-					warnings.Add(error.Message);
-				}
-			};
 			try
 			{
 				connection.Open();
@@ -98,12 +88,11 @@ namespace jdbc
 		/// <summary>
 		/// Runs sql with its ? parameters bound in order, reading the first result whole. Gives its
 		/// rows (null when it has none), the update count (-1 for rows), the key the server
-		/// generated (0 when none) and the warnings the server reported.
+		/// generated (0 when none) and, for rows, the warnings the server reported (SHOW WARNINGS).
 		/// </summary>
 		internal NativeResultset execute(string sql, IList<object> parameters, int maxRows, int timeout, out int updateCount, out long insertId, out List<string> reported)
 		{
 			checkClosed();
-			warnings.Clear();
 			using (MySqlCommand command = new MySqlCommand(sql, connection))
 			{
 				command.CommandTimeout = timeout;
@@ -127,7 +116,18 @@ namespace jdbc
 						updateCount = result == null ? reader.RecordsAffected : -1;
 					}
 					insertId = command.LastInsertedId;
-					reported = new List<string>(warnings);
+					reported = new List<string>();
+					if (result != null)
+					{
+						using (MySqlCommand show = new MySqlCommand("SHOW WARNINGS", connection))
+						using (MySqlDataReader reader = show.ExecuteReader())
+						{
+							while (reader.Read())
+							{
+								reported.Add(reader.GetString(2));
+							}
+						}
+					}
 					return result;
 				}
 				catch (MySqlException e)
