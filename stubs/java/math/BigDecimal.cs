@@ -1,7 +1,7 @@
 // Stand-in for java.math.BigDecimal: an exact decimal number with its scale, over System.Decimal.
 namespace java.math
 {
-	public sealed class BigDecimal : java.lang.Object, System.IComparable<BigDecimal>
+	public sealed class BigDecimal : java.lang.Object
 	{
 		private readonly decimal value;
 
@@ -16,11 +16,7 @@ namespace java.math
 
 		public int scale() => (decimal.GetBits(value)[3] >> 16) & 0xFF;
 
-		public int compareTo(BigDecimal val) => value.CompareTo(val.value);
-
-		public int CompareTo(BigDecimal other) => compareTo(other);
-
-		/// <summary>Equal when value and scale are both equal, so 2.0 and 2.00 differ (compareTo says 0).</summary>
+		/// <summary>Equal when value and scale are both equal, so 2.0 and 2.00 differ.</summary>
 		public override bool Equals(object obj) => obj is BigDecimal other && other.value == value && other.scale() == scale();
 
 		public override int GetHashCode() => value.GetHashCode() * 31 + scale();

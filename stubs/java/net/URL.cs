@@ -10,8 +10,6 @@ namespace java.net
 			this.spec = spec;
 		}
 
-		public string toExternalForm() => spec;
-
 		public override string ToString() => spec;
 	}
 }

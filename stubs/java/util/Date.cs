@@ -3,7 +3,7 @@ namespace java.util
 {
 	public class Date : java.lang.Object
 	{
-		private long fastTime;
+		private readonly long fastTime;
 
 		public Date(long date)
 		{
@@ -11,11 +11,6 @@ namespace java.util
 		}
 
 		public virtual long getTime() => fastTime;
-
-		public virtual void setTime(long time)
-		{
-			fastTime = time;
-		}
 
 		public override bool Equals(object obj) => obj is Date other && other.getTime() == getTime();
 
