@@ -31,6 +31,14 @@ internal static class Program
 		hash.put("lang", "en");
 		Console.WriteLine("Command arguments: " + new redis.clients.jedis.CommandObjects().mapArguments(hash).getArguments());
 
+		// Part 003: a small expression (the operator a + b), serialized and parsed back.
+		var ident = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Type.IDENT;
+		var sum = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setOperator(com.mysql.cj.x.protobuf.MysqlxExpr.Operator.newBuilder().setName("+")
+			.addParam(com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setVariable("a"))
+			.addParam(com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setVariable("b"))).build();
+		byte[] sumBytes = sum.toByteArray();
+		Console.WriteLine("Expr (" + sumBytes.Length + " bytes) parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxExpr.Expr.parseFrom(sumBytes));
+
 		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
 		// rows read through the result-set proxy over ResultSetImpl.
 		try

@@ -368,14 +368,6 @@ namespace com.mysql.cj.x.protobuf
                     return (GeneratedMessageV3.Builder)this.clone();
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override AbstractMessage.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-                {
-                    return (AbstractMessage.Builder)this.mergeUnknownFields(ufs);
-                }
-
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Throws(new string[] { "java.io.IOException" })]
@@ -391,103 +383,6 @@ namespace com.mysql.cj.x.protobuf
                 public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
                 {
                     return (AbstractMessage.Builder)this.mergeFrom(m);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return (AbstractMessage.Builder)this.clear();
-                }
-
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors .OneofDescriptor dod)
-                {
-                    return (AbstractMessage.Builder)this.clearOneof(dod);
-                }
-
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return (AbstractMessage.Builder)this.clone();
-                }
-
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-                {
-                    return (Message.Builder)this.mergeUnknownFields(ufs);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-                {
-                    return (Message.Builder)this.setUnknownFields(ufs);
-                }
-
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __nf55e394bae931816e175a318(Descriptors .FieldDescriptor dfd, object obj)
-                {
-                    return (Message.Builder)this.addRepeatedField(dfd, obj);
-                }
-
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __nc0dcc052ed0f15c274b07016(Descriptors .FieldDescriptor dfd, int i, object obj)
-                {
-                    return (Message.Builder)this.setRepeatedField(dfd, i, obj);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors .OneofDescriptor dod)
-                {
-                    return (Message.Builder)this.clearOneof(dod);
-                }
-
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors .FieldDescriptor dfd)
-                {
-                    return (Message.Builder)this.clearField(dfd);
-                }
-
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                public override Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors .FieldDescriptor dfd, object obj)
-                {
-                    return (Message.Builder)this.setField(dfd, obj);
-                }
-
-                [Throws(new string[] { "java.io.IOException" })]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return (Message.Builder)this.mergeFrom(cis, erl);
-                }
-
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return (Message.Builder)this.clone();
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -506,107 +401,12 @@ namespace com.mysql.cj.x.protobuf
                     return this.build();
                 }
 
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
-                {
-                    return (Message.Builder)this.mergeFrom(m);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return (Message.Builder)this.clear();
-                }
-
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [Throws(new string[] { "java.io.IOException" })]
-                public override MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return (MessageLite.Builder)this.mergeFrom(cis, erl);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                public override MessageLite.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return (MessageLite.Builder)this.clone();
-                }
-
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public MessageLite __ne4c47f9d09c996befe36e085()
-                {
-                    return this.buildPartial();
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public MessageLite __n54dadc30d9a157bc2a2072c3()
-                {
-                    return this.build();
-                }
-
-                [LineNumberTable(10263)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return (MessageLite.Builder)this.clear();
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public MessageLite __n9c734c7d9ca7f4af762bec1e()
-                {
-                    return this.getDefaultInstanceForType();
-                }
-
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
                 public Message __n9c734c7d9ca7f4af762bec1e()
                 {
                     return this.getDefaultInstanceForType();
-                }
-
-                [Throws(new string[] { "java.io.IOException" })]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(10263)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return (AbstractMessageLite.Builder)this.mergeFrom(cis, erl);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(10263)]
-                public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return (AbstractMessageLite.Builder)this.clone();
-                }
-
-                /// <summary>
-                /// Cloning copies builder state; clone declares CloneNotSupportedException to match
-                /// the Java signature.
-                /// </summary>
-                [LineNumberTable(10263)]
-                [Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-                [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override object __n5a29863c39811c002e3c2751()
-                {
-                    return (object)this.clone();
                 }
 
                 /// <summary>

@@ -27,7 +27,7 @@ namespace com.mysql.cj.x.protobuf
 
             MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
             {
-                return __n9c734c7d9ca7f4af762bec1e();
+                return getDefaultInstanceForType();
             }
 
             protected DocumentPathItem(SerializationInfo info, StreamingContext context) : base(info, context)

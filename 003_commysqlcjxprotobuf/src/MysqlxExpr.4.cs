@@ -11,7 +11,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
+				public global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
 				{
 					return setUnknownFields(ufs);
 				}
@@ -19,7 +19,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return addRepeatedField(dfd, obj);
 				}
@@ -27,7 +27,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
+				public global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
 				{
 					return setRepeatedField(dfd, i, obj);
 				}
@@ -35,7 +35,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
+				public global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
 				{
 					return clearOneof(dod);
 				}
@@ -43,7 +43,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
+				public global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
 				{
 					return clearField(dfd);
 				}
@@ -51,7 +51,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -64,7 +64,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-				public override sealed global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
+				public global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
+				public global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
 				{
 					return clone();
 				}
@@ -103,7 +103,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
+				public global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -111,58 +111,9 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
 				{
 					return clear();
-				}
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-				public override sealed global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-				{
-					return mergeFrom(cis, erl);
-				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-				{
-					return clone();
-				}
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-				{
-					return buildPartial();
-				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-				{
-					return build();
-				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					return clear();
-				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-				{
-					return getDefaultInstanceForType();
 				}
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -173,36 +124,6 @@ namespace com.mysql.cj.x.protobuf {
 					return getDefaultInstanceForType();
 				}
 
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-				public override sealed global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-				{
-					return mergeFrom(cis, erl);
-				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public override sealed global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-				{
-					return clone();
-				}
-				
-				/// <summary>
-				/// Declared as able to throw a clone-not-supported exception for the Object-typed
-				/// clone, though it forwards to the same clone as the other overloads.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
-				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.CloneNotSupportedException" })]
-				public override sealed global::System.Object __n5a29863c39811c002e3c2751()
-				{
-					return clone();
-				}
-				
 				/// <summary>
 				/// The marker argument only selects this overload; its value is ignored.
 				/// </summary>

@@ -135,17 +135,6 @@ namespace com.mysql.cj.x.protobuf
                     return this.clone();
                 }
 
-                // Same forwarding as above, but as an override of the AbstractMessage.Builder
-                // member, so a call made through that base type ends up in this operator's
-                // mergeUnknownFields.
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override AbstractMessage.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-                {
-                    return this.mergeUnknownFields(ufs);
-                }
-
                 // mergeFrom with a stream can throw java.io.IOException, as the Throws attribute
                 // records. Every stream-merge overload here passes that on to the caller instead
                 // of catching it.
@@ -164,103 +153,6 @@ namespace com.mysql.cj.x.protobuf
                 public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
                 {
                     return this.mergeFrom(m);
-                }
-
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return this.clear();
-                }
-
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
-                {
-                    return this.clearOneof(dod);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return this.clone();
-                }
-
-                [LineNumberTable(7396)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-                {
-                    return this.mergeUnknownFields(ufs);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-                {
-                    return this.setUnknownFields(ufs);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override Message.Builder __nf55e394bae931816e175a318(Descriptors.FieldDescriptor dfd, object obj)
-                {
-                    return this.addRepeatedField(dfd, obj);
-                }
-
-                [LineNumberTable(7396)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __nc0dcc052ed0f15c274b07016(Descriptors.FieldDescriptor dfd, int i, object obj)
-                {
-                    return this.setRepeatedField(dfd, i, obj);
-                }
-
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
-                {
-                    return this.clearOneof(dod);
-                }
-
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                public override Message.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors.FieldDescriptor dfd)
-                {
-                    return this.clearField(dfd);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
-                {
-                    return this.setField(dfd, obj);
-                }
-
-                [LineNumberTable(7396)]
-                [Throws(new string[]{"java.io.IOException"})]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return this.mergeFrom(cis, erl);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public override Message.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return this.clone();
                 }
 
                 // Forwards to buildPartial. Unlike build, it returns the message even when
@@ -283,108 +175,12 @@ namespace com.mysql.cj.x.protobuf
                     return this.build();
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
-                {
-                    return this.mergeFrom(m);
-                }
-
-                [LineNumberTable(7396)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return this.clear();
-                }
-
-                [Throws(new string[]{"java.io.IOException"})]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return this.mergeFrom(cis, erl);
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override MessageLite.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return this.clone();
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public MessageLite __ne4c47f9d09c996befe36e085()
-                {
-                    return this.buildPartial();
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public MessageLite __n54dadc30d9a157bc2a2072c3()
-                {
-                    return this.build();
-                }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [LineNumberTable(7396)]
-                public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-                {
-                    return this.clear();
-                }
-
-                // Both this method and the Message-returning one of the same name return the
-                // operator's default instance. They differ only in declared return type, so
-                // callers through either interface get the same object.
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                public MessageLite __n9c734c7d9ca7f4af762bec1e()
-                {
-                    return this.getDefaultInstanceForType();
-                }
-
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
                 public Message __n9c734c7d9ca7f4af762bec1e()
                 {
                     return this.getDefaultInstanceForType();
-                }
-
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [Throws(new string[]{"java.io.IOException"})]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-                {
-                    return this.mergeFrom(cis, erl);
-                }
-
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-                {
-                    return this.clone();
-                }
-
-                // Forwards clone for callers that see this builder as a plain object. The Throws
-                // attribute declares CloneNotSupportedException for that base signature.
-                [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                [LineNumberTable(7396)]
-                [Throws(new string[]{"java.lang.CloneNotSupportedException"})]
-                public override object __n5a29863c39811c002e3c2751()
-                {
-                    return this.clone();
                 }
 
                 // The marker argument only tells this constructor apart from others with the same
