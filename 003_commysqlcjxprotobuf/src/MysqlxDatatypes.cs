@@ -2,8 +2,6 @@ using System;
 using java.io;
 using java.math;
 using java.util;
-using java.util.concurrent;
-using java.util.concurrent.atomic;
 using com.google.protobuf;
 using IKVM.Attributes;
 using IKVM.Runtime;
