@@ -110,5 +110,11 @@ public class Part003ExprTests
 		Assert.Equal(5, last.getNumber());
 		Assert.Same(MysqlxExpr.DocumentPathItem.Type.DOUBLE_ASTERISK, MysqlxExpr.DocumentPathItem.Type.valueOf(last));
 		Assert.Equal("IDENT", MysqlxExpr.Expr.Type.IDENT.getValueDescriptor().getName());
+
+		// A type number with no constant is kept as an unknown field and written back unchanged.
+		byte[] unknownType = { 0x08, 0x01, 0x08, 0x09 };
+		MysqlxExpr.Expr parsed = MysqlxExpr.Expr.parseFrom(unknownType);
+		Assert.Same(MysqlxExpr.Expr.Type.IDENT, parsed.getType());
+		Assert.Equal(unknownType, parsed.toByteArray());
 	}
 }
