@@ -292,9 +292,8 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// The members below only forward to the real builder methods. Each base type
-                /// declares its own return type, so each needs its own overload that casts the same
-                /// result.
+                /// The members below only forward to the real builder methods, one for each
+                /// signature.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]

@@ -4,9 +4,7 @@ namespace com.mysql.cj.x.protobuf {
 			public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItemOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
 				/// <summary>
 				/// Each of the following methods passes a call through to the typed builder
-				/// operation. They exist once for each base return type (Message.Builder,
-				/// MessageLite.Builder, AbstractMessageLite.Builder, Object), so calls through any
-				/// base type reach the same implementation.
+				/// operation, one for each signature.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]

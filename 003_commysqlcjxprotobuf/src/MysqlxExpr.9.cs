@@ -58,11 +58,7 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 // The methods marked Bridge and Synthetic up to the constructors only forward to
-                // the typed methods of this builder. They let callers that hold this object as
-                // GeneratedMessageV3.Builder, AbstractMessage.Builder, Message.Builder,
-                // MessageLite.Builder, AbstractMessageLite.Builder or object reach the same logic.
-                // If one overload is changed on its own, the result depends on which static type
-                // the caller used.
+                // the typed methods of this builder, one for each signature.
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
@@ -165,8 +161,7 @@ namespace com.mysql.cj.x.protobuf
                     return this.buildPartial();
                 }
 
-                // Forwards to build, which rejects a message that is not fully initialized. The
-                // MessageLite overload below has the same behavior.
+                // Forwards to build, which rejects a message that is not fully initialized.
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
