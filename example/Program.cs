@@ -31,6 +31,11 @@ internal static class Program
 		hash.put("lang", "en");
 		Console.WriteLine("Command arguments: " + new redis.clients.jedis.CommandObjects().mapArguments(hash).getArguments());
 
+		// Part 003: a protocol message written in the wire format and parsed back.
+		var reset = com.mysql.cj.x.protobuf.MysqlxSession.Reset.newBuilder().setKeepOpen(true).build();
+		byte[] resetBytes = reset.toByteArray();
+		Console.WriteLine("Session.Reset bytes: " + BitConverter.ToString(resetBytes) + ", parsed back: " + com.mysql.cj.x.protobuf.MysqlxSession.Reset.parseFrom(resetBytes).ToString().Trim());
+
 		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
 		// rows read through the result-set proxy over ResultSetImpl.
 		try

@@ -9,7 +9,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;
 using java.lang;
-using java.nio.charset;
 using java.util;
 
 namespace com.mysql.cj.x.protobuf

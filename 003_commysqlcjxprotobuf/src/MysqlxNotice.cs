@@ -207,7 +207,7 @@ namespace com.mysql.cj.x.protobuf {
           return MysqlxNotice.getServerHelloDescriptor();
         }
 
-        protected override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
+        protected internal override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
           return MysqlxNotice.getServerHelloFieldAccessorTable().ensureFieldAccessorsInitialized(typeof(ServerHello), typeof(Builder));
         }
 

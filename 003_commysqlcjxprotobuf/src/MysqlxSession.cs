@@ -12,7 +12,7 @@ namespace com.mysql.cj.x.protobuf
 			internal sealed partial class hn : global::com.google.protobuf.AbstractParser
 			{
 
-				public global::com.mysql.cj.x.protobuf.MysqlxSession.Reset parsePartialFrom(global::com.google.protobuf.CodedInputStream codedInputStream, global::com.google.protobuf.ExtensionRegistryLite extensionRegistryLite)
+				public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream codedInputStream, global::com.google.protobuf.ExtensionRegistryLite extensionRegistryLite)
 				{
 					global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder builder = global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.newBuilder();
 					try
@@ -159,7 +159,7 @@ namespace com.mysql.cj.x.protobuf
 					// A null registry is rejected before any bytes are read from the stream.
 					if (extensionRegistry == null)
 					{
-						throw new global::System.NullReferenceException();
+						throw new global::java.lang.NullPointerException();
 					}
 					try
 					{
@@ -242,7 +242,7 @@ namespace com.mysql.cj.x.protobuf
 					return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
 				}
 
-				protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
 					return global::com.mysql.cj.x.protobuf.MysqlxSession.cte().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
 				}
