@@ -10,7 +10,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				[global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {169, 121, 134, 255, 20, 72, 226, 57, 98, 115, 98, 120, 98, 104, 144})]
-				public global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+				public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
 					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.Builder builder = global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.newBuilder();
 					

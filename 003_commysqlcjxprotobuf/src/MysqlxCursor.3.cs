@@ -323,10 +323,6 @@ public sealed partial class MysqlxCursor : java.lang.Object
             private byte memoizedIsInitialized;
             [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
             private static com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage DEFAULT_INSTANCE;
-            [Deprecated(new object[] { (byte) 64, "Ljava/lang/Deprecated;" })]
-            [Signature("Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxCursor$Open$OneOfMessage;>;")]
-            [Obsolete]
-            internal static com.google.protobuf.Parser PARSER;
 
             [SpecialName]
             public static void classInit()

@@ -311,7 +311,7 @@ namespace com.mysql.cj.x.protobuf
 						return MysqlxPrepare.getOneOfMessageDescriptor();
 					}
 
-					protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+					protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 					{
 						// The accessor table is prepared the first time it is used and links
 						// reflective field access to this message type and this builder type.

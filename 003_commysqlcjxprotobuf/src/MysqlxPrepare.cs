@@ -370,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
                 public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
                 {
-                    return com.mysql.cj.x.protobuf.MysqlxPrepare.coo();
+                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageDescriptor();
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)821)]
@@ -410,15 +410,15 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)266)]
-                protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
+                protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
                 {
                     return new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage();
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 168, 111, 39 })]
-                protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+                protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return com.mysql.cj.x.protobuf.MysqlxPrepare.cop().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
+                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)458)]

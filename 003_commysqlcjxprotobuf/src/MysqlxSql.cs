@@ -1,0 +1,420 @@
+using com.google.protobuf;
+using IKVM.Runtime;
+using java.io;
+using java.lang;
+
+namespace com.mysql.cj.x.protobuf
+{
+	/// <summary>
+	/// The SQL statement messages of the X protocol. A prepared statement carries a
+	/// <see cref="StmtExecute"/> as one of its payloads (MysqlxPrepare.Prepare.OneOfMessage).
+	/// </summary>
+	public sealed partial class MysqlxSql : java.lang.Object
+	{
+		private static Descriptors.Descriptor internal_static_Mysqlx_Sql_StmtExecute_descriptor;
+
+		private static GeneratedMessageV3.FieldAccessorTable internal_static_Mysqlx_Sql_StmtExecute_fieldAccessorTable;
+
+		private static Descriptors.FileDescriptor descriptor;
+
+		private MysqlxSql()
+		{
+		}
+
+		public static void registerAllExtensions(ExtensionRegistryLite registry)
+		{
+		}
+
+		public static void registerAllExtensions(ExtensionRegistry registry)
+		{
+			registerAllExtensions((ExtensionRegistryLite)registry);
+		}
+
+		public static Descriptors.FileDescriptor getDescriptor()
+		{
+			return descriptor;
+		}
+
+		internal static Descriptors.Descriptor getStmtExecuteDescriptor()
+		{
+			return internal_static_Mysqlx_Sql_StmtExecute_descriptor;
+		}
+
+		internal static GeneratedMessageV3.FieldAccessorTable getStmtExecuteFieldAccessorTable()
+		{
+			return internal_static_Mysqlx_Sql_StmtExecute_fieldAccessorTable;
+		}
+
+		public interface StmtExecuteOrBuilder : MessageOrBuilder, MessageLiteOrBuilder
+		{
+		}
+
+		/// <summary>
+		/// No line states a field of StmtExecute: whatever it is parsed from stays in its unknown
+		/// fields and is written back unchanged.
+		/// </summary>
+		public sealed partial class StmtExecute : GeneratedMessageV3, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		{
+			private const long serialVersionUID = 0L;
+
+			private sbyte memoizedIsInitialized;
+
+			private static StmtExecute DEFAULT_INSTANCE;
+
+			internal static Parser PARSER;
+
+			static StmtExecute()
+			{
+				DEFAULT_INSTANCE = new StmtExecute();
+				PARSER = new StmtExecuteParser();
+			}
+
+			private StmtExecute(GeneratedMessageV3.Builder builder)
+				: base(builder)
+			{
+				memoizedIsInitialized = -1;
+			}
+
+			private StmtExecute()
+			{
+				memoizedIsInitialized = -1;
+			}
+
+			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
+			{
+				return new StmtExecute();
+			}
+
+			public sealed override UnknownFieldSet getUnknownFields()
+			{
+				return unknownFields;
+			}
+
+			public static Descriptors.Descriptor getDescriptor()
+			{
+				return MysqlxSql.getStmtExecuteDescriptor();
+			}
+
+			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+			{
+				return MysqlxSql.getStmtExecuteFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<StmtExecute>.Value, ClassLiteral<Builder>.Value);
+			}
+
+			public sealed override bool isInitialized()
+			{
+				// With no required field the check always succeeds; it is cached like its
+				// neighbours'.
+				if (memoizedIsInitialized == 1)
+				{
+					return true;
+				}
+				memoizedIsInitialized = 1;
+				return true;
+			}
+
+			public override void writeTo(CodedOutputStream output)
+			{
+				getUnknownFields().writeTo(output);
+			}
+
+			public override int getSerializedSize()
+			{
+				int size = memoizedSize;
+				if (size != -1)
+				{
+					return size;
+				}
+				size = getUnknownFields().getSerializedSize();
+				memoizedSize = size;
+				return size;
+			}
+
+			public override bool equals(object obj)
+			{
+				if (obj == this)
+				{
+					return true;
+				}
+				if (!(obj is StmtExecute))
+				{
+					return base.equals(obj);
+				}
+				return getUnknownFields().equals(((StmtExecute)obj).getUnknownFields());
+			}
+
+			public override int hashCode()
+			{
+				if (memoizedHashCode != 0)
+				{
+					return memoizedHashCode;
+				}
+				int hash = 41;
+				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
+				hash = 29 * hash + getUnknownFields().hashCode();
+				memoizedHashCode = hash;
+				return hash;
+			}
+
+			public static StmtExecute parseFrom(java.nio.ByteBuffer data)
+			{
+				return (StmtExecute)PARSER.parseFrom(data);
+			}
+
+			public static StmtExecute parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)PARSER.parseFrom(data, extensionRegistry);
+			}
+
+			public static StmtExecute parseFrom(ByteString data)
+			{
+				return (StmtExecute)PARSER.parseFrom(data);
+			}
+
+			public static StmtExecute parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)PARSER.parseFrom(data, extensionRegistry);
+			}
+
+			public static StmtExecute parseFrom(byte[] data)
+			{
+				return (StmtExecute)PARSER.parseFrom(data);
+			}
+
+			public static StmtExecute parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)PARSER.parseFrom(data, extensionRegistry);
+			}
+
+			public static StmtExecute parseFrom(InputStream input)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseWithIOException(PARSER, input);
+			}
+
+			public static StmtExecute parseFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseWithIOException(PARSER, input, extensionRegistry);
+			}
+
+			public static StmtExecute parseDelimitedFrom(InputStream input)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseDelimitedWithIOException(PARSER, input);
+			}
+
+			public static StmtExecute parseDelimitedFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseDelimitedWithIOException(PARSER, input, extensionRegistry);
+			}
+
+			public static StmtExecute parseFrom(CodedInputStream input)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseWithIOException(PARSER, input);
+			}
+
+			public static StmtExecute parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+			{
+				return (StmtExecute)GeneratedMessageV3.parseWithIOException(PARSER, input, extensionRegistry);
+			}
+
+			public Builder newBuilderForType()
+			{
+				return newBuilder();
+			}
+
+			public static Builder newBuilder()
+			{
+				return DEFAULT_INSTANCE.toBuilder();
+			}
+
+			public static Builder newBuilder(StmtExecute prototype)
+			{
+				return DEFAULT_INSTANCE.toBuilder().mergeFrom(prototype);
+			}
+
+			public Builder toBuilder()
+			{
+				return this != DEFAULT_INSTANCE ? new Builder().mergeFrom(this) : new Builder();
+			}
+
+			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
+			{
+				return new Builder(parent);
+			}
+
+			public static StmtExecute getDefaultInstance()
+			{
+				return DEFAULT_INSTANCE;
+			}
+
+			public static Parser parser()
+			{
+				return PARSER;
+			}
+
+			public override Parser getParserForType()
+			{
+				return PARSER;
+			}
+
+			public StmtExecute getDefaultInstanceForType()
+			{
+				return DEFAULT_INSTANCE;
+			}
+
+			/// <summary>
+			/// Parses into a fresh builder; on any failure the exception carries whatever was read
+			/// so far as an unfinished message.
+			/// </summary>
+			internal sealed class StmtExecuteParser : AbstractParser
+			{
+				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+				{
+					Builder builder = newBuilder();
+					try
+					{
+						builder.mergeFrom(input, extensionRegistry);
+					}
+					catch (InvalidProtocolBufferException e)
+					{
+						throw e.setUnfinishedMessage(builder.buildPartial());
+					}
+					catch (UninitializedMessageException e)
+					{
+						throw e.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
+					}
+					catch (IOException e)
+					{
+						throw new InvalidProtocolBufferException(e).setUnfinishedMessage(builder.buildPartial());
+					}
+					return builder.buildPartial();
+				}
+			}
+
+			public sealed partial class Builder : GeneratedMessageV3.Builder, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+			{
+				internal Builder()
+				{
+				}
+
+				internal Builder(GeneratedMessageV3.BuilderParent parent)
+					: base(parent)
+				{
+				}
+
+				public static Descriptors.Descriptor getDescriptor()
+				{
+					return MysqlxSql.getStmtExecuteDescriptor();
+				}
+
+				protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+				{
+					return MysqlxSql.getStmtExecuteFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<StmtExecute>.Value, ClassLiteral<Builder>.Value);
+				}
+
+				public override Descriptors.Descriptor getDescriptorForType()
+				{
+					return MysqlxSql.getStmtExecuteDescriptor();
+				}
+
+				public StmtExecute getDefaultInstanceForType()
+				{
+					return StmtExecute.getDefaultInstance();
+				}
+
+				public Builder clear()
+				{
+					base.clear();
+					return this;
+				}
+
+				public StmtExecute build()
+				{
+					StmtExecute result = buildPartial();
+					if (!result.isInitialized())
+					{
+						throw AbstractMessage.Builder.newUninitializedMessageException(result);
+					}
+					return result;
+				}
+
+				public StmtExecute buildPartial()
+				{
+					StmtExecute result = new StmtExecute(this);
+					onBuilt();
+					return result;
+				}
+
+				public Builder clone()
+				{
+					return (Builder)base.clone();
+				}
+
+				public Builder mergeFrom(Message other)
+				{
+					if (other is StmtExecute)
+					{
+						return mergeFrom((StmtExecute)other);
+					}
+					base.mergeFrom(other);
+					return this;
+				}
+
+				public Builder mergeFrom(StmtExecute other)
+				{
+					if (other == StmtExecute.getDefaultInstance())
+					{
+						return this;
+					}
+					mergeUnknownFields(other.getUnknownFields());
+					onChanged();
+					return this;
+				}
+
+				public sealed override bool isInitialized()
+				{
+					return true;
+				}
+
+				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+				{
+					if (extensionRegistry == null)
+					{
+						throw new NullPointerException();
+					}
+					try
+					{
+						// Every field is unknown here: each one is kept until the input ends (tag
+						// 0) or an end-group tag stops the message.
+						bool done = false;
+						while (!done)
+						{
+							int tag = input.readTag();
+							if (tag == 0 || !parseUnknownField(input, extensionRegistry, tag))
+							{
+								done = true;
+							}
+						}
+					}
+					catch (InvalidProtocolBufferException e)
+					{
+						throw e.unwrapIOException();
+					}
+					finally
+					{
+						onChanged();
+					}
+					return this;
+				}
+
+				public Builder setUnknownFields(UnknownFieldSet unknownFields)
+				{
+					return (Builder)base.setUnknownFields(unknownFields);
+				}
+
+				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
+				{
+					return (Builder)base.mergeUnknownFields(unknownFields);
+				}
+			}
+		}
+	}
+}
