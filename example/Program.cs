@@ -10,5 +10,43 @@ internal static class Program
 		// Part 004: the string preparation profile.
 		var stringPrep = new org.postgresql.shaded.com.ongres.stringprep.StringPrep();
 		Console.WriteLine("StringPrep created: " + stringPrep.GetType().FullName);
+
+		// Part 006: two messages of different arities sent to the console sender.
+		var console = new host.ConsoleSender();
+		var admins = new me.ralrinia.luckperms.common.model.Group("admins");
+		me.ralrinia.luckperms.common.locale.Message.ERF.send(console, "perm.node");
+		me.ralrinia.luckperms.common.locale.Message.ERE.send(console, admins, "perm.node", net.luckperms.api.context.ContextSet.of("server", "lobby"));
+
+		// Part 001: a field list filtered by name, and its fields' tokens.
+		var fields = new java.util.ArrayList();
+		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("count", 0x0008, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("int")));
+		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("name", 0x0002, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("java.lang.String")));
+		var fieldList = new net.bytebuddy.description.field.FieldList.Explicit(fields);
+		Console.WriteLine("Fields named count: " + fieldList.filter(new net.bytebuddy.matcher.NameMatcher("count")));
+		Console.WriteLine("Field tokens: " + fieldList.asTokenList(new net.bytebuddy.matcher.NameMatcher("none")));
+
+		// Part 005: a two-entry map turned into a command's arguments.
+		var hash = new java.util.LinkedHashMap();
+		hash.put("name", "Ada");
+		hash.put("lang", "en");
+		Console.WriteLine("Command arguments: " + new redis.clients.jedis.CommandObjects().mapArguments(hash).getArguments());
+
+		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
+		// rows read through the result-set proxy over ResultSetImpl.
+		try
+		{
+			using (var conn = new com.meltalor.hikari.pool.ProxyConnection(jdbc.DriverConnection.open()))
+			{
+				java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT 1 AS n, 'one' AS word UNION ALL SELECT 2, 'two'");
+				while (rs.next())
+				{
+					Console.WriteLine("Row: " + rs.getInt("n") + " " + rs.getString("word"));
+				}
+			}
+		}
+		catch (java.sql.SQLException e)
+		{
+			Console.WriteLine("No database (" + e.getMessage() + "): set BACKEND_DB to reach a MariaDB server.");
+		}
 	}
 }
