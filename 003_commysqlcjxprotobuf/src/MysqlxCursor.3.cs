@@ -43,12 +43,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
+            public com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(
+            public com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(
               com.google.protobuf.Descriptors.OneofDescriptor dod)
             {
                 return (com.google.protobuf.AbstractMessage.Builder) this.clearOneof(dod);
@@ -57,12 +57,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
+            public com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
 
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public sealed override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(
+            public com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(
               com.google.protobuf.UnknownFieldSet ufs)
             {
                 return (com.google.protobuf.Message.Builder) this.mergeUnknownFields(ufs);
@@ -71,7 +71,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(
+            public com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(
               com.google.protobuf.UnknownFieldSet ufs)
             {
                 return (com.google.protobuf.Message.Builder) this.setUnknownFields(ufs);
@@ -80,7 +80,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(
+            public com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
@@ -90,7 +90,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public sealed override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(
+            public com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               int i,
               object obj)
@@ -99,18 +99,9 @@ public sealed partial class MysqlxCursor : java.lang.Object
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [LineNumberTable(1317)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public sealed override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(
-              com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return (com.google.protobuf.Message.Builder) this.clearOneof(dod);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(
+            public com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(
               com.google.protobuf.Descriptors.FieldDescriptor dfd)
             {
                 return (com.google.protobuf.Message.Builder) this.clearField(dfd);
@@ -119,28 +110,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public sealed override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(
+            public com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
                 return (com.google.protobuf.Message.Builder) this.setField(dfd, obj);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Throws(new string[] {"java.io.IOException"})]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(
-              com.google.protobuf.CodedInputStream cis,
-              com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return (com.google.protobuf.Message.Builder) this.mergeFrom(cis, erl);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.Message.Builder) this.clone();
 
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -155,83 +130,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public sealed override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(
-              com.google.protobuf.Message m)
-            {
-                return (com.google.protobuf.Message.Builder) this.mergeFrom(m);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.Message.Builder) this.clear();
-
-            [LineNumberTable(1317)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Throws(new string[] {"java.io.IOException"})]
-            public sealed override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(
-              com.google.protobuf.CodedInputStream cis,
-              com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return (com.google.protobuf.MessageLite.Builder) this.mergeFrom(cis, erl);
-            }
-
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [LineNumberTable(1317)]
-            public sealed override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.MessageLite.Builder) this.clone();
-
-            [LineNumberTable(1317)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085() => (com.google.protobuf.MessageLite) this.buildPartial();
-
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [LineNumberTable(1317)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3() => (com.google.protobuf.MessageLite) this.build();
-
-            [LineNumberTable(1317)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public sealed override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.MessageLite.Builder) this.clear();
-
-            [LineNumberTable(1317)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e() => (com.google.protobuf.MessageLite) this.getDefaultInstanceForType();
-
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [LineNumberTable(1317)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
-
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [LineNumberTable(1317)]
-            [Throws(new string[] {"java.io.IOException"})]
-            public sealed override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(
-              com.google.protobuf.CodedInputStream cis,
-              com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return (com.google.protobuf.AbstractMessageLite.Builder) this.mergeFrom(cis, erl);
-            }
-
-            [LineNumberTable(1317)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public sealed override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.AbstractMessageLite.Builder) this.clone();
-
-            /// <summary>
-            /// The object-returning clone comes last in the bridge chain, and it is the only one
-            /// declared to throw CloneNotSupportedException.
-            /// </summary>
-            [Throws(new string[] {"java.lang.CloneNotSupportedException"})]
-            [LineNumberTable(1317)]
-            [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public sealed override object __n5a29863c39811c002e3c2751() => (object) this.clone();
 
             /// <summary>
             /// The unused eu parameter only makes this constructor's signature distinct. Callers

@@ -8,7 +8,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;
 using java.lang;
-using java.lang.reflect;
 using java.util;
 
 namespace com.mysql.cj.x.protobuf

@@ -93,6 +93,37 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>
+		/// Open holds the cursor id, the statement (an OneOfMessage around a prepared Execute) and
+		/// the rows to fetch, numbered by their place in OpenOrBuilder; Fetch and Close name the
+		/// cursor by its required id, and Fetch's row count is field 5.
+		/// </summary>
+		static MysqlxCursor()
+		{
+			descriptor = Descriptors.file("mysqlx_cursor.proto", "Mysqlx.Cursor",
+				Descriptors.message("Open",
+					Descriptors.required("cursor_id", 1, Descriptors.FieldDescriptor.Type.UINT32),
+					Descriptors.optional("stmt", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Cursor.Open.OneOfMessage"),
+					Descriptors.optional("fetch_rows", 3, Descriptors.FieldDescriptor.Type.UINT64),
+					Descriptors.message("OneOfMessage",
+						Descriptors.required("type", 1, Descriptors.FieldDescriptor.Type.ENUM, "Mysqlx.Cursor.Open.OneOfMessage.Type"),
+						Descriptors.optional("prepare_execute", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Prepare.Execute"),
+						Descriptors.enumType("Type", "PREPARE_EXECUTE", 0))),
+				Descriptors.message("Fetch",
+					Descriptors.required("cursor_id", 1, Descriptors.FieldDescriptor.Type.UINT32),
+					Descriptors.optional("fetch_rows", 5, Descriptors.FieldDescriptor.Type.UINT64)),
+				Descriptors.message("Close",
+					Descriptors.required("cursor_id", 1, Descriptors.FieldDescriptor.Type.UINT32)));
+			internal_static_Mysqlx_Cursor_Open_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(0);
+			internal_static_Mysqlx_Cursor_Open_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Cursor_Open_descriptor, new string[] { "CursorId", "Stmt", "FetchRows" });
+			internal_static_Mysqlx_Cursor_Open_OneOfMessage_descriptor = (Descriptors.Descriptor)internal_static_Mysqlx_Cursor_Open_descriptor.getNestedTypes().get(0);
+			internal_static_Mysqlx_Cursor_Open_OneOfMessage_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Cursor_Open_OneOfMessage_descriptor, new string[] { "Type", "PrepareExecute" });
+			internal_static_Mysqlx_Cursor_Fetch_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(1);
+			internal_static_Mysqlx_Cursor_Fetch_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Cursor_Fetch_descriptor, new string[] { "CursorId", "FetchRows" });
+			internal_static_Mysqlx_Cursor_Close_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(2);
+			internal_static_Mysqlx_Cursor_Close_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Cursor_Close_descriptor, new string[] { "CursorId" });
+		}
+
+		/// <summary>
 		/// Marker type: its only use is to pick the constructors that take it (always null).
 		/// </summary>
 		internal sealed class eu : java.lang.Object
@@ -1391,7 +1422,7 @@ namespace com.mysql.cj.x.protobuf
 
 				public sealed partial class Type
 				{
-					private static Type cbo;
+					internal static Type cbo;
 
 					private static Type[] cbp;
 

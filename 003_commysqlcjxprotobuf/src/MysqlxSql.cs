@@ -45,6 +45,16 @@ namespace com.mysql.cj.x.protobuf
 			return internal_static_Mysqlx_Sql_StmtExecute_fieldAccessorTable;
 		}
 
+		/// <summary>
+		/// StmtExecute states no fields of its own, so its descriptor has none.
+		/// </summary>
+		static MysqlxSql()
+		{
+			descriptor = Descriptors.file("mysqlx_sql.proto", "Mysqlx.Sql", Descriptors.message("StmtExecute"));
+			internal_static_Mysqlx_Sql_StmtExecute_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(0);
+			internal_static_Mysqlx_Sql_StmtExecute_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Sql_StmtExecute_descriptor, new string[0]);
+		}
+
 		public interface StmtExecuteOrBuilder : MessageOrBuilder, MessageLiteOrBuilder
 		{
 		}
