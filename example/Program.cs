@@ -39,6 +39,14 @@ internal static class Program
 		byte[] sumBytes = sum.toByteArray();
 		Console.WriteLine("Expr (" + sumBytes.Length + " bytes) parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxExpr.Expr.parseFrom(sumBytes));
 
+		// Part 003: a cursor opened around a prepared statement, then a fetch from it, parsed back.
+		var open = com.mysql.cj.x.protobuf.MysqlxCursor.Open.newBuilder().setCursorId(1).setFetchRows(10L)
+			.setStmt(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.newBuilder().setType(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.PREPARE_EXECUTE)
+				.setPrepareExecute(com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance())).build();
+		var fetch = com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.newBuilder().setCursorId(1).setFetchRows(100L).build();
+		Console.WriteLine("Cursor open parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxCursor.Open.parseFrom(open.toByteArray()));
+		Console.WriteLine("Cursor fetch parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.parseFrom(fetch.toByteArray()));
+
 		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
 		// rows read through the result-set proxy over ResultSetImpl.
 		try
