@@ -35,6 +35,21 @@ internal static class Program
 		var reset = com.mysql.cj.x.protobuf.MysqlxSession.Reset.newBuilder().setKeepOpen(true).build();
 		byte[] resetBytes = reset.toByteArray();
 		Console.WriteLine("Session.Reset bytes: " + BitConverter.ToString(resetBytes) + ", parsed back: " + com.mysql.cj.x.protobuf.MysqlxSession.Reset.parseFrom(resetBytes).ToString().Trim());
+		// Part 003: a small expression (the operator a + b), serialized and parsed back.
+		var ident = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Type.IDENT;
+		var sum = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setOperator(com.mysql.cj.x.protobuf.MysqlxExpr.Operator.newBuilder().setName("+")
+			.addParam(com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setVariable("a"))
+			.addParam(com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setVariable("b"))).build();
+		byte[] sumBytes = sum.toByteArray();
+		Console.WriteLine("Expr (" + sumBytes.Length + " bytes) parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxExpr.Expr.parseFrom(sumBytes));
+
+		// Part 003: a cursor opened around a prepared statement, then a fetch from it, parsed back.
+		var open = com.mysql.cj.x.protobuf.MysqlxCursor.Open.newBuilder().setCursorId(1).setFetchRows(10L)
+			.setStmt(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.newBuilder().setType(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.PREPARE_EXECUTE)
+				.setPrepareExecute(com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance())).build();
+		var fetch = com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.newBuilder().setCursorId(1).setFetchRows(100L).build();
+		Console.WriteLine("Cursor open parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxCursor.Open.parseFrom(open.toByteArray()));
+		Console.WriteLine("Cursor fetch parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.parseFrom(fetch.toByteArray()));
 
 		// Parts 002 and 003: a query through the pool's ProxyConnection over the JDBC driver, its
 		// rows read through the result-set proxy over ResultSetImpl.
