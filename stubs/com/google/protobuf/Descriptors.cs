@@ -65,6 +65,19 @@ namespace com.google.protobuf
 			return java.util.Collections.unmodifiableList(list);
 		}
 
+		/// <summary>The first item of the list that matches, or null.</summary>
+		private static T first<T>(java.util.List items, System.Func<T, bool> match) where T : class
+		{
+			for (int i = 0; i < items.size(); i++)
+			{
+				if (match((T)items.get(i)))
+				{
+					return (T)items.get(i);
+				}
+			}
+			return null;
+		}
+
 		private static void addTypes(Declaration[] declarations, string scope, FileDescriptor file, Descriptor containing, System.Collections.Generic.List<Descriptor> messages, System.Collections.Generic.List<EnumDescriptor> enums)
 		{
 			foreach (Declaration declaration in declarations)
@@ -180,31 +193,9 @@ namespace com.google.protobuf
 
 			public java.util.List getEnumTypes() => enumTypes;
 
-			public FieldDescriptor findFieldByName(string name)
-			{
-				for (int i = 0; i < fields.size(); i++)
-				{
-					FieldDescriptor field = (FieldDescriptor)fields.get(i);
-					if (field.getName() == name)
-					{
-						return field;
-					}
-				}
-				return null;
-			}
+			public FieldDescriptor findFieldByName(string name) => first<FieldDescriptor>(fields, f => f.getName() == name);
 
-			public FieldDescriptor findFieldByNumber(int number)
-			{
-				for (int i = 0; i < fields.size(); i++)
-				{
-					FieldDescriptor field = (FieldDescriptor)fields.get(i);
-					if (field.getNumber() == number)
-					{
-						return field;
-					}
-				}
-				return null;
-			}
+			public FieldDescriptor findFieldByNumber(int number) => first<FieldDescriptor>(fields, f => f.getNumber() == number);
 
 			public Descriptor findNestedTypeByName(string name) => types.TryGetValue(fullName + "." + name, out object type) ? type as Descriptor : null;
 
@@ -356,32 +347,10 @@ namespace com.google.protobuf
 
 			public java.util.List getValues() => values;
 
-			public EnumValueDescriptor findValueByName(string name)
-			{
-				for (int i = 0; i < values.size(); i++)
-				{
-					EnumValueDescriptor value = (EnumValueDescriptor)values.get(i);
-					if (value.getName() == name)
-					{
-						return value;
-					}
-				}
-				return null;
-			}
+			public EnumValueDescriptor findValueByName(string name) => first<EnumValueDescriptor>(values, v => v.getName() == name);
 
 			/// <summary>The first value with the number, or null.</summary>
-			public EnumValueDescriptor findValueByNumber(int number)
-			{
-				for (int i = 0; i < values.size(); i++)
-				{
-					EnumValueDescriptor value = (EnumValueDescriptor)values.get(i);
-					if (value.getNumber() == number)
-					{
-						return value;
-					}
-				}
-				return null;
-			}
+			public EnumValueDescriptor findValueByNumber(int number) => first<EnumValueDescriptor>(values, v => v.getNumber() == number);
 
 			public override string ToString() => fullName;
 		}

@@ -383,7 +383,7 @@ namespace com.google.protobuf
 				return ensureFieldAccessorsInitialized(messageClass.Type, builderClass.Type);
 			}
 
-			/// <summary>Binds the accessors to the message and builder types once; later calls return the table as it is.</summary>
+			/// <summary>Makes the accessors once; later calls return the table as it is. The members are looked up on each call's own message or builder.</summary>
 			public FieldAccessorTable ensureFieldAccessorsInitialized(System.Type messageClass, System.Type builderClass)
 			{
 				if (fields != null)
@@ -399,12 +399,12 @@ namespace com.google.protobuf
 						OneofAccessor[] newOneofs = new OneofAccessor[oneofList.size()];
 						for (int i = 0; i < newOneofs.Length; i++)
 						{
-							newOneofs[i] = new OneofAccessor((Descriptors.OneofDescriptor)oneofList.get(i), camelCaseNames[fieldList.size() + i], messageClass, builderClass);
+							newOneofs[i] = new OneofAccessor((Descriptors.OneofDescriptor)oneofList.get(i), camelCaseNames[fieldList.size() + i]);
 						}
 						FieldAccessor[] newFields = new FieldAccessor[fieldList.size()];
 						for (int i = 0; i < newFields.Length; i++)
 						{
-							newFields[i] = new FieldAccessor((Descriptors.FieldDescriptor)fieldList.get(i), camelCaseNames[i], messageClass, builderClass);
+							newFields[i] = new FieldAccessor((Descriptors.FieldDescriptor)fieldList.get(i), camelCaseNames[i]);
 						}
 						oneofs = newOneofs;
 						fields = newFields;
@@ -454,15 +454,11 @@ namespace com.google.protobuf
 		{
 			private readonly Descriptors.FieldDescriptor field;
 			private readonly string name;
-			private readonly System.Type messageClass;
-			private readonly System.Type builderClass;
 
-			internal FieldAccessor(Descriptors.FieldDescriptor field, string name, System.Type messageClass, System.Type builderClass)
+			internal FieldAccessor(Descriptors.FieldDescriptor field, string name)
 			{
 				this.field = field;
 				this.name = name;
-				this.messageClass = messageClass;
-				this.builderClass = builderClass;
 			}
 
 			private static System.Reflection.MethodInfo method(object target, string name, params System.Type[] parameters)
@@ -577,7 +573,7 @@ namespace com.google.protobuf
 			private readonly Descriptors.OneofDescriptor oneof;
 			private readonly string name;
 
-			internal OneofAccessor(Descriptors.OneofDescriptor oneof, string name, System.Type messageClass, System.Type builderClass)
+			internal OneofAccessor(Descriptors.OneofDescriptor oneof, string name)
 			{
 				this.oneof = oneof;
 				this.name = name;
