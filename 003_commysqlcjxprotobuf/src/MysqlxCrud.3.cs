@@ -201,17 +201,17 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(4456)]
 				public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCrud.internalGetLimitExprDescriptor();
+					return global::com.mysql.cj.x.protobuf.MysqlxCrud.getLimitExprDescriptor();
 				}
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 176, 252, 111, 39 })]
 				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCrud.internalGetLimitExprFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder>.Value);
+					return global::com.mysql.cj.x.protobuf.MysqlxCrud.getLimitExprFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder>.Value);
 				}
 				[global::IKVM.Attributes.LineNumberTable(4505)]
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCrud.internalGetLimitExprDescriptor();
+					return global::com.mysql.cj.x.protobuf.MysqlxCrud.getLimitExprDescriptor();
 				}
 				/// <summary>
 				/// The row count is required and the offset is optional. The message counts as

@@ -210,7 +210,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15369)]
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxCrud.updateDescriptor();
+				return MysqlxCrud.getUpdateDescriptor();
 			}
 
 			[LineNumberTable(16040)]
@@ -225,7 +225,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// The default instance has nothing to copy, so it gets a plain empty builder and
 				// mergeFrom is skipped.
-				return (this != DEFAULT_INSTANCE) ? new Builder(null).mergeFrom(this) : new Builder(null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((dv)null).mergeFrom(this) : new Builder((dv)null);
 			}
 
 			[LineNumberTable(new byte[] { 208, 62, 68, 104 })]
@@ -257,7 +257,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// This binds the descriptor's field accessors to Update and its Builder, so
 				// reflective getField or setField calls reach these members.
-				return MysqlxCrud.updateFieldAccessorTable().ensureFieldAccessorsInitialized(typeof(Update), typeof(Builder));
+				return MysqlxCrud.getUpdateFieldAccessorTable().ensureFieldAccessorsInitialized(typeof(Update), typeof(Builder));
 			}
 
 			[LineNumberTable(15416)]
@@ -582,7 +582,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
+				public Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -591,7 +591,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+				public Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -599,7 +599,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override Message.Builder __n5a29863c39811c002e3c2751()
+				public Message.Builder __n5a29863c39811c002e3c2751()
 				{
 					return clone();
 				}
@@ -623,7 +623,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
+				public Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -631,7 +631,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public Message.Builder __ncf3599c2f6a0d24b1ef6a699()
 				{
 					return clear();
 				}

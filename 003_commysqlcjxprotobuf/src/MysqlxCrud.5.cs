@@ -6,7 +6,7 @@ using com.mysql.cj.x.protobuf;
 
 namespace com.mysql.cj.x.protobuf
 {
-	public sealed partial class MysqlxCrud : System.Object
+	public sealed partial class MysqlxCrud : java.lang.Object
 	{
 		public sealed partial class Update : com.google.protobuf.GeneratedMessageV3, com.mysql.cj.x.protobuf.MysqlxCrud.UpdateOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{

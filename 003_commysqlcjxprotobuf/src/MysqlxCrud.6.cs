@@ -24,7 +24,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override object __n5a29863c39811c002e3c2751()
+				public object __n5a29863c39811c002e3c2751()
 				{
 					return clone();
 				}
