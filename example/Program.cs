@@ -39,6 +39,12 @@ internal static class Program
 		byte[] sumBytes = sum.toByteArray();
 		Console.WriteLine("Expr (" + sumBytes.Length + " bytes) parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxExpr.Expr.parseFrom(sumBytes));
 
+		// Part 003: a small update (criteria a + b, one operation, a limit), parsed back.
+		var update = com.mysql.cj.x.protobuf.MysqlxCrud.Update.newBuilder().setCollection(com.mysql.cj.x.protobuf.MysqlxCrud.Collection.getDefaultInstance())
+			.setCriteria(sum).addOperation(com.mysql.cj.x.protobuf.MysqlxCrud.UpdateOperation.getDefaultInstance())
+			.setLimitExpr(com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.newBuilder().setRowCount(sum.getOperator().getParam(0))).build();
+		Console.WriteLine("Update parsed back:\n" + com.mysql.cj.x.protobuf.MysqlxCrud.Update.parseFrom(update.toByteArray()));
+
 		// Part 003: a cursor opened around a prepared statement, then a fetch from it, parsed back.
 		var open = com.mysql.cj.x.protobuf.MysqlxCursor.Open.newBuilder().setCursorId(1).setFetchRows(10L)
 			.setStmt(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.newBuilder().setType(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.PREPARE_EXECUTE)

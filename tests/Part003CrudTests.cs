@@ -9,9 +9,10 @@ public class Part003CrudTests
 		return MysqlxCrud.Collection.getDefaultInstance();
 	}
 
-	private static MysqlxExpr.Expr Expr()
+	private static MysqlxExpr.Expr Expr(string name)
 	{
-		return MysqlxExpr.Expr.getDefaultInstance();
+		return MysqlxExpr.Expr.newBuilder().setType(MysqlxExpr.Expr.Type.IDENT)
+			.setIdentifier(MysqlxExpr.ColumnIdentifier.newBuilder().setName(name)).build();
 	}
 
 	[Fact]
@@ -19,18 +20,18 @@ public class Part003CrudTests
 	{
 		MysqlxCrud.Update update = MysqlxCrud.Update.newBuilder()
 			.setCollection(Collection())
-			.setCriteria(Expr())
+			.setCriteria(Expr("a"))
 			.addOrder(MysqlxCrud.Order.getDefaultInstance())
 			.addOrder(MysqlxCrud.Order.getDefaultInstance())
 			.addOperation(MysqlxCrud.UpdateOperation.getDefaultInstance())
 			.addOperation(MysqlxCrud.UpdateOperation.getDefaultInstance())
 			.addArgs(MysqlxDatatypes.Scalar.getDefaultInstance())
-			.setLimitExpr(MysqlxCrud.LimitExpr.newBuilder().setRowCount(Expr()))
+			.setLimitExpr(MysqlxCrud.LimitExpr.newBuilder().setRowCount(Expr("n")))
 			.build();
 		MysqlxCrud.Update back = MysqlxCrud.Update.parseFrom(update.toByteArray());
 		Assert.Equal(update, back);
 		Assert.Equal(update.hashCode(), back.hashCode());
-		Assert.True(back.hasCriteria());
+		Assert.Equal("a", back.getCriteria().getIdentifier().getName());
 		Assert.True(back.hasLimitExpr());
 		Assert.Equal(2, back.getOrderCount());
 		Assert.Equal(2, back.getOperationCount());
@@ -41,7 +42,7 @@ public class Part003CrudTests
 	public void DeleteRoundTripsAndRequiresItsCollection()
 	{
 		MysqlxCrud.Delete delete = MysqlxCrud.Delete.newBuilder().setCollection(Collection())
-			.setDataModel(MysqlxCrud.DataModel.DOCUMENT).setCriteria(Expr()).addOrder(MysqlxCrud.Order.getDefaultInstance()).build();
+			.setDataModel(MysqlxCrud.DataModel.DOCUMENT).setCriteria(Expr("b")).addOrder(MysqlxCrud.Order.getDefaultInstance()).build();
 		MysqlxCrud.Delete back = MysqlxCrud.Delete.parseFrom(delete.toByteArray());
 		Assert.Equal(delete, back);
 		Assert.True(back.hasDataModel());
@@ -60,10 +61,10 @@ public class Part003CrudTests
 		Assert.Equal(dropView, dropBack);
 		Assert.True(dropBack.hasIfExists());
 
-		MysqlxCrud.LimitExpr limit = MysqlxCrud.LimitExpr.newBuilder().setRowCount(Expr()).setOffset(Expr()).build();
+		MysqlxCrud.LimitExpr limit = MysqlxCrud.LimitExpr.newBuilder().setRowCount(Expr("n")).setOffset(Expr("m")).build();
 		MysqlxCrud.LimitExpr limitBack = MysqlxCrud.LimitExpr.parseFrom(limit.toByteArray());
 		Assert.Equal(limit, limitBack);
-		Assert.True(limitBack.hasOffset());
+		Assert.Equal("m", limitBack.getOffset().getIdentifier().getName());
 	}
 
 	[Fact]

@@ -1,4 +1,4 @@
-// Stand-in for com.google.protobuf.Internal's hashBoolean, which generated hashCode methods call.
+// Stand-in for com.google.protobuf.Internal.hashBoolean, the hash a generated hashCode takes of a bool field.
 namespace com.google.protobuf
 {
 	public static partial class Internal
