@@ -31,6 +31,10 @@ internal static class Program
 		hash.put("lang", "en");
 		Console.WriteLine("Command arguments: " + new redis.clients.jedis.CommandObjects().mapArguments(hash).getArguments());
 
+		// Part 003: a protocol message written in the wire format and parsed back.
+		var reset = com.mysql.cj.x.protobuf.MysqlxSession.Reset.newBuilder().setKeepOpen(true).build();
+		byte[] resetBytes = reset.toByteArray();
+		Console.WriteLine("Session.Reset bytes: " + BitConverter.ToString(resetBytes) + ", parsed back: " + com.mysql.cj.x.protobuf.MysqlxSession.Reset.parseFrom(resetBytes).ToString().Trim());
 		// Part 003: a small expression (the operator a + b), serialized and parsed back.
 		var ident = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Type.IDENT;
 		var sum = com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder().setType(ident).setOperator(com.mysql.cj.x.protobuf.MysqlxExpr.Operator.newBuilder().setName("+")
