@@ -4,10 +4,34 @@ using Xunit;
 
 public class Part003CursorTests
 {
+	private static MysqlxCrud.Collection Table() => MysqlxCrud.Collection.getDefaultInstance();
+
 	private static MysqlxPrepare.Execute ExecuteWithStatementId()
 	{
 		// Execute states no field of its own: what it is parsed from (here field 1 = 7) rides along.
 		return MysqlxPrepare.Execute.parseFrom(new byte[] { 0x08, 0x07 });
+	}
+
+	[Fact]
+	public void PrepareOneOfMessageCarryingAnUpdateOrADeleteRoundTripsAndTellsItsPayload()
+	{
+		var update = MysqlxPrepare.Prepare.OneOfMessage.newBuilder()
+			.setType(MysqlxPrepare.Prepare.OneOfMessage.Type.FIND)
+			.setUpdate(MysqlxCrud.Update.newBuilder().setCollection(Table()).build())
+			.build();
+		var parsed = MysqlxPrepare.Prepare.OneOfMessage.parseFrom(update.toByteArray());
+		Assert.True(parsed.equals(update));
+		Assert.True(parsed.hasUpdate() && !parsed.hasFind() && !parsed.hasDelete());
+		Assert.True(parsed.getUpdate().hasCollection());
+
+		var delete = MysqlxPrepare.Prepare.OneOfMessage.newBuilder()
+			.setType(MysqlxPrepare.Prepare.OneOfMessage.Type.FIND)
+			.setDelete(MysqlxCrud.Delete.newBuilder().setCollection(Table()).build())
+			.build();
+		var parsedDelete = MysqlxPrepare.Prepare.OneOfMessage.parseFrom(delete.toByteArray());
+		Assert.True(parsedDelete.equals(delete));
+		Assert.True(parsedDelete.hasDelete() && !parsedDelete.hasUpdate());
+		Assert.False(parsedDelete.equals(parsed));
 	}
 
 	[Fact]
@@ -57,6 +81,11 @@ public class Part003CursorTests
 	[Fact]
 	public void OneOfMessageTypesMapToAndFromTheirNumbers()
 	{
+		var find = MysqlxPrepare.Prepare.OneOfMessage.Type.FIND;
+		Assert.Same(find, MysqlxPrepare.Prepare.OneOfMessage.Type.forNumber(find.getNumber()));
+		Assert.Same(find, MysqlxPrepare.Prepare.OneOfMessage.Type.valueOf(find.getValueDescriptor()));
+		Assert.Null(MysqlxPrepare.Prepare.OneOfMessage.Type.forNumber(9));
+
 		var execute = MysqlxCursor.Open.OneOfMessage.Type.PREPARE_EXECUTE;
 		Assert.Same(execute, MysqlxCursor.Open.OneOfMessage.Type.forNumber(execute.getNumber()));
 		Assert.Same(execute, MysqlxCursor.Open.OneOfMessage.Type.valueOf(execute.getValueDescriptor()));
