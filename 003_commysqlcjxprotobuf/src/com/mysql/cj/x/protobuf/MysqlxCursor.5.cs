@@ -101,7 +101,7 @@ namespace com.mysql.cj.x.protobuf
 		{
 			descriptor = Descriptors.file("mysqlx_cursor.proto", "Mysqlx.Cursor",
 				Descriptors.message("Open",
-					Descriptors.required("cursor_id", 1, Descriptors.FieldDescriptor.Type.UINT32),
+					Descriptors.optional("cursor_id", 1, Descriptors.FieldDescriptor.Type.UINT32),
 					Descriptors.optional("stmt", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Cursor.Open.OneOfMessage"),
 					Descriptors.optional("fetch_rows", 3, Descriptors.FieldDescriptor.Type.UINT64),
 					Descriptors.message("OneOfMessage",
@@ -814,8 +814,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed override bool isInitialized()
 			{
-				// Like Close and Fetch, Open names its cursor by a required id; a statement that
-				// is set must itself be complete.
+				// A statement that is set must itself be complete.
 				if (memoizedIsInitialized == 1)
 				{
 					return true;
@@ -824,7 +823,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					return false;
 				}
-				if (!hasCursorId() || (hasStmt() && !getStmt().isInitialized()))
+				if (hasStmt() && !getStmt().isInitialized())
 				{
 					memoizedIsInitialized = 0;
 					return false;
