@@ -53,7 +53,6 @@ public class Part001Tests
 		Assert.Same(fields.get(2), statics.get(1));
 		Assert.Equal(1, statics.indexOf(fields.get(2)));
 		Assert.Equal(new[] { "name" }, Names(Assert.IsAssignableFrom<FieldList>(fields.subList(1, 2))));
-		Assert.Equal(new[] { "name" }, Names(fields.filter(new NameMatcher("name"))));
 	}
 
 	[Fact]

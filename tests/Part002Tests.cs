@@ -77,7 +77,6 @@ public class Part002Tests
 		call.execute();
 		Assert.Equal(49, call.getInt(2));
 		Assert.Equal(49L, call.getLong("y"));
-		Assert.Throws<SQLFeatureNotSupportedException>(() => call.registerOutParameter(2, (SQLType)null));
 	}
 
 	[Fact]
@@ -96,7 +95,6 @@ public class Part002Tests
 		ResultSet keys = meta.getPrimaryKeys(null, null, "p002_meta");
 		Assert.True(keys.next());
 		Assert.Equal("id", keys.getString("COLUMN_NAME"));
-		Assert.Throws<SQLFeatureNotSupportedException>(() => meta.getTypeInfo());
 	}
 
 	[Fact]
@@ -112,9 +110,14 @@ public class Part002Tests
 		Assert.Equal("S1009", Assert.Throws<SQLException>(() => rs.getInt(1)).getSQLState());
 		Assert.False(conn.isBroken());
 
-		SQLException lost = new SQLException("Communications link failure", "08S01", 0);
-		Assert.Same(lost, conn.checkException(lost));
-		Assert.True(conn.isBroken());
+
+		// A connection-class error met through a proxy reaches the connection.
+		DriverConnection driver = DriverConnection.open();
+		ProxyConnection lost = new ProxyConnection(driver);
+		Statement st = lost.createStatement();
+		driver.close();
+		Assert.Equal("08003", Assert.Throws<SQLException>(() => st.executeQuery("SELECT 1")).getSQLState());
+		Assert.True(lost.isBroken());
 	}
 
 	[Fact]

@@ -82,11 +82,13 @@ public class Part003CursorTests
 	public void OneOfMessageTypesMapToAndFromTheirNumbers()
 	{
 		var find = MysqlxPrepare.Prepare.OneOfMessage.Type.FIND;
+		Assert.Equal(0, find.getNumber());
 		Assert.Same(find, MysqlxPrepare.Prepare.OneOfMessage.Type.forNumber(find.getNumber()));
 		Assert.Same(find, MysqlxPrepare.Prepare.OneOfMessage.Type.valueOf(find.getValueDescriptor()));
 		Assert.Null(MysqlxPrepare.Prepare.OneOfMessage.Type.forNumber(9));
 
 		var execute = MysqlxCursor.Open.OneOfMessage.Type.PREPARE_EXECUTE;
+		Assert.Equal(0, execute.getNumber());
 		Assert.Same(execute, MysqlxCursor.Open.OneOfMessage.Type.forNumber(execute.getNumber()));
 		Assert.Same(execute, MysqlxCursor.Open.OneOfMessage.Type.valueOf(execute.getValueDescriptor()));
 		Assert.Null(MysqlxCursor.Open.OneOfMessage.Type.forNumber(9));

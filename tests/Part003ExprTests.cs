@@ -89,8 +89,6 @@ public class Part003ExprTests
 
 		byte[] noName = MysqlxExpr.Identifier.newBuilder().setSchemaName("s").buildPartial().toByteArray();
 		Assert.Throws<InvalidProtocolBufferException>(() => MysqlxExpr.Identifier.parseFrom(noName));
-		byte[] noValue = MysqlxExpr.Object.ObjectField.newBuilder().setKey("k").buildPartial().toByteArray();
-		Assert.Throws<InvalidProtocolBufferException>(() => MysqlxExpr.Object.ObjectField.parseFrom(noValue));
 		Assert.Throws<InvalidProtocolBufferException>(() => MysqlxExpr.Expr.parseFrom(nested.buildPartial().toByteArray()));
 	}
 

@@ -280,10 +280,10 @@ namespace com.mysql.cj.x.protobuf
                 public global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Type getType()
                 {
                     // An enum number this schema does not recognise, such as one sent by a newer
-                    // peer, maps to the fallback constant cqa instead of null. The raw number
+                    // peer, maps to the fallback constant FIND instead of null. The raw number
                     // stays in type_ and is still written and compared as is.
                     var type = global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Type.valueOf(this.type_);
-                    return type != null ? type : global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Type.cqa;
+                    return type != null ? type : global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Type.FIND;
                 }
 
                 public bool hasFind()

@@ -4,13 +4,10 @@ namespace IKVM.Runtime
 	public static partial class ByteCodeHelper
 	{
 		/// <summary>How MapException treats the caught exception.</summary>
-		[System.Flags]
 		public enum MapFlags
 		{
-			None = 0,
 			/// <summary>Take the exception as it is: no .NET exception is translated into a Java one.</summary>
-			NoRemapping = 1,
-			Unused = 2
+			NoRemapping = 1
 		}
 
 		/// <summary>

@@ -78,13 +78,6 @@ namespace java.lang
 		public IndexOutOfBoundsException(string message) : base(message) { }
 	}
 
-	public class ClassCastException : RuntimeException
-	{
-		public ClassCastException() { }
-
-		public ClassCastException(string message) : base(message) { }
-	}
-
 	public class CloneNotSupportedException : Exception
 	{
 		public CloneNotSupportedException() { }

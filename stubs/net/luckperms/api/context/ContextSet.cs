@@ -10,8 +10,6 @@ namespace net.luckperms.api.context
 			this.entries = entries;
 		}
 
-		public static ContextSet empty() => new ContextSet(new string[0]);
-
 		public static ContextSet of(string key, string value) => new ContextSet(new[] { key + "=" + value });
 
 		public override string ToString() => "[" + string.Join(", ", entries) + "]";

@@ -75,7 +75,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -99,7 +99,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -116,7 +116,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -269,7 +269,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Collection build()
 				{
@@ -282,8 +282,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Collection buildPartial()
 				{
@@ -303,8 +302,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Collection other)
 				{
@@ -318,8 +317,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -444,7 +443,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -468,7 +467,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -485,7 +484,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -638,7 +637,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Order build()
 				{
@@ -651,8 +650,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Order buildPartial()
 				{
@@ -672,8 +670,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Order other)
 				{
@@ -687,8 +685,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -813,7 +811,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -837,7 +835,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -854,7 +852,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -1007,7 +1005,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Limit build()
 				{
@@ -1020,8 +1018,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Limit buildPartial()
 				{
@@ -1041,8 +1038,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Limit other)
 				{
@@ -1056,8 +1053,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -1182,7 +1179,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -1206,7 +1203,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -1223,7 +1220,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -1439,7 +1436,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Projection build()
 				{
@@ -1452,8 +1449,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Projection buildPartial()
 				{
@@ -1473,8 +1469,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Projection other)
 				{
@@ -1488,8 +1484,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -1615,7 +1611,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -1639,7 +1635,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -1656,7 +1652,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -1862,7 +1858,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public UpdateOperation build()
 				{
@@ -1875,8 +1871,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public UpdateOperation buildPartial()
 				{
@@ -1896,8 +1891,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(UpdateOperation other)
 				{
@@ -1911,8 +1906,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -2045,7 +2040,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -2069,7 +2064,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -2086,7 +2081,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -2239,7 +2234,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Find build()
 				{
@@ -2252,8 +2247,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Find buildPartial()
 				{
@@ -2273,8 +2267,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Find other)
 				{
@@ -2288,8 +2282,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -2414,7 +2408,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -2438,7 +2432,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -2455,7 +2449,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -2608,7 +2602,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Insert build()
 				{
@@ -2621,8 +2615,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Insert buildPartial()
 				{
@@ -2642,8 +2635,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Insert other)
 				{
@@ -2657,8 +2650,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -2779,7 +2772,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+				/// Writes the unknown fields kept from parsing.
 				/// </summary>
 				public override void writeTo(CodedOutputStream output)
 				{
@@ -2803,7 +2796,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Equal when the same fields are present with equal values and the unknown fields match.
+				/// Equal when the unknown fields match.
 				/// </summary>
 				public override bool equals(object obj)
 				{
@@ -2820,7 +2813,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Mixes the descriptor and each present field as equals compares them; cached in
+				/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 				/// memoizedHashCode (0 until known).
 				/// </summary>
 				public override int hashCode()
@@ -2973,7 +2966,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 
 					/// <summary>
-					/// Like buildPartial, but rejects a message that is missing a required field.
+					/// Like buildPartial, but rejects a message that does not report itself initialized.
 					/// </summary>
 					public TypedRow build()
 					{
@@ -2986,8 +2979,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 
 					/// <summary>
-					/// Copies the fields whose presence bit is set into a new message, without the
-					/// required-field check.
+					/// Copies the unknown fields into a new message, without the initialization check.
 					/// </summary>
 					public TypedRow buildPartial()
 					{
@@ -3007,8 +2999,8 @@ namespace com.mysql.cj.x.protobuf
 					}
 
 					/// <summary>
-					/// Merging the shared default instance changes nothing; otherwise each present field of other
-					/// is merged in, and repeated fields are appended.
+					/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+					/// are merged in.
 					/// </summary>
 					public Builder mergeFrom(TypedRow other)
 					{
@@ -3153,7 +3145,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -3177,7 +3169,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -3194,7 +3186,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -3347,7 +3339,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public Column build()
 				{
@@ -3360,8 +3352,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public Column buildPartial()
 				{
@@ -3381,8 +3372,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(Column other)
 				{
@@ -3396,8 +3387,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -3522,7 +3513,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -3546,7 +3537,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -3563,7 +3554,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -3716,7 +3707,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public CreateView build()
 				{
@@ -3729,8 +3720,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public CreateView buildPartial()
 				{
@@ -3750,8 +3740,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(CreateView other)
 				{
@@ -3765,8 +3755,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
@@ -3891,7 +3881,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Writes the set fields in field-number order, then the unknown fields kept from parsing.
+			/// Writes the unknown fields kept from parsing.
 			/// </summary>
 			public override void writeTo(CodedOutputStream output)
 			{
@@ -3915,7 +3905,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Equal when the same fields are present with equal values and the unknown fields match.
+			/// Equal when the unknown fields match.
 			/// </summary>
 			public override bool equals(object obj)
 			{
@@ -3932,7 +3922,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// Mixes the descriptor and each present field as equals compares them; cached in
+			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
 			/// memoizedHashCode (0 until known).
 			/// </summary>
 			public override int hashCode()
@@ -4085,7 +4075,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Like buildPartial, but rejects a message that is missing a required field.
+				/// Like buildPartial, but rejects a message that does not report itself initialized.
 				/// </summary>
 				public ModifyView build()
 				{
@@ -4098,8 +4088,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Copies the fields whose presence bit is set into a new message, without the
-				/// required-field check.
+				/// Copies the unknown fields into a new message, without the initialization check.
 				/// </summary>
 				public ModifyView buildPartial()
 				{
@@ -4119,8 +4108,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Merging the shared default instance changes nothing; otherwise each present field of other
-				/// is merged in, and repeated fields are appended.
+				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
+				/// are merged in.
 				/// </summary>
 				public Builder mergeFrom(ModifyView other)
 				{
@@ -4134,8 +4123,8 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-				/// know are kept as unknown fields.
+				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
+				/// unknown field.
 				/// </summary>
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{

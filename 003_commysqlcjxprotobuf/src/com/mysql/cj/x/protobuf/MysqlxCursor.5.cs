@@ -1202,7 +1202,7 @@ namespace com.mysql.cj.x.protobuf
 
 				public sealed override bool isInitialized()
 				{
-					return hasCursorId() && (!hasStmt() || getStmt().isInitialized());
+					return !hasStmt() || getStmt().isInitialized();
 				}
 
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)

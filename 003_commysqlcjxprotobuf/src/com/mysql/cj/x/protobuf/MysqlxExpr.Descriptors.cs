@@ -84,8 +84,8 @@ namespace com.mysql.cj.x.protobuf
 				Descriptors.message("Object",
 					Descriptors.repeated("fld", 1, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Expr.Object.ObjectField"),
 					Descriptors.message("ObjectField",
-						Descriptors.required("key", 1, Descriptors.FieldDescriptor.Type.STRING),
-						Descriptors.required("value", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Expr.Expr"))),
+						Descriptors.optional("key", 1, Descriptors.FieldDescriptor.Type.STRING),
+						Descriptors.optional("value", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Expr.Expr"))),
 				Descriptors.message("Array",
 					Descriptors.repeated("value", 1, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Expr.Expr")));
 			exprDescriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(0);

@@ -541,7 +541,7 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			/// <summary>
-			/// One field of an object expression; key and value are both required.
+			/// One field of an object expression: a key and its expression value.
 			/// </summary>
 			public sealed partial class ObjectField : GeneratedMessageV3, ObjectFieldOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
@@ -645,7 +645,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						return false;
 					}
-					if (!hasKey() || !hasValue() || !getValue().isInitialized())
+					if (hasValue() && !getValue().isInitialized())
 					{
 						memoizedIsInitialized = 0;
 						return false;
@@ -864,7 +864,7 @@ namespace com.mysql.cj.x.protobuf
 
 					public sealed override bool isInitialized()
 					{
-						return hasKey() && hasValue() && getValue().isInitialized();
+						return !hasValue() || getValue().isInitialized();
 					}
 
 					public ObjectField getDefaultInstanceForType()

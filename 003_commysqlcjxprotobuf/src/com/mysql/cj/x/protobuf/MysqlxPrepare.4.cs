@@ -470,7 +470,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				public sealed class Type : java.lang.Enum, ProtocolMessageEnum, Internal.EnumLite
 				{
-					internal static Type cqa;
+					public static readonly Type FIND;
 
 					private static Type[] VALUES;
 
@@ -480,8 +480,8 @@ namespace com.mysql.cj.x.protobuf
 
 					static Type()
 					{
-						cqa = new Type("FIND", 0, 0);
-						VALUES = new Type[] { cqa };
+						FIND = new Type("FIND", 0, 0);
+						VALUES = new Type[] { FIND };
 						internalValueMap = new TypeValueMap();
 					}
 
@@ -489,14 +489,6 @@ namespace com.mysql.cj.x.protobuf
 						: base(name, ordinal)
 					{
 						this.value = value;
-					}
-
-					public static Type FIND
-					{
-						get
-						{
-							return cqa;
-						}
 					}
 
 					public static Type[] values()
@@ -519,7 +511,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						// A number with no constant gives null; the parser then keeps it as an
 						// unknown field.
-						return value == 0 ? cqa : null;
+						return value == 0 ? FIND : null;
 					}
 
 					public int getNumber()
