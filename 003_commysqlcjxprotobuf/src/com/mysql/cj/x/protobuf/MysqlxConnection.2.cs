@@ -104,7 +104,7 @@ namespace com.mysql.cj.x.protobuf
 		/// One capability entry. No line states its fields, so everything it parses stays in its
 		/// unknown fields and is written back unchanged.
 		/// </summary>
-		public sealed partial class Capability : GeneratedMessageV3, CapabilityOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Capability : UnknownFieldsMessage, CapabilityOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
 			private static Capability DEFAULT_INSTANCE;
 
@@ -113,7 +113,7 @@ namespace com.mysql.cj.x.protobuf
 			static Capability()
 			{
 				DEFAULT_INSTANCE = new Capability();
-				bpz = new CapabilityParser();
+				bpz = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Capability(GeneratedMessageV3.Builder builder) : base(builder)
@@ -145,54 +145,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
 			{
 				return new Capability();
-			}
-
-			public sealed override bool isInitialized()
-			{
-				return true;
-			}
-
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Capability))
-				{
-					return base.equals(obj);
-				}
-				return getUnknownFields().equals(((Capability)obj).getUnknownFields());
-			}
-
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static Capability parseFrom(java.nio.ByteBuffer data)
@@ -300,36 +252,7 @@ namespace com.mysql.cj.x.protobuf
 				return DEFAULT_INSTANCE;
 			}
 
-			internal sealed class CapabilityParser : AbstractParser
-			{
-				/// <summary>
-				/// Parses into a fresh builder; on failure the part read so far rides on the
-				/// exception as the unfinished message.
-				/// </summary>
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException e)
-					{
-						throw e.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException e)
-					{
-						throw new InvalidProtocolBufferException(e).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, CapabilityOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, CapabilityOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
 				internal Builder(GeneratedMessageV3.BuilderParent parent) : base(parent)
 				{
@@ -376,27 +299,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public new Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public new Builder clone()
-				{
-					return (Builder)base.clone();
-				}
-
-				public new Builder mergeFrom(Message other)
-				{
-					if (other is Capability)
-					{
-						return mergeFrom((Capability)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>Only unknown fields can differ, so they are all a merge takes.</summary>
 				public Builder mergeFrom(Capability other)
 				{
@@ -409,50 +311,6 @@ namespace com.mysql.cj.x.protobuf
 					return this;
 				}
 
-				public sealed override bool isInitialized()
-				{
-					return true;
-				}
-
-				/// <summary>Every field is kept as an unknown field; an end-group tag ends the message.</summary>
-				public new Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							if (tag == 0 || !parseUnknownField(input, extensionRegistry, tag))
-							{
-								done = true;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public new Builder setUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.setUnknownFields(unknownFields);
-				}
-
-				public new Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 

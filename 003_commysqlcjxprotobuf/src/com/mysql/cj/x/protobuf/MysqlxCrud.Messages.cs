@@ -8,10 +8,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// The collection (table) a request works on. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Collection : GeneratedMessageV3, CollectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Collection : UnknownFieldsMessage, CollectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Collection DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -22,18 +20,16 @@ namespace com.mysql.cj.x.protobuf
 			static Collection()
 			{
 				DEFAULT_INSTANCE = new Collection();
-				PARSER = new CollectionParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Collection(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Collection()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -49,87 +45,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getCollectionFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Collection>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Collection))
-				{
-					return base.equals(obj);
-				}
-				Collection other = (Collection)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -180,47 +95,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class CollectionParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, CollectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, CollectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -230,10 +113,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -250,17 +129,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getCollectionDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Collection getDefaultInstanceForType()
@@ -291,16 +159,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Collection)
-					{
-						return mergeFrom((Collection)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -315,57 +173,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -376,10 +183,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// One sort order of a request. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Order : GeneratedMessageV3, OrderOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Order : UnknownFieldsMessage, OrderOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Order DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -390,18 +195,16 @@ namespace com.mysql.cj.x.protobuf
 			static Order()
 			{
 				DEFAULT_INSTANCE = new Order();
-				PARSER = new OrderParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Order(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Order()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -417,87 +220,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getOrderFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Order>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Order))
-				{
-					return base.equals(obj);
-				}
-				Order other = (Order)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -548,47 +270,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class OrderParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, OrderOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, OrderOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -598,10 +288,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -618,17 +304,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getOrderDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Order getDefaultInstanceForType()
@@ -659,16 +334,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Order)
-					{
-						return mergeFrom((Order)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -683,57 +348,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -744,10 +358,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// A limit given as numbers. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Limit : GeneratedMessageV3, LimitOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Limit : UnknownFieldsMessage, LimitOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Limit DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -758,18 +370,16 @@ namespace com.mysql.cj.x.protobuf
 			static Limit()
 			{
 				DEFAULT_INSTANCE = new Limit();
-				PARSER = new LimitParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Limit(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Limit()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -785,87 +395,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getLimitFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Limit>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Limit))
-				{
-					return base.equals(obj);
-				}
-				Limit other = (Limit)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -916,47 +445,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class LimitParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, LimitOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, LimitOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -966,10 +463,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -986,17 +479,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getLimitDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Limit getDefaultInstanceForType()
@@ -1027,16 +509,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Limit)
-					{
-						return mergeFrom((Limit)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -1051,57 +523,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -1114,8 +535,6 @@ namespace com.mysql.cj.x.protobuf
 		/// </summary>
 		public sealed partial class Projection : GeneratedMessageV3, ProjectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Projection DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -1132,12 +551,10 @@ namespace com.mysql.cj.x.protobuf
 			private Projection(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Projection()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -1153,29 +570,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getProjectionFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Projection>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
 			}
 
 			/// <summary>
@@ -1200,40 +594,6 @@ namespace com.mysql.cj.x.protobuf
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
 				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Projection))
-				{
-					return base.equals(obj);
-				}
-				Projection other = (Projection)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static Projection parseFrom(java.nio.ByteBuffer data)
@@ -1377,17 +737,13 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class Builder : GeneratedMessageV3.Builder, ProjectionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -1397,10 +753,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -1417,17 +769,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getProjectionDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Projection getDefaultInstanceForType()
@@ -1456,16 +797,6 @@ namespace com.mysql.cj.x.protobuf
 					Projection result = new Projection(this);
 					onBuilt();
 					return result;
-				}
-
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Projection)
-					{
-						return mergeFrom((Projection)other);
-					}
-					base.mergeFrom(other);
-					return this;
 				}
 
 				/// <summary>
@@ -1523,16 +854,6 @@ namespace com.mysql.cj.x.protobuf
 					}
 					return this;
 				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -1546,8 +867,6 @@ namespace com.mysql.cj.x.protobuf
 		/// </summary>
 		public sealed partial class UpdateOperation : GeneratedMessageV3, UpdateOperationOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static UpdateOperation DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -1564,12 +883,10 @@ namespace com.mysql.cj.x.protobuf
 			private UpdateOperation(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private UpdateOperation()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -1585,29 +902,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getUpdateOperationFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<UpdateOperation>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
 			}
 
 			/// <summary>
@@ -1632,40 +926,6 @@ namespace com.mysql.cj.x.protobuf
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
 				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is UpdateOperation))
-				{
-					return base.equals(obj);
-				}
-				UpdateOperation other = (UpdateOperation)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static UpdateOperation parseFrom(java.nio.ByteBuffer data)
@@ -1809,20 +1069,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class Builder : GeneratedMessageV3.Builder, UpdateOperationOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
-				{
-					maybeForceBuilderInitialization();
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -1839,17 +1091,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getUpdateOperationDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public UpdateOperation getDefaultInstanceForType()
@@ -1878,16 +1119,6 @@ namespace com.mysql.cj.x.protobuf
 					UpdateOperation result = new UpdateOperation(this);
 					onBuilt();
 					return result;
-				}
-
-				public Builder mergeFrom(Message other)
-				{
-					if (other is UpdateOperation)
-					{
-						return mergeFrom((UpdateOperation)other);
-					}
-					base.mergeFrom(other);
-					return this;
 				}
 
 				/// <summary>
@@ -1946,22 +1177,12 @@ namespace com.mysql.cj.x.protobuf
 					return this;
 				}
 
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
 				/// <summary>
 				/// The bridge the explicit interface members in MysqlxCrud.6.cs return through.
 				/// </summary>
 				public Message __n9c734c7d9ca7f4af762bec1e()
 				{
 					return getDefaultInstanceForType();
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
 				}
 			}
 		}
@@ -1973,10 +1194,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// A find request. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Find : GeneratedMessageV3, FindOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Find : UnknownFieldsMessage, FindOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Find DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -1987,18 +1206,16 @@ namespace com.mysql.cj.x.protobuf
 			static Find()
 			{
 				DEFAULT_INSTANCE = new Find();
-				PARSER = new FindParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Find(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Find()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -2014,87 +1231,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getFindFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Find>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Find))
-				{
-					return base.equals(obj);
-				}
-				Find other = (Find)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -2145,47 +1281,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class FindParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, FindOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, FindOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -2195,10 +1299,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -2215,17 +1315,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getFindDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Find getDefaultInstanceForType()
@@ -2256,16 +1345,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Find)
-					{
-						return mergeFrom((Find)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -2280,57 +1359,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -2341,10 +1369,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// An insert request. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Insert : GeneratedMessageV3, InsertOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Insert : UnknownFieldsMessage, InsertOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Insert DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -2355,18 +1381,16 @@ namespace com.mysql.cj.x.protobuf
 			static Insert()
 			{
 				DEFAULT_INSTANCE = new Insert();
-				PARSER = new InsertParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Insert(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Insert()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -2382,87 +1406,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getInsertFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Insert>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Insert))
-				{
-					return base.equals(obj);
-				}
-				Insert other = (Insert)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -2513,47 +1456,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class InsertParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, InsertOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, InsertOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -2563,10 +1474,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -2583,17 +1490,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getInsertDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Insert getDefaultInstanceForType()
@@ -2624,16 +1520,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Insert)
-					{
-						return mergeFrom((Insert)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -2648,67 +1534,14 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 
 			/// <summary>
 			/// One row of an Insert. No field of it is stated, so what it parses stays in its
 			/// unknown fields.
 			/// </summary>
-			public sealed partial class TypedRow : GeneratedMessageV3, TypedRowOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+			public sealed partial class TypedRow : UnknownFieldsMessage, TypedRowOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				private sbyte memoizedIsInitialized;
-
 				private static TypedRow DEFAULT_INSTANCE;
 
 				internal static Parser PARSER;
@@ -2719,18 +1552,16 @@ namespace com.mysql.cj.x.protobuf
 				static TypedRow()
 				{
 					DEFAULT_INSTANCE = new TypedRow();
-					PARSER = new TypedRowParser();
+					PARSER = new UnknownFieldsParser(newBuilder);
 				}
 
 				private TypedRow(GeneratedMessageV3.Builder builder)
 					: base(builder)
 				{
-					memoizedIsInitialized = -1;
 				}
 
 				private TypedRow()
 				{
-					memoizedIsInitialized = -1;
 				}
 
 				protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -2746,87 +1577,6 @@ namespace com.mysql.cj.x.protobuf
 				protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
 					return MysqlxCrud.getInsertTypedRowFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<TypedRow>.Value, ClassLiteral<Builder>.Value);
-				}
-
-				public override UnknownFieldSet getUnknownFields()
-				{
-					return this.unknownFields;
-				}
-
-				/// <summary>
-				/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-				/// </summary>
-				public override bool isInitialized()
-				{
-					int known = memoizedIsInitialized;
-					if (known == 1)
-					{
-						return true;
-					}
-					if (known == 0)
-					{
-						return false;
-					}
-					memoizedIsInitialized = 1;
-					return true;
-				}
-
-				/// <summary>
-				/// Writes the unknown fields kept from parsing.
-				/// </summary>
-				public override void writeTo(CodedOutputStream output)
-				{
-					getUnknownFields().writeTo(output);
-				}
-
-				/// <summary>
-				/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-				/// </summary>
-				public override int getSerializedSize()
-				{
-					int size = memoizedSize;
-					if (size != -1)
-					{
-						return size;
-					}
-					size = 0;
-					size += getUnknownFields().getSerializedSize();
-					memoizedSize = size;
-					return size;
-				}
-
-				/// <summary>
-				/// Equal when the unknown fields match.
-				/// </summary>
-				public override bool equals(object obj)
-				{
-					if (obj == this)
-					{
-						return true;
-					}
-					if (!(obj is TypedRow))
-					{
-						return base.equals(obj);
-					}
-					TypedRow other = (TypedRow)obj;
-					return getUnknownFields().equals(other.getUnknownFields());
-				}
-
-				/// <summary>
-				/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-				/// memoizedHashCode (0 until known).
-				/// </summary>
-				public override int hashCode()
-				{
-					if (memoizedHashCode != 0)
-					{
-						return memoizedHashCode;
-					}
-					int hash = 41;
-					hash = 19 * hash + getDescriptor().hashCode();
-					hash = 29 * hash + getUnknownFields().hashCode();
-					memoizedHashCode = hash;
-					return hash;
 				}
 
 				public Builder newBuilderForType()
@@ -2877,47 +1627,15 @@ namespace com.mysql.cj.x.protobuf
 					return PARSER;
 				}
 
-				/// <summary>
-				/// Parses into a fresh builder; on failure the exception carries what was read so far.
-				/// </summary>
-				private sealed class TypedRowParser : AbstractParser
+				public sealed partial class Builder : UnknownFieldsMessage.Builder, TypedRowOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 				{
-					public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-					{
-						Builder builder = newBuilder();
-						try
-						{
-							builder.mergeFrom(input, extensionRegistry);
-						}
-						catch (InvalidProtocolBufferException ex)
-						{
-							throw ex.setUnfinishedMessage(builder.buildPartial());
-						}
-						catch (UninitializedMessageException ex)
-						{
-							throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-						}
-						catch (java.io.IOException ex)
-						{
-							throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-						}
-						return builder.buildPartial();
-					}
-				}
-
-				public sealed partial class Builder : GeneratedMessageV3.Builder, TypedRowOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-				{
-
-
 					private Builder()
 					{
-						maybeForceBuilderInitialization();
 					}
 
 					private Builder(GeneratedMessageV3.BuilderParent parent)
 						: base(parent)
 					{
-						maybeForceBuilderInitialization();
 					}
 
 					internal Builder(dv access)
@@ -2927,10 +1645,6 @@ namespace com.mysql.cj.x.protobuf
 
 					internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 						: this(parent)
-					{
-					}
-
-					private void maybeForceBuilderInitialization()
 					{
 					}
 
@@ -2947,17 +1661,6 @@ namespace com.mysql.cj.x.protobuf
 					public override Descriptors.Descriptor getDescriptorForType()
 					{
 						return MysqlxCrud.getInsertTypedRowDescriptor();
-					}
-
-					public Builder clear()
-					{
-						base.clear();
-						return this;
-					}
-
-					public Builder clone()
-					{
-						return (Builder)base.clone();
 					}
 
 					public TypedRow getDefaultInstanceForType()
@@ -2988,16 +1691,6 @@ namespace com.mysql.cj.x.protobuf
 						return result;
 					}
 
-					public Builder mergeFrom(Message other)
-					{
-						if (other is TypedRow)
-						{
-							return mergeFrom((TypedRow)other);
-						}
-						base.mergeFrom(other);
-						return this;
-					}
-
 					/// <summary>
 					/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 					/// are merged in.
@@ -3011,57 +1704,6 @@ namespace com.mysql.cj.x.protobuf
 						mergeUnknownFields(other.getUnknownFields());
 						onChanged();
 						return this;
-					}
-
-					/// <summary>
-					/// Reads fields until the end of the input (tag 0) or an end-group tag; fields it does not
-					/// know are kept as unknown fields.
-					/// </summary>
-					public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-					{
-						if (extensionRegistry == null)
-						{
-							throw new java.lang.NullPointerException();
-						}
-						try
-						{
-							bool done = false;
-							while (!done)
-							{
-								int tag = input.readTag();
-								switch (tag)
-								{
-									case 0:
-										done = true;
-										break;
-									default:
-										if (!parseUnknownField(input, extensionRegistry, tag))
-										{
-											done = true;
-										}
-										break;
-								}
-							}
-						}
-						catch (InvalidProtocolBufferException ex)
-						{
-							throw ex.unwrapIOException();
-						}
-						finally
-						{
-							onChanged();
-						}
-						return this;
-					}
-
-					public override bool isInitialized()
-					{
-						return true;
-					}
-
-					public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-					{
-						return (Builder)base.mergeUnknownFields(unknownFields);
 					}
 				}
 			}
@@ -3078,10 +1720,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// A column of an insert. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class Column : GeneratedMessageV3, ColumnOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Column : UnknownFieldsMessage, ColumnOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static Column DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -3092,18 +1732,16 @@ namespace com.mysql.cj.x.protobuf
 			static Column()
 			{
 				DEFAULT_INSTANCE = new Column();
-				PARSER = new ColumnParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Column(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Column()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -3119,87 +1757,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getColumnFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Column>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Column))
-				{
-					return base.equals(obj);
-				}
-				Column other = (Column)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -3250,47 +1807,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class ColumnParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, ColumnOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, ColumnOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -3300,10 +1825,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -3320,17 +1841,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getColumnDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public Column getDefaultInstanceForType()
@@ -3361,16 +1871,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Column)
-					{
-						return mergeFrom((Column)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -3385,57 +1885,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -3446,10 +1895,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// A create-view request. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class CreateView : GeneratedMessageV3, CreateViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class CreateView : UnknownFieldsMessage, CreateViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static CreateView DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -3460,18 +1907,16 @@ namespace com.mysql.cj.x.protobuf
 			static CreateView()
 			{
 				DEFAULT_INSTANCE = new CreateView();
-				PARSER = new CreateViewParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private CreateView(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private CreateView()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -3487,87 +1932,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getCreateViewFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<CreateView>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is CreateView))
-				{
-					return base.equals(obj);
-				}
-				CreateView other = (CreateView)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -3618,47 +1982,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class CreateViewParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, CreateViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, CreateViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -3668,10 +2000,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -3688,17 +2016,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getCreateViewDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public CreateView getDefaultInstanceForType()
@@ -3729,16 +2046,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is CreateView)
-					{
-						return mergeFrom((CreateView)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -3753,57 +2060,6 @@ namespace com.mysql.cj.x.protobuf
 					onChanged();
 					return this;
 				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 
@@ -3814,10 +2070,8 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// A modify-view request. No field of it is stated, so what it parses stays in its unknown fields.
 		/// </summary>
-		public sealed partial class ModifyView : GeneratedMessageV3, ModifyViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class ModifyView : UnknownFieldsMessage, ModifyViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
-			private sbyte memoizedIsInitialized;
-
 			private static ModifyView DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -3828,18 +2082,16 @@ namespace com.mysql.cj.x.protobuf
 			static ModifyView()
 			{
 				DEFAULT_INSTANCE = new ModifyView();
-				PARSER = new ModifyViewParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private ModifyView(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private ModifyView()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -3855,87 +2107,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxCrud.getModifyViewFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<ModifyView>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public override UnknownFieldSet getUnknownFields()
-			{
-				return this.unknownFields;
-			}
-
-			/// <summary>
-			/// The answer is cached in memoizedIsInitialized: -1 not yet known, 0 incomplete, 1 complete.
-			/// </summary>
-			public override bool isInitialized()
-			{
-				int known = memoizedIsInitialized;
-				if (known == 1)
-				{
-					return true;
-				}
-				if (known == 0)
-				{
-					return false;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			/// <summary>
-			/// Writes the unknown fields kept from parsing.
-			/// </summary>
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			/// <summary>
-			/// Counts exactly what writeTo writes; the total is cached in memoizedSize (-1 until known).
-			/// </summary>
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = 0;
-				size += getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			/// <summary>
-			/// Equal when the unknown fields match.
-			/// </summary>
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is ModifyView))
-				{
-					return base.equals(obj);
-				}
-				ModifyView other = (ModifyView)obj;
-				return getUnknownFields().equals(other.getUnknownFields());
-			}
-
-			/// <summary>
-			/// Mixes the descriptor and the unknown fields as equals compares them; cached in
-			/// memoizedHashCode (0 until known).
-			/// </summary>
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + getDescriptor().hashCode();
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public Builder newBuilderForType()
@@ -3986,47 +2157,15 @@ namespace com.mysql.cj.x.protobuf
 				return PARSER;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on failure the exception carries what was read so far.
-			/// </summary>
-			private sealed class ModifyViewParser : AbstractParser
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, ModifyViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException ex)
-					{
-						throw ex.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (java.io.IOException ex)
-					{
-						throw new InvalidProtocolBufferException(ex).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, ModifyViewOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
-			{
-
-
 				private Builder()
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				private Builder(GeneratedMessageV3.BuilderParent parent)
 					: base(parent)
 				{
-					maybeForceBuilderInitialization();
 				}
 
 				internal Builder(dv access)
@@ -4036,10 +2175,6 @@ namespace com.mysql.cj.x.protobuf
 
 				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
 					: this(parent)
-				{
-				}
-
-				private void maybeForceBuilderInitialization()
 				{
 				}
 
@@ -4056,17 +2191,6 @@ namespace com.mysql.cj.x.protobuf
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
 					return MysqlxCrud.getModifyViewDescriptor();
-				}
-
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
-				public Builder clone()
-				{
-					return (Builder)base.clone();
 				}
 
 				public ModifyView getDefaultInstanceForType()
@@ -4097,16 +2221,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder mergeFrom(Message other)
-				{
-					if (other is ModifyView)
-					{
-						return mergeFrom((ModifyView)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				/// <summary>
 				/// Merging the shared default instance changes nothing; otherwise other's unknown fields
 				/// are merged in.
@@ -4120,57 +2234,6 @@ namespace com.mysql.cj.x.protobuf
 					mergeUnknownFields(other.getUnknownFields());
 					onChanged();
 					return this;
-				}
-
-				/// <summary>
-				/// Reads fields until the end of the input (tag 0) or an end-group tag, keeping each as an
-				/// unknown field.
-				/// </summary>
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new java.lang.NullPointerException();
-					}
-					try
-					{
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							switch (tag)
-							{
-								case 0:
-									done = true;
-									break;
-								default:
-									if (!parseUnknownField(input, extensionRegistry, tag))
-									{
-										done = true;
-									}
-									break;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException ex)
-					{
-						throw ex.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
 				}
 			}
 		}

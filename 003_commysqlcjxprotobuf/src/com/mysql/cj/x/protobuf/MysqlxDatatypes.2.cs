@@ -121,11 +121,6 @@ namespace com.mysql.cj.x.protobuf
                 return new Scalar();
             }
 
-            public sealed override bool isInitialized()
-            {
-                return true;
-            }
-
             public override void writeTo(CodedOutputStream output)
             {
                 getUnknownFields().writeTo(output);
@@ -141,32 +136,6 @@ namespace com.mysql.cj.x.protobuf
                 size = getUnknownFields().getSerializedSize();
                 memoizedSize = size;
                 return size;
-            }
-
-            public override bool equals(object obj)
-            {
-                if (obj == this)
-                {
-                    return true;
-                }
-                if (!(obj is Scalar))
-                {
-                    return base.equals(obj);
-                }
-                return getUnknownFields().equals(((Scalar)obj).getUnknownFields());
-            }
-
-            public override int hashCode()
-            {
-                if (memoizedHashCode != 0)
-                {
-                    return memoizedHashCode;
-                }
-                int hash = 41;
-                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-                hash = 29 * hash + getUnknownFields().hashCode();
-                memoizedHashCode = hash;
-                return hash;
             }
 
             public static Scalar parseFrom(java.nio.ByteBuffer data)

@@ -70,10 +70,6 @@ namespace com.mysql.cj.x.protobuf {
         return new ServerHello();
       }
 
-      public sealed override bool isInitialized() {
-        return true;
-      }
-
       public override void writeTo(pb::CodedOutputStream output) {
         getUnknownFields().writeTo(output);
       }
@@ -84,21 +80,6 @@ namespace com.mysql.cj.x.protobuf {
         size = getUnknownFields().getSerializedSize();
         memoizedSize = size;
         return size;
-      }
-
-      public override bool equals(object obj) {
-        if (obj == this) return true;
-        if (!(obj is ServerHello)) return base.equals(obj);
-        return getUnknownFields().equals(((ServerHello) obj).getUnknownFields());
-      }
-
-      public override int hashCode() {
-        if (memoizedHashCode != 0) return memoizedHashCode;
-        int hash = 41;
-        hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-        hash = 29 * hash + getUnknownFields().hashCode();
-        memoizedHashCode = hash;
-        return hash;
       }
 
       public static ServerHello parseFrom(java.nio.ByteBuffer data) {

@@ -122,11 +122,9 @@ namespace com.mysql.cj.x.protobuf
 		/// No line states a field of Execute: whatever it is parsed from stays in its unknown
 		/// fields and is written back unchanged.
 		/// </summary>
-		public sealed partial class Execute : GeneratedMessageV3, ExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Execute : UnknownFieldsMessage, ExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
 			private const long serialVersionUID = 0L;
-
-			private sbyte memoizedIsInitialized;
 
 			private static Execute DEFAULT_INSTANCE;
 
@@ -135,28 +133,21 @@ namespace com.mysql.cj.x.protobuf
 			static Execute()
 			{
 				DEFAULT_INSTANCE = new Execute();
-				PARSER = new ExecuteParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Execute(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Execute()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
 			{
 				return new Execute();
-			}
-
-			public sealed override UnknownFieldSet getUnknownFields()
-			{
-				return unknownFields;
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
@@ -167,59 +158,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxPrepare.getExecuteFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Execute>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public sealed override bool isInitialized()
-			{
-				if (memoizedIsInitialized == 1)
-				{
-					return true;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Execute))
-				{
-					return base.equals(obj);
-				}
-				return getUnknownFields().equals(((Execute)obj).getUnknownFields());
-			}
-
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static Execute parseFrom(java.nio.ByteBuffer data)
@@ -327,32 +265,7 @@ namespace com.mysql.cj.x.protobuf
 				return DEFAULT_INSTANCE;
 			}
 
-			internal sealed class ExecuteParser : AbstractParser
-			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException e)
-					{
-						throw e.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (IOException e)
-					{
-						throw new InvalidProtocolBufferException(e).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, ExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, ExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
 				internal Builder()
 				{
@@ -383,12 +296,6 @@ namespace com.mysql.cj.x.protobuf
 					return Execute.getDefaultInstance();
 				}
 
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
 				public Execute build()
 				{
 					Execute result = buildPartial();
@@ -406,21 +313,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder clone()
-				{
-					return (Builder)base.clone();
-				}
-
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Execute)
-					{
-						return mergeFrom((Execute)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				public Builder mergeFrom(Execute other)
 				{
 					if (other == Execute.getDefaultInstance())
@@ -432,51 +324,6 @@ namespace com.mysql.cj.x.protobuf
 					return this;
 				}
 
-				public sealed override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new NullPointerException();
-					}
-					try
-					{
-						// Every field is unknown here: each one is kept until the input ends (tag
-						// 0) or an end-group tag stops the message.
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							if (tag == 0 || !parseUnknownField(input, extensionRegistry, tag))
-							{
-								done = true;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public Builder setUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.setUnknownFields(unknownFields);
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 	}

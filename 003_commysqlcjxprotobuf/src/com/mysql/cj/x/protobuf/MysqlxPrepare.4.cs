@@ -16,8 +16,6 @@ namespace com.mysql.cj.x.protobuf
 		{
 			private const long serialVersionUID = 0L;
 
-			private sbyte memoizedIsInitialized;
-
 			private static Prepare DEFAULT_INSTANCE;
 
 			internal static Parser PARSER;
@@ -31,22 +29,15 @@ namespace com.mysql.cj.x.protobuf
 			private Prepare(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private Prepare()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
 			{
 				return new Prepare();
-			}
-
-			public sealed override UnknownFieldSet getUnknownFields()
-			{
-				return unknownFields;
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
@@ -57,16 +48,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxPrepare.getPrepareFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Prepare>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public sealed override bool isInitialized()
-			{
-				if (memoizedIsInitialized == 1)
-				{
-					return true;
-				}
-				memoizedIsInitialized = 1;
-				return true;
 			}
 
 			public override void writeTo(CodedOutputStream output)
@@ -84,32 +65,6 @@ namespace com.mysql.cj.x.protobuf
 				size = getUnknownFields().getSerializedSize();
 				memoizedSize = size;
 				return size;
-			}
-
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is Prepare))
-				{
-					return base.equals(obj);
-				}
-				return getUnknownFields().equals(((Prepare)obj).getUnknownFields());
-			}
-
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static Prepare parseFrom(java.nio.ByteBuffer data)
@@ -288,12 +243,6 @@ namespace com.mysql.cj.x.protobuf
 					return Prepare.getDefaultInstance();
 				}
 
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
 				public Prepare build()
 				{
 					Prepare result = buildPartial();
@@ -311,21 +260,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder clone()
-				{
-					return (Builder)base.clone();
-				}
-
-				public Builder mergeFrom(Message other)
-				{
-					if (other is Prepare)
-					{
-						return mergeFrom((Prepare)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				public Builder mergeFrom(Prepare other)
 				{
 					if (other == Prepare.getDefaultInstance())
@@ -335,11 +269,6 @@ namespace com.mysql.cj.x.protobuf
 					mergeUnknownFields(other.getUnknownFields());
 					onChanged();
 					return this;
-				}
-
-				public sealed override bool isInitialized()
-				{
-					return true;
 				}
 
 				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
@@ -373,15 +302,6 @@ namespace com.mysql.cj.x.protobuf
 					return this;
 				}
 
-				public Builder setUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.setUnknownFields(unknownFields);
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 
 			public interface OneOfMessageOrBuilder : MessageOrBuilder, MessageLiteOrBuilder
@@ -591,14 +511,12 @@ namespace com.mysql.cj.x.protobuf
 					private Builder()
 					{
 						type_ = 0;
-						maybeForceBuilderInitialization();
 					}
 
 					private Builder(GeneratedMessageV3.BuilderParent parent)
 						: base(parent)
 					{
 						type_ = 0;
-						maybeForceBuilderInitialization();
 					}
 
 					internal Builder(gq unused)

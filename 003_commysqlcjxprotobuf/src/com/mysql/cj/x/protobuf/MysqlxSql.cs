@@ -63,11 +63,9 @@ namespace com.mysql.cj.x.protobuf
 		/// No line states a field of StmtExecute: whatever it is parsed from stays in its unknown
 		/// fields and is written back unchanged.
 		/// </summary>
-		public sealed partial class StmtExecute : GeneratedMessageV3, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class StmtExecute : UnknownFieldsMessage, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
 			private const long serialVersionUID = 0L;
-
-			private sbyte memoizedIsInitialized;
 
 			private static StmtExecute DEFAULT_INSTANCE;
 
@@ -76,28 +74,21 @@ namespace com.mysql.cj.x.protobuf
 			static StmtExecute()
 			{
 				DEFAULT_INSTANCE = new StmtExecute();
-				PARSER = new StmtExecuteParser();
+				PARSER = new UnknownFieldsParser(newBuilder);
 			}
 
 			private StmtExecute(GeneratedMessageV3.Builder builder)
 				: base(builder)
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			private StmtExecute()
 			{
-				memoizedIsInitialized = -1;
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
 			{
 				return new StmtExecute();
-			}
-
-			public sealed override UnknownFieldSet getUnknownFields()
-			{
-				return unknownFields;
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
@@ -108,61 +99,6 @@ namespace com.mysql.cj.x.protobuf
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MysqlxSql.getStmtExecuteFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<StmtExecute>.Value, ClassLiteral<Builder>.Value);
-			}
-
-			public sealed override bool isInitialized()
-			{
-				// With no required field the check always succeeds; it is cached like its
-				// neighbours'.
-				if (memoizedIsInitialized == 1)
-				{
-					return true;
-				}
-				memoizedIsInitialized = 1;
-				return true;
-			}
-
-			public override void writeTo(CodedOutputStream output)
-			{
-				getUnknownFields().writeTo(output);
-			}
-
-			public override int getSerializedSize()
-			{
-				int size = memoizedSize;
-				if (size != -1)
-				{
-					return size;
-				}
-				size = getUnknownFields().getSerializedSize();
-				memoizedSize = size;
-				return size;
-			}
-
-			public override bool equals(object obj)
-			{
-				if (obj == this)
-				{
-					return true;
-				}
-				if (!(obj is StmtExecute))
-				{
-					return base.equals(obj);
-				}
-				return getUnknownFields().equals(((StmtExecute)obj).getUnknownFields());
-			}
-
-			public override int hashCode()
-			{
-				if (memoizedHashCode != 0)
-				{
-					return memoizedHashCode;
-				}
-				int hash = 41;
-				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
-				hash = 29 * hash + getUnknownFields().hashCode();
-				memoizedHashCode = hash;
-				return hash;
 			}
 
 			public static StmtExecute parseFrom(java.nio.ByteBuffer data)
@@ -270,36 +206,7 @@ namespace com.mysql.cj.x.protobuf
 				return DEFAULT_INSTANCE;
 			}
 
-			/// <summary>
-			/// Parses into a fresh builder; on any failure the exception carries whatever was read
-			/// so far as an unfinished message.
-			/// </summary>
-			internal sealed class StmtExecuteParser : AbstractParser
-			{
-				public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					Builder builder = newBuilder();
-					try
-					{
-						builder.mergeFrom(input, extensionRegistry);
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (UninitializedMessageException e)
-					{
-						throw e.asInvalidProtocolBufferException().setUnfinishedMessage(builder.buildPartial());
-					}
-					catch (IOException e)
-					{
-						throw new InvalidProtocolBufferException(e).setUnfinishedMessage(builder.buildPartial());
-					}
-					return builder.buildPartial();
-				}
-			}
-
-			public sealed partial class Builder : GeneratedMessageV3.Builder, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+			public sealed partial class Builder : UnknownFieldsMessage.Builder, StmtExecuteOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 			{
 				internal Builder()
 				{
@@ -330,12 +237,6 @@ namespace com.mysql.cj.x.protobuf
 					return StmtExecute.getDefaultInstance();
 				}
 
-				public Builder clear()
-				{
-					base.clear();
-					return this;
-				}
-
 				public StmtExecute build()
 				{
 					StmtExecute result = buildPartial();
@@ -353,21 +254,6 @@ namespace com.mysql.cj.x.protobuf
 					return result;
 				}
 
-				public Builder clone()
-				{
-					return (Builder)base.clone();
-				}
-
-				public Builder mergeFrom(Message other)
-				{
-					if (other is StmtExecute)
-					{
-						return mergeFrom((StmtExecute)other);
-					}
-					base.mergeFrom(other);
-					return this;
-				}
-
 				public Builder mergeFrom(StmtExecute other)
 				{
 					if (other == StmtExecute.getDefaultInstance())
@@ -379,51 +265,6 @@ namespace com.mysql.cj.x.protobuf
 					return this;
 				}
 
-				public sealed override bool isInitialized()
-				{
-					return true;
-				}
-
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-				{
-					if (extensionRegistry == null)
-					{
-						throw new NullPointerException();
-					}
-					try
-					{
-						// Every field is unknown here: each one is kept until the input ends (tag
-						// 0) or an end-group tag stops the message.
-						bool done = false;
-						while (!done)
-						{
-							int tag = input.readTag();
-							if (tag == 0 || !parseUnknownField(input, extensionRegistry, tag))
-							{
-								done = true;
-							}
-						}
-					}
-					catch (InvalidProtocolBufferException e)
-					{
-						throw e.unwrapIOException();
-					}
-					finally
-					{
-						onChanged();
-					}
-					return this;
-				}
-
-				public Builder setUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.setUnknownFields(unknownFields);
-				}
-
-				public Builder mergeUnknownFields(UnknownFieldSet unknownFields)
-				{
-					return (Builder)base.mergeUnknownFields(unknownFields);
-				}
 			}
 		}
 	}
