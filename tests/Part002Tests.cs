@@ -6,18 +6,7 @@ using Xunit;
 /// <summary>Part 002's pool proxies over the JDBC driver, against the MariaDB server that BACKEND_DB names.</summary>
 public class Part002Tests
 {
-	private static ProxyConnection Open(params string[] setup)
-	{
-		ProxyConnection conn = new ProxyConnection(DriverConnection.open());
-		using (Statement st = conn.createStatement())
-		{
-			foreach (string sql in setup)
-			{
-				st.executeUpdate(sql);
-			}
-		}
-		return conn;
-	}
+	private static ProxyConnection Open(params string[] setup) => new ProxyConnection(Part003JdbcTests.Open(setup));
 
 	[Fact]
 	public void QueryRowsComeThroughProxiesThatPointBackAtProxies()

@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>Part 003's ResultSetImpl as the driver's result set, against the MariaDB server that BACKEND_DB names.</summary>
 public class Part003JdbcTests
 {
-	private static DriverConnection Open(params string[] setup)
+	internal static DriverConnection Open(params string[] setup)
 	{
 		DriverConnection conn = DriverConnection.open();
 		using (Statement st = conn.createStatement())

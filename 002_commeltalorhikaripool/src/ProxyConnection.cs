@@ -155,11 +155,17 @@ namespace com.meltalor.hikari.pool
 			}
 		}
 
-		public virtual object unwrap(global::java.lang.Class iface)
+		public virtual object unwrap(global::java.lang.Class iface) => unwrap(@delegate, iface);
+
+		/// <summary>
+		/// The driver object behind a proxy when it is of the asked type, else what the driver
+		/// unwraps it to; a driver error goes through checkException.
+		/// </summary>
+		internal object unwrap(global::java.sql.Wrapper driverObject, global::java.lang.Class iface)
 		{
 			try
 			{
-				return iface.isInstance(@delegate) ? @delegate : @delegate.unwrap(iface);
+				return iface.isInstance(driverObject) ? driverObject : driverObject.unwrap(iface);
 			}
 			catch (global::java.sql.SQLException e)
 			{

@@ -21,17 +21,7 @@ namespace com.meltalor.hikari.pool
 
 		public virtual global::java.sql.Connection getConnection() => connection;
 
-		public virtual object unwrap(global::java.lang.Class iface)
-		{
-			try
-			{
-				return iface.isInstance(kk) ? kk : kk.unwrap(iface);
-			}
-			catch (global::java.sql.SQLException e)
-			{
-				throw checkException(e);
-			}
-		}
+		public virtual object unwrap(global::java.lang.Class iface) => connection.unwrap(kk, iface);
 
 		public virtual global::java.sql.ResultSet getProcedures(string str1, string str2, string str3) => wrapResultSet(kk.getProcedures(str1, str2, str3));
 

@@ -31,17 +31,7 @@ namespace com.meltalor.hikari.pool
 
 		void global::System.IDisposable.Dispose() => close();
 
-		public virtual object unwrap(global::java.lang.Class iface)
-		{
-			try
-			{
-				return iface.isInstance(@delegate) ? @delegate : @delegate.unwrap(iface);
-			}
-			catch (global::java.sql.SQLException e)
-			{
-				throw checkException(e);
-			}
-		}
+		public virtual object unwrap(global::java.lang.Class iface) => connection.unwrap(@delegate, iface);
 
 		public abstract bool isWrapperFor(global::java.lang.Class iface);
 		public abstract void close();

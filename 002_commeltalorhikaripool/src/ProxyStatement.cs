@@ -69,17 +69,7 @@ namespace com.meltalor.hikari.pool
 
 		void global::System.IDisposable.Dispose() => close();
 
-		public virtual object unwrap(global::java.lang.Class iface)
-		{
-			try
-			{
-				return iface.isInstance(@delegate) ? @delegate : @delegate.unwrap(iface);
-			}
-			catch (global::java.sql.SQLException e)
-			{
-				throw checkException(e);
-			}
-		}
+		public virtual object unwrap(global::java.lang.Class iface) => connection.unwrap(@delegate, iface);
 
 		/// <summary>The proxy over a driver result set; the same proxy while the driver hands out the same result set.</summary>
 		protected global::java.sql.ResultSet wrapResultSet(global::java.sql.ResultSet resultSet)

@@ -30,7 +30,7 @@ namespace com.mysql.cj.jdbc.result
 
         /// <summary>
         /// A result set over the columns and rows of tbl, belonging to conn and made by creatorStmt
-        /// (null for results no statement made). Each one takes the next result number.
+        /// (null for results no statement made).
         /// </summary>
         public ResultSetImpl(NativeResultset tbl, MysqlConnection conn, java.sql.Statement creatorStmt, int resultSetType, int resultSetConcurrency) : base(tbl)
         {
@@ -38,7 +38,6 @@ namespace com.mysql.cj.jdbc.result
             owningStatement = creatorStmt;
             this.resultSetType = resultSetType;
             this.resultSetConcurrency = resultSetConcurrency;
-            resultId = System.Threading.Interlocked.Increment(ref resultCounter) - 1;
         }
 
         public virtual MysqlConnection getConnection() => connection;

@@ -30,8 +30,6 @@ namespace com.mysql.cj.protocol.a.result
         /// <summary>The buffered rows; null for a result that is only an update count.</summary>
         protected internal List<object[]> rows;
 
-        protected internal int resultId;
-
         /// <summary>An empty result with room for columnCount column definitions and no rows yet.</summary>
         public NativeResultset(int columnCount)
         {
@@ -55,10 +53,6 @@ namespace com.mysql.cj.protocol.a.result
             primaryKeyColumns = tbl.primaryKeyColumns;
             rows = tbl.rows;
         }
-
-        public virtual bool hasRows() => rows != null;
-
-        public virtual int getResultId() => resultId;
 
         /// <summary>
         /// A value as the rows hold it: java.sql's date types, BigDecimal and Integer become their
