@@ -48,9 +48,9 @@ namespace com.google.protobuf
 
 		public override java.util.Map getAllFields() => internalGetFieldAccessorTable().getAllFields(this);
 
-		public override bool hasOneof(Descriptors.OneofDescriptor oneof) => internalGetFieldAccessorTable().getOneof(oneof).has(this);
+		public override bool hasOneof(Descriptors.OneofDescriptor oneof) => throw FieldAccessorTable.foreignOneof();
 
-		public override Descriptors.FieldDescriptor getOneofFieldDescriptor(Descriptors.OneofDescriptor oneof) => internalGetFieldAccessorTable().getOneof(oneof).get(this);
+		public override Descriptors.FieldDescriptor getOneofFieldDescriptor(Descriptors.OneofDescriptor oneof) => throw FieldAccessorTable.foreignOneof();
 
 		public override bool hasField(Descriptors.FieldDescriptor field) => internalGetFieldAccessorTable().getField(field).has(this);
 
@@ -302,9 +302,9 @@ namespace com.google.protobuf
 
 			public override java.util.Map getAllFields() => internalGetFieldAccessorTable().getAllFields(this);
 
-			public override bool hasOneof(Descriptors.OneofDescriptor oneof) => internalGetFieldAccessorTable().getOneof(oneof).has(this);
+			public override bool hasOneof(Descriptors.OneofDescriptor oneof) => throw FieldAccessorTable.foreignOneof();
 
-			public override Descriptors.FieldDescriptor getOneofFieldDescriptor(Descriptors.OneofDescriptor oneof) => internalGetFieldAccessorTable().getOneof(oneof).get(this);
+			public override Descriptors.FieldDescriptor getOneofFieldDescriptor(Descriptors.OneofDescriptor oneof) => throw FieldAccessorTable.foreignOneof();
 
 			public override bool hasField(Descriptors.FieldDescriptor field) => internalGetFieldAccessorTable().getField(field).has(this);
 
@@ -326,11 +326,7 @@ namespace com.google.protobuf
 				return this;
 			}
 
-			public virtual Builder clearOneof(Descriptors.OneofDescriptor oneof)
-			{
-				internalGetFieldAccessorTable().getOneof(oneof).clear(this);
-				return this;
-			}
+			public virtual Builder clearOneof(Descriptors.OneofDescriptor oneof) => throw FieldAccessorTable.foreignOneof();
 
 			public virtual Builder setRepeatedField(Descriptors.FieldDescriptor field, int index, object value)
 			{
@@ -369,9 +365,7 @@ namespace com.google.protobuf
 
 			private volatile FieldAccessor[] fields;
 
-			private OneofAccessor[] oneofs;
-
-			/// <summary>The names are the fields' camel-case names in field order, then the oneofs' names.</summary>
+			/// <summary>The names are the fields' camel-case names in field order.</summary>
 			public FieldAccessorTable(Descriptors.Descriptor descriptor, string[] camelCaseNames)
 			{
 				this.descriptor = descriptor;
@@ -395,18 +389,11 @@ namespace com.google.protobuf
 					if (fields == null)
 					{
 						java.util.List fieldList = descriptor.getFields();
-						java.util.List oneofList = descriptor.getOneofs();
-						OneofAccessor[] newOneofs = new OneofAccessor[oneofList.size()];
-						for (int i = 0; i < newOneofs.Length; i++)
-						{
-							newOneofs[i] = new OneofAccessor((Descriptors.OneofDescriptor)oneofList.get(i), camelCaseNames[fieldList.size() + i]);
-						}
 						FieldAccessor[] newFields = new FieldAccessor[fieldList.size()];
 						for (int i = 0; i < newFields.Length; i++)
 						{
 							newFields[i] = new FieldAccessor((Descriptors.FieldDescriptor)fieldList.get(i), camelCaseNames[i]);
 						}
-						oneofs = newOneofs;
 						fields = newFields;
 					}
 				}
@@ -422,14 +409,8 @@ namespace com.google.protobuf
 				return fields[field.getIndex()];
 			}
 
-			internal OneofAccessor getOneof(Descriptors.OneofDescriptor oneof)
-			{
-				if (oneof.getContainingType() != descriptor)
-				{
-					throw new java.lang.IllegalArgumentException("OneofDescriptor does not match message type.");
-				}
-				return oneofs[oneof.getIndex()];
-			}
+			/// <summary>No message here declares a oneof, so any oneof asked about is another type's.</summary>
+			internal static java.lang.IllegalArgumentException foreignOneof() => new java.lang.IllegalArgumentException("OneofDescriptor does not match message type.");
 
 			/// <summary>The set fields in field order, repeated ones as lists.</summary>
 			internal java.util.Map getAllFields(object messageOrBuilder)
@@ -483,12 +464,6 @@ namespace com.google.protobuf
 				if (method(target, "has" + name) != null)
 				{
 					return (bool)call(target, "has" + name, System.Type.EmptyTypes);
-				}
-				Descriptors.OneofDescriptor oneof = field.getContainingOneof();
-				if (oneof != null)
-				{
-					object fieldCase = call(target, "get" + OneofAccessor.camelCase(oneof.getName()) + "Case", System.Type.EmptyTypes);
-					return ((Internal.EnumLite)fieldCase).getNumber() == field.getNumber();
 				}
 				return get(target) != null;
 			}
@@ -565,48 +540,6 @@ namespace com.google.protobuf
 			internal void setRepeated(object builder, int index, object value) => callTaking(builder, "set", value, new[] { typeof(int) }, new object[] { index });
 
 			internal void addRepeated(object builder, object value) => callTaking(builder, "add", value, System.Type.EmptyTypes, new object[0]);
-		}
-
-		/// <summary>The generated members of one oneof: its case (getXCase) and clearX.</summary>
-		internal sealed class OneofAccessor
-		{
-			private readonly Descriptors.OneofDescriptor oneof;
-			private readonly string name;
-
-			internal OneofAccessor(Descriptors.OneofDescriptor oneof, string name)
-			{
-				this.oneof = oneof;
-				this.name = name;
-			}
-
-			internal static string camelCase(string fieldName)
-			{
-				System.Text.StringBuilder text = new System.Text.StringBuilder();
-				bool upper = true;
-				foreach (char c in fieldName)
-				{
-					if (c == '_')
-					{
-						upper = true;
-						continue;
-					}
-					text.Append(upper ? char.ToUpperInvariant(c) : c);
-					upper = false;
-				}
-				return text.ToString();
-			}
-
-			private int caseNumber(object target) => ((Internal.EnumLite)Dispatch.call(target, "get" + name + "Case")).getNumber();
-
-			internal bool has(object target) => caseNumber(target) != 0;
-
-			internal Descriptors.FieldDescriptor get(object target)
-			{
-				int number = caseNumber(target);
-				return number == 0 ? null : oneof.getContainingType().findFieldByNumber(number);
-			}
-
-			internal void clear(object builder) => Dispatch.call(builder, "clear" + name);
 		}
 	}
 }

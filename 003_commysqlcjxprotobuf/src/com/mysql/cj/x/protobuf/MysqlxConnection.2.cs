@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf
 			descriptor = Descriptors.file("mysqlx_connection.proto", "Mysqlx.Connection",
 				Descriptors.message("Capability"),
 				Descriptors.message("Capabilities",
-					Descriptors.repeated("capabilities", 1, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Connection.Capability")));
+					Descriptors.repeated("capabilities", 1, Descriptors.FieldDescriptor.Type.MESSAGE)));
 			internal_static_Mysqlx_Connection_Capability_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(0);
 			internal_static_Mysqlx_Connection_Capability_fieldAccessorTable = new GeneratedMessageV3.FieldAccessorTable(internal_static_Mysqlx_Connection_Capability_descriptor, new string[0]);
 			internal_static_Mysqlx_Connection_Capabilities_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(1);

@@ -84,12 +84,12 @@ namespace com.mysql.cj.x.protobuf
 			descriptor = Descriptors.file("mysqlx_prepare.proto", "Mysqlx.Prepare",
 				Descriptors.message("Prepare",
 					Descriptors.message("OneOfMessage",
-						Descriptors.required("type", 1, Descriptors.FieldDescriptor.Type.ENUM, "Mysqlx.Prepare.Prepare.OneOfMessage.Type"),
-						Descriptors.optional("find", 2, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Crud.Find"),
-						Descriptors.optional("insert", 3, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Crud.Insert"),
-						Descriptors.optional("update", 4, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Crud.Update"),
-						Descriptors.optional("delete", 5, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Crud.Delete"),
-						Descriptors.optional("stmt_execute", 6, Descriptors.FieldDescriptor.Type.MESSAGE, "Mysqlx.Sql.StmtExecute"),
+						Descriptors.required("type", 1, Descriptors.FieldDescriptor.Type.ENUM),
+						Descriptors.optional("find", 2, Descriptors.FieldDescriptor.Type.MESSAGE),
+						Descriptors.optional("insert", 3, Descriptors.FieldDescriptor.Type.MESSAGE),
+						Descriptors.optional("update", 4, Descriptors.FieldDescriptor.Type.MESSAGE),
+						Descriptors.optional("delete", 5, Descriptors.FieldDescriptor.Type.MESSAGE),
+						Descriptors.optional("stmt_execute", 6, Descriptors.FieldDescriptor.Type.MESSAGE),
 						Descriptors.enumType("Type", "FIND", 0))),
 				Descriptors.message("Execute"));
 			internal_static_Mysqlx_Prepare_Prepare_descriptor = (Descriptors.Descriptor)descriptor.getMessageTypes().get(0);
