@@ -31,9 +31,20 @@ namespace jdbc
 			}
 			procedureName = match.Groups[1].Value;
 			int n = 0;
-			string arguments = Regex.Replace(match.Groups[2].Value, @"\?", m => "@_jdbc_p" + (++n));
+			string arguments = Regex.Replace(match.Groups[2].Value, @"\?", m => variable(++n));
 			parameterCount = n;
 			callSql = "CALL " + procedureName + "(" + arguments + ")";
+		}
+
+		/// <summary>The session variable that carries parameter i.</summary>
+		private static string variable(int i) => "@_jdbc_p" + i;
+
+		private void checkIndex(int parameterIndex)
+		{
+			if (parameterIndex < 1 || parameterIndex > parameterCount)
+			{
+				throw new java.sql.SQLException("Parameter index of " + parameterIndex + " is out of range (1, " + parameterCount + ").", "S1009");
+			}
 		}
 
 		/// <summary>Sets the variables, calls the procedure, then reads the variables back.</summary>
@@ -43,7 +54,7 @@ namespace jdbc
 			List<string> assignments = new List<string>();
 			for (int i = 1; i <= parameterCount; i++)
 			{
-				assignments.Add("@_jdbc_p" + i + " = ?");
+				assignments.Add(variable(i) + " = ?");
 			}
 			if (parameterCount > 0)
 			{
@@ -56,7 +67,7 @@ namespace jdbc
 				List<string> variables = new List<string>();
 				for (int i = 1; i <= parameterCount; i++)
 				{
-					variables.Add("@_jdbc_p" + i);
+					variables.Add(variable(i));
 				}
 				NativeResultset tbl = connection.execute("SELECT " + string.Join(", ", variables), new List<object>(), 0, getQueryTimeout(), out _, out _, out _);
 				outValues = new ResultSetImpl(tbl, connection, this, java.sql.ResultSet.TYPE_FORWARD_ONLY, java.sql.ResultSet.CONCUR_READ_ONLY);
@@ -68,10 +79,7 @@ namespace jdbc
 		public virtual void registerOutParameter(int parameterIndex, int sqlType)
 		{
 			checkClosed();
-			if (parameterIndex < 1 || parameterIndex > parameterCount)
-			{
-				throw new java.sql.SQLException("Parameter index of " + parameterIndex + " is out of range (1, " + parameterCount + ").", "S1009");
-			}
+			checkIndex(parameterIndex);
 			outParameters.Add(parameterIndex);
 		}
 
@@ -127,10 +135,7 @@ namespace jdbc
 			}
 			foreach (KeyValuePair<int, object> parameter in boundValues())
 			{
-				if (parameter.Key > parameterCount)
-				{
-					throw new java.sql.SQLException("Parameter index of " + parameter.Key + " is out of range (1, " + parameterCount + ").", "S1009");
-				}
+				checkIndex(parameter.Key);
 				values[parameter.Key - 1] = parameter.Value;
 			}
 			return values;

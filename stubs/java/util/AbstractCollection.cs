@@ -188,12 +188,7 @@ namespace java.util
 			}
 			if (e is string s)
 			{
-				int h = 0;
-				foreach (char ch in s)
-				{
-					h = unchecked(31 * h + ch);
-				}
-				return h;
+				return java.lang.String.instancehelper_hashCode(s);
 			}
 			return e.GetHashCode();
 		}

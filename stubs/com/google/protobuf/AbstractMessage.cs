@@ -112,8 +112,6 @@ namespace com.google.protobuf
 		/// <summary>The message in the protobuf text format, one field a line.</summary>
 		public override string ToString() => TextFormat.print(this);
 
-		public virtual string toString() => ToString();
-
 		MessageLite MessageLiteOrBuilder.getDefaultInstanceForType() => (MessageLite)Dispatch.defaultInstance(this);
 
 		Message MessageOrBuilder.getDefaultInstanceForType() => (Message)Dispatch.defaultInstance(this);

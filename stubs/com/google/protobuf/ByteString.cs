@@ -26,8 +26,6 @@ namespace com.google.protobuf
 
 		public bool isEmpty() => bytes.IsEmpty;
 
-		public byte byteAt(int index) => bytes[index];
-
 		/// <summary>True when the bytes are well-formed UTF-8.</summary>
 		public bool isValidUtf8()
 		{

@@ -6,9 +6,7 @@ namespace com.google.protobuf
 		/// <summary>Reads a length-delimited message into the builder, merging it with what the builder holds; required fields are not checked here.</summary>
 		public void readMessage(MessageLite.Builder builder, ExtensionRegistryLite extensionRegistry)
 		{
-			CodedInputStream nested = newInstance(read(i => i.ReadBytes()).ToByteArray());
-			builder.mergeFrom(nested, extensionRegistry);
-			nested.checkLastTagWas(0);
+			readNested(nested => builder.mergeFrom(nested, extensionRegistry));
 		}
 	}
 }

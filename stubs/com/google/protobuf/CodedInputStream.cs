@@ -47,56 +47,26 @@ namespace com.google.protobuf
 			}
 		}
 
-		public bool isAtEnd() => read(i => i.IsAtEnd);
-
 		public bool readBool() => read(i => i.ReadBool());
-
-		public int readInt32() => read(i => i.ReadInt32());
-
-		public long readInt64() => read(i => i.ReadInt64());
 
 		public int readUInt32() => (int)read(i => i.ReadUInt32());
 
 		public long readUInt64() => (long)read(i => i.ReadUInt64());
 
-		public int readSInt32() => read(i => i.ReadSInt32());
-
-		public long readSInt64() => read(i => i.ReadSInt64());
-
-		public int readFixed32() => (int)read(i => i.ReadFixed32());
-
-		public long readFixed64() => (long)read(i => i.ReadFixed64());
-
-		public double readDouble() => read(i => i.ReadDouble());
-
-		public float readFloat() => read(i => i.ReadFloat());
-
 		public int readEnum() => read(i => i.ReadEnum());
-
-		public string readString() => read(i => i.ReadString());
-
-		public string readStringRequireUtf8() => readString();
 
 		public ByteString readBytes() => new ByteString(read(i => i.ReadBytes()));
 
 		/// <summary>Reads a length-delimited message with the parser; its required fields are not checked here.</summary>
-		public object readMessage(Parser parser, ExtensionRegistryLite extensionRegistry)
+		public object readMessage(Parser parser, ExtensionRegistryLite extensionRegistry) => readNested(nested => parser.parsePartialFrom(nested, extensionRegistry));
+
+		/// <summary>Reads a length-delimited message's bytes through parse, which must use them up.</summary>
+		private T readNested<T>(System.Func<CodedInputStream, T> parse)
 		{
 			CodedInputStream nested = newInstance(read(i => i.ReadBytes()).ToByteArray());
-			object message = parser.parsePartialFrom(nested, extensionRegistry);
+			T result = parse(nested);
 			nested.checkLastTagWas(0);
-			return message;
-		}
-
-		/// <summary>Skips the field whose tag was just read; false for an end-group tag.</summary>
-		public bool skipField(int tag)
-		{
-			if (Google.Protobuf.WireFormat.GetTagWireType((uint)tag) == Google.Protobuf.WireFormat.WireType.EndGroup)
-			{
-				return false;
-			}
-			read(i => { i.SkipLastField(); return 0; });
-			return true;
+			return result;
 		}
 
 		/// <summary>Reads one unknown field into the set the caller builds.</summary>

@@ -14,35 +14,17 @@ namespace com.google.protobuf
 		/// <summary>Writes into the array, which must hold exactly what is written (see checkNoSpaceLeft).</summary>
 		public static CodedOutputStream newInstance(byte[] flatArray) => new CodedOutputStream(new Google.Protobuf.CodedOutputStream(flatArray));
 
-		public void flush() => output.Flush();
-
 		public void checkNoSpaceLeft() => output.CheckNoSpaceLeft();
 
 		private void tag(int fieldNumber, Google.Protobuf.WireFormat.WireType type) => output.WriteTag(fieldNumber, type);
 
 		public void writeBool(int fieldNumber, bool value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteBool(value); }
 
-		public void writeInt32(int fieldNumber, int value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteInt32(value); }
-
-		public void writeInt64(int fieldNumber, long value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteInt64(value); }
-
 		public void writeUInt32(int fieldNumber, int value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteUInt32((uint)value); }
 
 		public void writeUInt64(int fieldNumber, long value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteUInt64((ulong)value); }
 
-		public void writeSInt32(int fieldNumber, int value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteSInt32(value); }
-
-		public void writeSInt64(int fieldNumber, long value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteSInt64(value); }
-
 		public void writeEnum(int fieldNumber, int value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Varint); output.WriteEnum(value); }
-
-		public void writeFixed32(int fieldNumber, int value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Fixed32); output.WriteFixed32((uint)value); }
-
-		public void writeFixed64(int fieldNumber, long value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Fixed64); output.WriteFixed64((ulong)value); }
-
-		public void writeFloat(int fieldNumber, float value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Fixed32); output.WriteFloat(value); }
-
-		public void writeDouble(int fieldNumber, double value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.Fixed64); output.WriteDouble(value); }
 
 		public void writeString(int fieldNumber, string value) { tag(fieldNumber, Google.Protobuf.WireFormat.WireType.LengthDelimited); output.WriteString(value); }
 
@@ -63,27 +45,11 @@ namespace com.google.protobuf
 
 		public static int computeBoolSize(int fieldNumber, bool value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeBoolSize(value);
 
-		public static int computeInt32Size(int fieldNumber, int value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeInt32Size(value);
-
-		public static int computeInt64Size(int fieldNumber, long value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeInt64Size(value);
-
 		public static int computeUInt32Size(int fieldNumber, int value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeUInt32Size((uint)value);
 
 		public static int computeUInt64Size(int fieldNumber, long value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeUInt64Size((ulong)value);
 
-		public static int computeSInt32Size(int fieldNumber, int value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeSInt32Size(value);
-
-		public static int computeSInt64Size(int fieldNumber, long value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeSInt64Size(value);
-
 		public static int computeEnumSize(int fieldNumber, int value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeEnumSize(value);
-
-		public static int computeFixed32Size(int fieldNumber, int value) => computeTagSize(fieldNumber) + 4;
-
-		public static int computeFixed64Size(int fieldNumber, long value) => computeTagSize(fieldNumber) + 8;
-
-		public static int computeFloatSize(int fieldNumber, float value) => computeTagSize(fieldNumber) + 4;
-
-		public static int computeDoubleSize(int fieldNumber, double value) => computeTagSize(fieldNumber) + 8;
 
 		public static int computeStringSize(int fieldNumber, string value) => computeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeStringSize(value);
 

@@ -274,12 +274,7 @@ namespace com.google.protobuf
 		public java.util.List build()
 		{
 			isClean = true;
-			java.util.List result = new java.util.ArrayList();
-			for (int i = 0; i < messages.size(); i++)
-			{
-				result.add(getMessage(i));
-			}
-			return java.util.Collections.unmodifiableList(result);
+			return getMessageList();
 		}
 
 		public java.util.List getMessageList()

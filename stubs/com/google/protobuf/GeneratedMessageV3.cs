@@ -442,16 +442,6 @@ namespace com.google.protobuf
 				this.name = name;
 			}
 
-			private static System.Reflection.MethodInfo method(object target, string name, params System.Type[] parameters)
-			{
-				return Dispatch.find(target.GetType(), name, parameters);
-			}
-
-			private static object call(object target, string name, System.Type[] parameters, params object[] args)
-			{
-				return Dispatch.call(target, name, parameters, args);
-			}
-
 			/// <summary>Enum values are handed out as their value descriptors, as Java's reflection does.</summary>
 			private static object toReflection(object value) => value is ProtocolMessageEnum e ? e.getValueDescriptor() : value;
 
@@ -461,9 +451,9 @@ namespace com.google.protobuf
 				{
 					throw new java.lang.UnsupportedOperationException("hasField() called on a repeated field.");
 				}
-				if (method(target, "has" + name) != null)
+				if (Dispatch.find(target.GetType(), "has" + name, System.Type.EmptyTypes) != null)
 				{
-					return (bool)call(target, "has" + name, System.Type.EmptyTypes);
+					return (bool)Dispatch.call(target, "has" + name);
 				}
 				return get(target) != null;
 			}
@@ -472,7 +462,7 @@ namespace com.google.protobuf
 			{
 				if (!field.isRepeated())
 				{
-					return toReflection(call(target, "get" + name, System.Type.EmptyTypes));
+					return toReflection(Dispatch.call(target, "get" + name));
 				}
 				java.util.List values = new java.util.ArrayList();
 				int count = getRepeatedCount(target);
@@ -483,9 +473,9 @@ namespace com.google.protobuf
 				return java.util.Collections.unmodifiableList(values);
 			}
 
-			internal int getRepeatedCount(object target) => (int)call(target, "get" + name + "Count", System.Type.EmptyTypes);
+			internal int getRepeatedCount(object target) => (int)Dispatch.call(target, "get" + name + "Count");
 
-			internal object getRepeated(object target, int index) => toReflection(call(target, "get" + name, new[] { typeof(int) }, index));
+			internal object getRepeated(object target, int index) => toReflection(Dispatch.call(target, "get" + name, new[] { typeof(int) }, index));
 
 			/// <summary>Calls the named setter whose parameter takes the value, turning a value descriptor into the enum constant.</summary>
 			private object callTaking(object target, string prefix, object value, System.Type[] leading, object[] leadingArgs)
@@ -535,7 +525,7 @@ namespace com.google.protobuf
 				}
 			}
 
-			internal void clear(object builder) => call(builder, "clear" + name, System.Type.EmptyTypes);
+			internal void clear(object builder) => Dispatch.call(builder, "clear" + name);
 
 			internal void setRepeated(object builder, int index, object value) => callTaking(builder, "set", value, new[] { typeof(int) }, new object[] { index });
 

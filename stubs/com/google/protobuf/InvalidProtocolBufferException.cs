@@ -31,18 +31,13 @@ namespace com.google.protobuf
 	/// <summary>A message built or parsed without all of its required fields.</summary>
 	public partial class UninitializedMessageException : java.lang.RuntimeException
 	{
-		private readonly java.util.List missingFields;
-
 		public UninitializedMessageException(MessageLite message) : this(MessageReflection.findMissingFields((MessageOrBuilder)message))
 		{
 		}
 
 		public UninitializedMessageException(java.util.List missingFields) : base("Message missing required fields: " + MessageReflection.join(missingFields))
 		{
-			this.missingFields = missingFields;
 		}
-
-		public java.util.List getMissingFields() => java.util.Collections.unmodifiableList(missingFields);
 
 		public InvalidProtocolBufferException asInvalidProtocolBufferException() => new InvalidProtocolBufferException(getMessage());
 	}

@@ -240,7 +240,7 @@ namespace com.google.protobuf
 		internal static object defaultInstance(object target)
 		{
 			System.Reflection.MethodInfo method = find(target.GetType(), "getDefaultInstanceForType", System.Type.EmptyTypes);
-			if (method != null && !method.DeclaringType.Namespace.Equals("com.google.protobuf"))
+			if (method != null)
 			{
 				return invoke(method, target, null);
 			}
