@@ -23,16 +23,6 @@ namespace com.mysql.cj.x.protobuf
         {
         }
 
-        /// <summary>This file declares no extensions, so the registry is left as it is.</summary>
-        public static void registerAllExtensions(ExtensionRegistryLite registry)
-        {
-        }
-
-        public static void registerAllExtensions(ExtensionRegistry registry)
-        {
-            registerAllExtensions((ExtensionRegistryLite)registry);
-        }
-
         public static Descriptors.FileDescriptor getDescriptor()
         {
             return descriptor;

@@ -15,14 +15,6 @@ namespace com.mysql.cj.x.protobuf {
     private MysqlxNotice() {
     }
 
-    /// <summary>This file declares no extensions, so the registry is left as it is.</summary>
-    public static void registerAllExtensions(pb::ExtensionRegistryLite registry) {
-    }
-
-    public static void registerAllExtensions(pb::ExtensionRegistry registry) {
-      registerAllExtensions((pb::ExtensionRegistryLite) registry);
-    }
-
     public static pb::Descriptors.FileDescriptor getDescriptor() {
       return descriptor;
     }

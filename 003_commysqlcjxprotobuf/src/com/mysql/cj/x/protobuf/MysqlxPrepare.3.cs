@@ -31,15 +31,6 @@ namespace com.mysql.cj.x.protobuf
 		{
 		}
 
-		public static void registerAllExtensions(ExtensionRegistryLite registry)
-		{
-		}
-
-		public static void registerAllExtensions(ExtensionRegistry registry)
-		{
-			registerAllExtensions((ExtensionRegistryLite)registry);
-		}
-
 		public static Descriptors.FileDescriptor getDescriptor()
 		{
 			return descriptor;

@@ -16,16 +16,6 @@ namespace com.mysql.cj.x.protobuf
 		{
 		}
 
-		/// <summary>This file declares no extensions, so the registry is left as it is.</summary>
-		public static void registerAllExtensions(global::com.google.protobuf.ExtensionRegistryLite registry)
-		{
-		}
-
-		public static void registerAllExtensions(global::com.google.protobuf.ExtensionRegistry registry)
-		{
-			registerAllExtensions((global::com.google.protobuf.ExtensionRegistryLite)registry);
-		}
-
 		public static global::com.google.protobuf.Descriptors.FileDescriptor getDescriptor()
 		{
 			return descriptor;
