@@ -110,6 +110,25 @@ public class Part002Tests
 	}
 
 	[Fact]
+	public void ConnectionKilledOnTheServerIsMarkedBrokenThenClosed()
+	{
+		using ProxyConnection conn = Open();
+		ResultSet id = conn.createStatement().executeQuery("SELECT CONNECTION_ID()");
+		Assert.True(id.next());
+		using (DriverConnection other = DriverConnection.open())
+		{
+			PreparedStatement kill = other.prepareStatement("KILL CONNECTION ?");
+			kill.setLong(1, id.getLong(1));
+			kill.executeUpdate();
+		}
+		Statement st = conn.createStatement();
+		Assert.Equal("08S01", Assert.Throws<SQLException>(() => st.executeQuery("SELECT 1")).getSQLState());
+		Assert.True(conn.isBroken());
+		Assert.True(conn.isClosed());
+		Assert.Equal("08003", Assert.Throws<SQLException>(() => st.executeQuery("SELECT 1")).getSQLState());
+	}
+
+	[Fact]
 	public void UpdatableResultSetProxyChangesReachTheTable()
 	{
 		using ProxyConnection conn = Open("DROP TABLE IF EXISTS p002_upd", "CREATE TABLE p002_upd (id INT PRIMARY KEY, name VARCHAR(20))", "INSERT INTO p002_upd VALUES (1, 'a'), (2, 'b')");

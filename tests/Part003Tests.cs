@@ -27,9 +27,9 @@ public class Part003JdbcTests
 	public void QueryRowsReadByIndexAndLabelWithNulls()
 	{
 		using DriverConnection conn = Open("DROP TABLE IF EXISTS p003_read",
-			"CREATE TABLE p003_read (id INT PRIMARY KEY, name VARCHAR(20), big BIGINT, price DECIMAL(10,2), at DATETIME, note VARCHAR(10))",
-			"INSERT INTO p003_read VALUES (1, 'one', 5000000000, 12.50, '2024-01-02 03:04:05', NULL), (2, 'two', -1, 0.05, '2024-02-03 04:05:06', 'n')");
-		ResultSet rs = conn.createStatement().executeQuery("SELECT id, name, big, price, at, note FROM p003_read ORDER BY id");
+			"CREATE TABLE p003_read (id INT PRIMARY KEY, name VARCHAR(20), big BIGINT, price DECIMAL(10,2), at DATETIME, note VARCHAR(10), bin BINARY(2), vbin VARBINARY(4), span TIME)",
+			"INSERT INTO p003_read VALUES (1, 'one', 5000000000, 12.50, '2024-01-02 03:04:05', NULL, 'ab', 'cd', '30:15:00'), (2, 'two', -1, 0.05, '2024-02-03 04:05:06', 'n', NULL, NULL, '-01:30:00')");
+		ResultSet rs = conn.createStatement().executeQuery("SELECT id, name, big, price, at, note, bin, vbin, span FROM p003_read ORDER BY id");
 		Assert.IsType<ResultSetImpl>(rs);
 		Assert.True(rs.next());
 		Assert.Equal(1, rs.getInt("id"));
@@ -40,14 +40,20 @@ public class Part003JdbcTests
 		Assert.Null(rs.getString("note"));
 		Assert.True(rs.wasNull());
 		Assert.Equal(0, rs.getInt(6));
+		Assert.Equal("30:15:00", rs.getString("span"));
 		Assert.True(rs.next());
 		Assert.Equal("two", rs.getString("NAME"));
 		Assert.Equal(-1L, rs.getLong(3));
 		Assert.Equal("n", rs.getString(6));
 		Assert.False(rs.wasNull());
+		Assert.Equal("-01:30:00", rs.getString("span"));
 		Assert.False(rs.next());
 		Assert.Equal("name", rs.getMetaData().getColumnLabel(2));
 		Assert.Equal(Types.DECIMAL, rs.getMetaData().getColumnType(4));
+		Assert.Equal(Types.BINARY, rs.getMetaData().getColumnType(7));
+		Assert.Equal("BINARY", rs.getMetaData().getColumnTypeName(7));
+		Assert.Equal(Types.VARBINARY, rs.getMetaData().getColumnType(8));
+		Assert.Equal("VARBINARY", rs.getMetaData().getColumnTypeName(8));
 	}
 
 	[Fact]
@@ -70,6 +76,17 @@ public class Part003JdbcTests
 	public void ServerWarningsChainOnTheResultSet()
 	{
 		using DriverConnection conn = DriverConnection.open();
+		Statement st = conn.createStatement();
+		st.executeQuery("SELECT 1");
+		Assert.Null(st.getWarnings());
+		Assert.False(st.execute("DO CAST('x9' AS SIGNED)"));
+		SQLWarning warning = st.getWarnings();
+		Assert.Contains("x9", warning.getMessage());
+		Assert.Equal(1292, warning.getErrorCode());
+		Assert.Null(warning.getNextWarning());
+		st.clearWarnings();
+		Assert.Null(st.getWarnings());
+
 		ResultSet rs = conn.createStatement().executeQuery("SELECT CAST('12abc' AS SIGNED) AS n");
 		Assert.True(rs.next());
 		Assert.Equal(12, rs.getInt(1));
@@ -107,6 +124,11 @@ public class Part003JdbcTests
 		update.setInt(1, 9);
 		update.setInt(2, 2);
 		Assert.Equal(3, update.executeUpdate());
+
+		Statement st = conn.createStatement();
+		st.executeUpdate("SET SESSION auto_increment_increment = 5");
+		Assert.Equal(2, st.executeUpdate("INSERT INTO p003_prep (name) VALUES ('d'), ('e')", Statement.RETURN_GENERATED_KEYS));
+		Assert.Equal(Dump(conn, "SELECT id FROM p003_prep WHERE name IN ('d', 'e') ORDER BY id"), Dump(st.getGeneratedKeys()));
 		PreparedStatement unbound = conn.prepareStatement("SELECT ? + ?");
 		unbound.setInt(2, 1);
 		Assert.Equal("07001", Assert.Throws<SQLException>(() => unbound.executeQuery()).getSQLState());
@@ -116,12 +138,24 @@ public class Part003JdbcTests
 	public void StoredProcedureOutParameterReadsBackByIndexAndName()
 	{
 		using DriverConnection conn = Open("DROP PROCEDURE IF EXISTS p003_double",
-			"CREATE PROCEDURE p003_double(IN x INT, OUT y INT) SET y = x * 2");
+			"CREATE PROCEDURE p003_double(IN x INT, OUT y INT) BEGIN SET y = x * 2; SELECT x; SELECT y, x; END");
 		CallableStatement call = conn.prepareCall("{call p003_double(?, ?)}");
-		call.setInt(1, 21);
+		call.setShort("x", 21);
 		call.registerOutParameter(2, Types.INTEGER);
-		call.execute();
+		Assert.True(call.execute());
+		ResultSet first = call.getResultSet();
+		Assert.True(first.next());
+		Assert.Equal(21, first.getInt(1));
+		Assert.True(call.getMoreResults());
+		Assert.True(first.isClosed());
+		Assert.Equal("42 21;", Dump(call.getResultSet()));
+		Assert.False(call.getMoreResults(Statement.CLOSE_CURRENT_RESULT));
+		Assert.Equal(0, call.getUpdateCount());
+		Assert.False(call.getMoreResults());
+		Assert.Equal(-1, call.getUpdateCount());
 		Assert.Equal(42, call.getInt(2));
+		Assert.Equal(42, call.getShort(2));
+		Assert.Equal(42f, call.getFloat("y"));
 		Assert.Equal("42", call.getString("y"));
 		Assert.False(call.wasNull());
 		Assert.Throws<SQLException>(() => call.getInt(1));
@@ -205,13 +239,19 @@ public class Part003JdbcTests
 		Assert.Throws<SQLException>(() => rs.next());
 	}
 
-	internal static string Dump(Connection conn, string sql)
+	internal static string Dump(Connection conn, string sql) => Dump(conn.createStatement().executeQuery(sql));
+
+	/// <summary>The rows as text: values apart by a space, each row ended by ';'.</summary>
+	internal static string Dump(ResultSet rs)
 	{
-		ResultSet rs = conn.createStatement().executeQuery(sql);
+		int columns = rs.getMetaData().getColumnCount();
 		string text = "";
 		while (rs.next())
 		{
-			text += rs.getString(1) + " " + rs.getString(2) + ";";
+			for (int i = 1; i <= columns; i++)
+			{
+				text += rs.getString(i) + (i < columns ? " " : ";");
+			}
 		}
 		return text;
 	}

@@ -58,7 +58,7 @@ namespace jdbc
 			}
 			if (parameterCount > 0)
 			{
-				connection.execute("SET " + string.Join(", ", assignments), values, 0, getQueryTimeout(), out _, out _, out _);
+				connection.query("SET " + string.Join(", ", assignments), values, getQueryTimeout());
 			}
 			bool hasResult = run(callSql, new List<object>());
 			outValues = null;
@@ -69,7 +69,7 @@ namespace jdbc
 				{
 					variables.Add(variable(i));
 				}
-				NativeResultset tbl = connection.execute("SELECT " + string.Join(", ", variables), new List<object>(), 0, getQueryTimeout(), out _, out _, out _);
+				NativeResultset tbl = connection.query("SELECT " + string.Join(", ", variables), new List<object>(), getQueryTimeout());
 				outValues = new ResultSetImpl(tbl, connection, this, java.sql.ResultSet.TYPE_FORWARD_ONLY, java.sql.ResultSet.CONCUR_READ_ONLY);
 				outValues.next();
 			}
@@ -89,13 +89,27 @@ namespace jdbc
 
 		public virtual string getString(int parameterIndex) => outValue(parameterIndex).getString(parameterIndex);
 
+		public virtual bool getBoolean(int parameterIndex) => outValue(parameterIndex).getBoolean(parameterIndex);
+
+		public virtual byte getByte(int parameterIndex) => outValue(parameterIndex).getByte(parameterIndex);
+
+		public virtual short getShort(int parameterIndex) => outValue(parameterIndex).getShort(parameterIndex);
+
 		public virtual int getInt(int parameterIndex) => outValue(parameterIndex).getInt(parameterIndex);
 
 		public virtual long getLong(int parameterIndex) => outValue(parameterIndex).getLong(parameterIndex);
 
+		public virtual float getFloat(int parameterIndex) => outValue(parameterIndex).getFloat(parameterIndex);
+
 		public virtual double getDouble(int parameterIndex) => outValue(parameterIndex).getDouble(parameterIndex);
 
 		public virtual java.math.BigDecimal getBigDecimal(int parameterIndex) => outValue(parameterIndex).getBigDecimal(parameterIndex);
+
+		public virtual byte[] getBytes(int parameterIndex) => outValue(parameterIndex).getBytes(parameterIndex);
+
+		public virtual java.sql.Date getDate(int parameterIndex) => outValue(parameterIndex).getDate(parameterIndex);
+
+		public virtual java.sql.Time getTime(int parameterIndex) => outValue(parameterIndex).getTime(parameterIndex);
 
 		public virtual java.sql.Timestamp getTimestamp(int parameterIndex) => outValue(parameterIndex).getTimestamp(parameterIndex);
 
@@ -103,13 +117,27 @@ namespace jdbc
 
 		public virtual string getString(string parameterName) => getString(indexOf(parameterName));
 
+		public virtual bool getBoolean(string parameterName) => getBoolean(indexOf(parameterName));
+
+		public virtual byte getByte(string parameterName) => getByte(indexOf(parameterName));
+
+		public virtual short getShort(string parameterName) => getShort(indexOf(parameterName));
+
 		public virtual int getInt(string parameterName) => getInt(indexOf(parameterName));
 
 		public virtual long getLong(string parameterName) => getLong(indexOf(parameterName));
 
+		public virtual float getFloat(string parameterName) => getFloat(indexOf(parameterName));
+
 		public virtual double getDouble(string parameterName) => getDouble(indexOf(parameterName));
 
 		public virtual java.math.BigDecimal getBigDecimal(string parameterName) => getBigDecimal(indexOf(parameterName));
+
+		public virtual byte[] getBytes(string parameterName) => getBytes(indexOf(parameterName));
+
+		public virtual java.sql.Date getDate(string parameterName) => getDate(indexOf(parameterName));
+
+		public virtual java.sql.Time getTime(string parameterName) => getTime(indexOf(parameterName));
 
 		public virtual java.sql.Timestamp getTimestamp(string parameterName) => getTimestamp(indexOf(parameterName));
 
@@ -117,11 +145,31 @@ namespace jdbc
 
 		public virtual void setNull(string parameterName, int sqlType) => set(indexOf(parameterName), null);
 
+		public virtual void setBoolean(string parameterName, bool x) => set(indexOf(parameterName), x);
+
+		public virtual void setByte(string parameterName, byte x) => set(indexOf(parameterName), (sbyte)x);
+
+		public virtual void setShort(string parameterName, short x) => set(indexOf(parameterName), x);
+
 		public virtual void setInt(string parameterName, int x) => set(indexOf(parameterName), x);
 
 		public virtual void setLong(string parameterName, long x) => set(indexOf(parameterName), x);
 
+		public virtual void setFloat(string parameterName, float x) => set(indexOf(parameterName), x);
+
+		public virtual void setDouble(string parameterName, double x) => set(indexOf(parameterName), x);
+
+		public virtual void setBigDecimal(string parameterName, java.math.BigDecimal x) => set(indexOf(parameterName), x);
+
 		public virtual void setString(string parameterName, string x) => set(indexOf(parameterName), x);
+
+		public virtual void setBytes(string parameterName, byte[] x) => set(indexOf(parameterName), x);
+
+		public virtual void setDate(string parameterName, java.sql.Date x) => set(indexOf(parameterName), x);
+
+		public virtual void setTime(string parameterName, java.sql.Time x) => set(indexOf(parameterName), x);
+
+		public virtual void setTimestamp(string parameterName, java.sql.Timestamp x) => set(indexOf(parameterName), x);
 
 		public virtual void setObject(string parameterName, object x) => set(indexOf(parameterName), x);
 
@@ -165,7 +213,7 @@ namespace jdbc
 			if (parameterNames == null)
 			{
 				string name = procedureName.Substring(procedureName.LastIndexOf('.') + 1).Trim('`');
-				NativeResultset tbl = connection.execute("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = ? AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", new List<object> { name }, 0, getQueryTimeout(), out _, out _, out _);
+				NativeResultset tbl = connection.query("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = ? AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", new List<object> { name }, getQueryTimeout());
 				parameterNames = tbl.rows.ConvertAll(row => (string)row[0]);
 			}
 			int index = parameterNames.FindIndex(n => string.Equals(n, parameterName.TrimStart('@'), System.StringComparison.OrdinalIgnoreCase));

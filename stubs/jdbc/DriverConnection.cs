@@ -75,7 +75,8 @@ namespace jdbc
 			return new DriverDatabaseMetaData(this);
 		}
 
-		public virtual bool isClosed() => connection.State == System.Data.ConnectionState.Closed;
+		/// <summary>True once closed, or once a failure broke the connection.</summary>
+		public virtual bool isClosed() => connection.State == System.Data.ConnectionState.Closed || connection.State == System.Data.ConnectionState.Broken;
 
 		public virtual void close() => connection.Close();
 
@@ -86,11 +87,12 @@ namespace jdbc
 		public virtual object unwrap(java.lang.Class iface) => iface.isInstance(this) ? this : throw new java.sql.SQLException("Unable to unwrap to " + iface, "S1009");
 
 		/// <summary>
-		/// Runs sql with its ? parameters bound in order, reading the first result whole. Gives its
-		/// rows (null when it has none), the update count (-1 for rows), the key the server
-		/// generated (0 when none) and, for rows, the warnings the server reported (SHOW WARNINGS).
+		/// Runs sql with its ? parameters bound in order, reading every result whole: each set of
+		/// rows the server sent (at most maxRows, 0 for all), then the update count when the server
+		/// reported one (rows null). Gives the keys the server generated, one for each row the
+		/// execution inserted, and the warnings it reported (SHOW WARNINGS), null when none.
 		/// </summary>
-		internal NativeResultset execute(string sql, IList<object> parameters, int maxRows, int timeout, out int updateCount, out long insertId, out List<string> reported)
+		internal List<(NativeResultset rows, int updateCount)> execute(string sql, IList<object> parameters, int maxRows, int timeout, out List<long> keys, out java.sql.SQLWarning warnings)
 		{
 			checkClosed();
 			using (MySqlCommand command = new MySqlCommand(sql, connection))
@@ -102,40 +104,70 @@ namespace jdbc
 				}
 				try
 				{
-					NativeResultset result = null;
+					List<(NativeResultset rows, int updateCount)> results = new List<(NativeResultset rows, int updateCount)>();
+					int updateCount;
 					using (MySqlDataReader reader = command.ExecuteReader())
 					{
-						if (reader.FieldCount > 0)
+						do
 						{
-							result = read(reader, maxRows);
-						}
-						while (reader.NextResult())
-						{
-						}
-						reader.Close();
-						updateCount = result == null ? reader.RecordsAffected : -1;
-					}
-					insertId = command.LastInsertedId;
-					reported = new List<string>();
-					if (result != null)
-					{
-						using (MySqlCommand show = new MySqlCommand("SHOW WARNINGS", connection))
-						using (MySqlDataReader reader = show.ExecuteReader())
-						{
-							while (reader.Read())
+							if (reader.FieldCount > 0)
 							{
-								reported.Add(reader.GetString(2));
+								results.Add((read(reader, maxRows), -1));
+							}
+						}
+						while (reader.NextResult());
+						reader.Close();
+						updateCount = reader.RecordsAffected;
+					}
+					if (updateCount >= 0)
+					{
+						results.Add((null, updateCount));
+					}
+					warnings = null;
+					using (MySqlCommand show = new MySqlCommand("SHOW WARNINGS", connection))
+					using (MySqlDataReader reader = show.ExecuteReader())
+					{
+						while (reader.Read())
+						{
+							java.sql.SQLWarning warning = new java.sql.SQLWarning(reader.GetString(2), null, reader.GetInt32(1));
+							if (warnings == null)
+							{
+								warnings = warning;
+							}
+							else
+							{
+								warnings.setNextWarning(warning);
 							}
 						}
 					}
-					return result;
+					keys = new List<long>();
+					if (command.LastInsertedId > 0)
+					{
+						long increment = 1;
+						if (updateCount > 1)
+						{
+							using (MySqlCommand step = new MySqlCommand("SELECT @@auto_increment_increment", connection))
+							{
+								increment = System.Convert.ToInt64(step.ExecuteScalar());
+							}
+						}
+						for (int i = 0; i < System.Math.Max(updateCount, 1); i++)
+						{
+							keys.Add(command.LastInsertedId + i * increment);
+						}
+					}
+					return results;
 				}
 				catch (MySqlException e)
 				{
-					throw translate(e);
+					// A failure that leaves the connection no longer open lost the link to the server.
+					throw isClosed() ? new java.sql.SQLException(e.Message, "08S01", e.Number, e) : translate(e);
 				}
 			}
 		}
+
+		/// <summary>Runs sql with its ? parameters bound in order and gives its first set of rows (null when it gave none).</summary>
+		internal NativeResultset query(string sql, IList<object> parameters, int timeout) => execute(sql, parameters, 0, timeout, out _, out _).Find(result => result.rows != null).rows;
 
 		/// <summary>The column definitions and the rows (at most maxRows, 0 for all) of the reader's current result.</summary>
 		private static NativeResultset read(MySqlDataReader reader, int maxRows)
@@ -146,7 +178,9 @@ namespace jdbc
 			{
 				tbl.columnLabels[i] = schema[i].ColumnName;
 				tbl.columnNames[i] = string.IsNullOrEmpty(schema[i].BaseColumnName) ? schema[i].ColumnName : schema[i].BaseColumnName;
-				tbl.columnTypeNames[i] = reader.GetDataTypeName(i);
+				// The server's type name says BLOB for BINARY and VARBINARY columns too; their provider type tells them apart.
+				MySqlDbType providerType = ((MySqlDbColumn)schema[i]).ProviderType;
+				tbl.columnTypeNames[i] = providerType == MySqlDbType.Binary ? "BINARY" : providerType == MySqlDbType.VarBinary ? "VARBINARY" : reader.GetDataTypeName(i);
 				tbl.columnTypes[i] = sqlType(tbl.columnTypeNames[i]);
 				tbl.tableNames[i] = schema[i].BaseTableName;
 				tbl.primaryKeyColumns[i] = schema[i].IsKey == true;

@@ -72,7 +72,7 @@ namespace jdbc
 
 		private ResultSetImpl query(string sql, List<object> values)
 		{
-			NativeResultset tbl = connection.execute(sql, values, 0, 0, out _, out _, out _);
+			NativeResultset tbl = connection.query(sql, values, 0);
 			return new ResultSetImpl(tbl, connection, null, java.sql.ResultSet.TYPE_SCROLL_INSENSITIVE, java.sql.ResultSet.CONCUR_READ_ONLY);
 		}
 	}

@@ -13,7 +13,11 @@ namespace jdbc
 
 		private ResultSetImpl currentResult;
 		private int updateCount = -1;
-		private readonly List<long> generatedKeys = new List<long>();
+		private List<long> generatedKeys = new List<long>();
+
+		/// <summary>The results of the last execution not moved to yet, and the warnings the server reported for it.</summary>
+		private readonly Queue<(NativeResultset rows, int updateCount)> results = new Queue<(NativeResultset rows, int updateCount)>();
+		private java.sql.SQLWarning warnings;
 
 		/// <summary>The batch: each entry's SQL and its parameters.</summary>
 		private readonly List<KeyValuePair<string, List<object>>> batch = new List<KeyValuePair<string, List<object>>>();
@@ -53,14 +57,40 @@ namespace jdbc
 
 		public virtual int getUpdateCount() => updateCount;
 
-		/// <summary>Only the first result of a statement is read, so there is never a further one.</summary>
+		/// <summary>
+		/// Closes the current result set and moves to the next result of the last execution: true
+		/// for a result set, false for an update count or, past the last result, -1.
+		/// </summary>
 		public virtual bool getMoreResults()
 		{
 			currentResult?.close();
 			currentResult = null;
 			updateCount = -1;
-			return false;
+			if (results.Count == 0)
+			{
+				return false;
+			}
+			(NativeResultset rows, int count) = results.Dequeue();
+			if (rows == null)
+			{
+				updateCount = count;
+				return false;
+			}
+			currentResult = new ResultSetImpl(rows, connection, this, resultSetType, resultSetConcurrency);
+			for (java.sql.SQLWarning warning = warnings; warning != null; warning = warning.getNextWarning())
+			{
+				currentResult.warningEncountered(warning.getMessage());
+			}
+			return true;
 		}
+
+		/// <summary>Only CLOSE_CURRENT_RESULT is supported.</summary>
+		public virtual bool getMoreResults(int current) => current == java.sql.Statement.CLOSE_CURRENT_RESULT ? getMoreResults() : throw new java.sql.SQLFeatureNotSupportedException();
+
+		/// <summary>The server's warnings of the last execution, null when there were none.</summary>
+		public virtual java.sql.SQLWarning getWarnings() => warnings;
+
+		public virtual void clearWarnings() => warnings = null;
 
 		public virtual void addBatch(string sql) => addBatch(sql, new List<object>());
 
@@ -85,8 +115,7 @@ namespace jdbc
 			{
 				batch.Clear();
 			}
-			generatedKeys.Clear();
-			generatedKeys.AddRange(keys);
+			generatedKeys = keys;
 			return counts;
 		}
 
@@ -141,30 +170,21 @@ namespace jdbc
 		}
 
 		/// <summary>
-		/// Runs sql with parameters bound in order; the previous result set closes. True when the
-		/// statement gave rows (then the current result set), false for an update count.
+		/// Runs sql with parameters bound in order; the previous results go. True when the first
+		/// result is rows (then the current result set), false for an update count.
 		/// </summary>
 		protected bool run(string sql, List<object> parameters)
 		{
 			checkClosed();
-			currentResult?.close();
-			currentResult = null;
+			results.Clear();
+			getMoreResults();
 			generatedKeys.Clear();
-			NativeResultset tbl = connection.execute(sql, parameters, maxRows, queryTimeout, out updateCount, out long insertId, out List<string> warnings);
-			if (insertId > 0)
+			warnings = null;
+			foreach ((NativeResultset rows, int updateCount) result in connection.execute(sql, parameters, maxRows, queryTimeout, out generatedKeys, out warnings))
 			{
-				generatedKeys.Add(insertId);
+				results.Enqueue(result);
 			}
-			if (tbl == null)
-			{
-				return false;
-			}
-			currentResult = new ResultSetImpl(tbl, connection, this, resultSetType, resultSetConcurrency);
-			foreach (string warning in warnings)
-			{
-				currentResult.warningEncountered(warning);
-			}
-			return true;
+			return getMoreResults();
 		}
 
 		protected void checkClosed()

@@ -5,6 +5,8 @@ namespace java.sql
 	{
 		public SQLWarning(string reason) : base(reason) { }
 
+		public SQLWarning(string reason, string sqlState, int vendorCode) : base(reason, sqlState, vendorCode) { }
+
 		public SQLWarning getNextWarning() => (SQLWarning)getNextException();
 
 		public void setNextWarning(SQLWarning w) => setNextException(w);

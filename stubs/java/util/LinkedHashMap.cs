@@ -29,7 +29,7 @@ namespace java.util
 			{
 				return node.setValue(value);
 			}
-			node = new Node(key, value) { before = tail };
+			node = new Node(key, value);
 			if (tail == null)
 			{
 				head = node;
@@ -43,45 +43,13 @@ namespace java.util
 			return null;
 		}
 
-		public virtual object remove(object key)
-		{
-			if (!nodes.TryGetValue(key ?? NULL_KEY, out Node node))
-			{
-				return null;
-			}
-			unlink(node);
-			return node.value;
-		}
-
 		public virtual Set entrySet() => new EntrySet(this);
 
-		private void unlink(Node node)
-		{
-			nodes.Remove(node.key ?? NULL_KEY);
-			if (node.before == null)
-			{
-				head = node.after;
-			}
-			else
-			{
-				node.before.after = node.after;
-			}
-			if (node.after == null)
-			{
-				tail = node.before;
-			}
-			else
-			{
-				node.after.before = node.before;
-			}
-		}
-
-		/// <summary>One mapping, linked to its neighbours in insertion order.</summary>
+		/// <summary>One mapping, linked to the next in insertion order.</summary>
 		private sealed class Node : java.lang.Object, Map.Entry
 		{
 			internal readonly object key;
 			internal object value;
-			internal Node before;
 			internal Node after;
 
 			internal Node(object key, object value)
@@ -101,14 +69,10 @@ namespace java.util
 				return old;
 			}
 
-			public override bool equals(object o) => o is Map.Entry e && AbstractCollection.javaEquals(key, e.getKey()) && AbstractCollection.javaEquals(value, e.getValue());
-
-			public override int hashCode() => AbstractCollection.javaHashCode(key) ^ AbstractCollection.javaHashCode(value);
-
 			public override string ToString() => (key ?? "null") + "=" + (value ?? "null");
 		}
 
-		/// <summary>The map's mappings in insertion order; removing one removes it from the map.</summary>
+		/// <summary>The map's mappings in insertion order.</summary>
 		private sealed class EntrySet : AbstractCollection, Set
 		{
 			private readonly LinkedHashMap map;
@@ -121,19 +85,14 @@ namespace java.util
 			public override int size() => map.size();
 
 			public override Iterator iterator() => new EntryIterator(map);
-
-			public override bool contains(object o) => o is Map.Entry e && map.nodes.TryGetValue(e.getKey() ?? NULL_KEY, out Node node) && node.equals(e);
 		}
 
 		private sealed class EntryIterator : java.lang.Object, Iterator
 		{
-			private readonly LinkedHashMap map;
 			private Node next;
-			private Node last;
 
 			internal EntryIterator(LinkedHashMap map)
 			{
-				this.map = map;
 				next = map.head;
 			}
 
@@ -145,19 +104,9 @@ namespace java.util
 				{
 					throw new NoSuchElementException();
 				}
-				last = next;
+				Node current = next;
 				next = next.after;
-				return last;
-			}
-
-			public void remove()
-			{
-				if (last == null)
-				{
-					throw new java.lang.IllegalStateException();
-				}
-				map.unlink(last);
-				last = null;
+				return current;
 			}
 		}
 

@@ -13,8 +13,6 @@ namespace java.util
 
 		object put(object key, object value);
 
-		object remove(object key);
-
 		/// <summary>The mappings as a set of <see cref="Entry"/> views, in the map's iteration order.</summary>
 		Set entrySet();
 

@@ -180,7 +180,7 @@ namespace com.mysql.cj.jdbc.result
                 case System.DateTime dt:
                     return dt.ToString(columnTypes[columnIndex - 1] == java.sql.Types.DATE ? "yyyy-MM-dd" : dt.Ticks % System.TimeSpan.TicksPerSecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture);
                 case System.TimeSpan t:
-                    return t.ToString("hh\\:mm\\:ss", CultureInfo.InvariantCulture);
+                    return (t < System.TimeSpan.Zero ? "-" : "") + ((long)t.Duration().TotalHours).ToString("00", CultureInfo.InvariantCulture) + t.Duration().ToString("\\:mm\\:ss", CultureInfo.InvariantCulture);
                 case bool flag:
                     return flag ? "1" : "0";
                 default:
