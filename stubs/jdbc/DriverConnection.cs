@@ -90,9 +90,9 @@ namespace jdbc
 		/// Runs sql with its ? parameters bound in order, reading every result whole: each set of
 		/// rows the server sent (at most maxRows, 0 for all), then the update count when the server
 		/// reported one (rows null). Gives the keys the server generated, one for each row the
-		/// execution inserted, and the warnings it reported (SHOW WARNINGS), null when none.
+		/// execution inserted.
 		/// </summary>
-		internal List<(NativeResultset rows, int updateCount)> execute(string sql, IList<object> parameters, int maxRows, int timeout, out List<long> keys, out java.sql.SQLWarning warnings)
+		internal List<(NativeResultset rows, int updateCount)> execute(string sql, IList<object> parameters, int maxRows, int timeout, out List<long> keys)
 		{
 			checkClosed();
 			using (MySqlCommand command = new MySqlCommand(sql, connection))
@@ -123,23 +123,6 @@ namespace jdbc
 					{
 						results.Add((null, updateCount));
 					}
-					warnings = null;
-					using (MySqlCommand show = new MySqlCommand("SHOW WARNINGS", connection))
-					using (MySqlDataReader reader = show.ExecuteReader())
-					{
-						while (reader.Read())
-						{
-							java.sql.SQLWarning warning = new java.sql.SQLWarning(reader.GetString(2), null, reader.GetInt32(1));
-							if (warnings == null)
-							{
-								warnings = warning;
-							}
-							else
-							{
-								warnings.setNextWarning(warning);
-							}
-						}
-					}
 					keys = new List<long>();
 					if (command.LastInsertedId > 0)
 					{
@@ -167,7 +150,7 @@ namespace jdbc
 		}
 
 		/// <summary>Runs sql with its ? parameters bound in order and gives its first set of rows (null when it gave none).</summary>
-		internal NativeResultset query(string sql, IList<object> parameters, int timeout) => execute(sql, parameters, 0, timeout, out _, out _).Find(result => result.rows != null).rows;
+		internal NativeResultset query(string sql, IList<object> parameters, int timeout) => execute(sql, parameters, 0, timeout, out _).Find(result => result.rows != null).rows;
 
 		/// <summary>The column definitions and the rows (at most maxRows, 0 for all) of the reader's current result.</summary>
 		private static NativeResultset read(MySqlDataReader reader, int maxRows)

@@ -170,8 +170,9 @@ namespace jdbc
 		}
 
 		/// <summary>
-		/// Runs sql with parameters bound in order; the previous results go. True when the first
-		/// result is rows (then the current result set), false for an update count.
+		/// Runs sql with parameters bound in order; the previous results go. Keeps the warnings the
+		/// server reported for it (SHOW WARNINGS). True when the first result is rows (then the
+		/// current result set), false for an update count.
 		/// </summary>
 		protected bool run(string sql, List<object> parameters)
 		{
@@ -180,9 +181,21 @@ namespace jdbc
 			getMoreResults();
 			generatedKeys.Clear();
 			warnings = null;
-			foreach ((NativeResultset rows, int updateCount) result in connection.execute(sql, parameters, maxRows, queryTimeout, out generatedKeys, out warnings))
+			foreach ((NativeResultset rows, int updateCount) result in connection.execute(sql, parameters, maxRows, queryTimeout, out generatedKeys))
 			{
 				results.Enqueue(result);
+			}
+			foreach (object[] row in connection.query("SHOW WARNINGS", new List<object>(), queryTimeout).rows)
+			{
+				java.sql.SQLWarning warning = new java.sql.SQLWarning((string)row[2], null, System.Convert.ToInt32(row[1]));
+				if (warnings == null)
+				{
+					warnings = warning;
+				}
+				else
+				{
+					warnings.setNextWarning(warning);
+				}
 			}
 			return getMoreResults();
 		}
