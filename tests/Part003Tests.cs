@@ -312,6 +312,9 @@ public class Part003ProtobufTests
 		Assert.Equal(hello, MysqlxNotice.ServerHello.parseDelimitedFrom(stream));
 		Assert.Equal(MysqlxNotice.ServerHello.getDefaultInstance(), MysqlxNotice.ServerHello.parseDelimitedFrom(stream));
 		Assert.Null(MysqlxNotice.ServerHello.parseDelimitedFrom(stream));
+		// Merging a message's unknown fields into a builder leaves that message as it was.
+		Assert.Equal(2 * bytes.Length, hello.toBuilder().mergeFrom(hello).build().toByteArray().Length);
+		Assert.Equal(bytes, hello.toByteArray());
 
 		Assert.Throws<InvalidProtocolBufferException>(() => MysqlxNotice.ServerHello.parseFrom(new byte[] { 0x12, 0x05, 1 }));
 		Assert.Throws<InvalidProtocolBufferException>(() => MysqlxNotice.ServerHello.parseDelimitedFrom(new BytesInput(9, 0x08)));
@@ -430,6 +433,8 @@ public class Part003ExprTests
 		Assert.Equal(2, back.getArray().getValueCount());
 		Assert.Equal(7, back.getPosition());
 		Assert.NotEqual(tree, MysqlxExpr.Expr.newBuilder(tree).setPosition(8).build());
+		// A type number without a constant stays an unknown field, and only one side has it.
+		Assert.False(MysqlxExpr.Expr.newBuilder().setType(MysqlxExpr.Expr.Type.IDENT).build().equals(MysqlxExpr.Expr.parseFrom(new byte[] { 0x08, 0x01, 0x08, 0x09 })));
 	}
 
 	[Fact]

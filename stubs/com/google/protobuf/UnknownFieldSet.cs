@@ -42,7 +42,7 @@ namespace com.google.protobuf
 		}
 
 		/// <summary>Equal when they hold the same fields with the same values.</summary>
-		public override bool equals(object other) => other is UnknownFieldSet set && (set.getSerializedSize() == 0 ? getSerializedSize() == 0 : set.fields.Equals(fields));
+		public override bool equals(object other) => other is UnknownFieldSet set && (set.getSerializedSize() == 0 ? getSerializedSize() == 0 : getSerializedSize() != 0 && set.fields.Equals(fields));
 
 		public override int hashCode() => getSerializedSize() == 0 ? 0 : fields.GetHashCode();
 
@@ -94,13 +94,27 @@ namespace com.google.protobuf
 
 			internal Builder(UnknownFieldSet from)
 			{
-				fields = Google.Protobuf.UnknownFieldSet.Clone(from.fields);
+				fields = merge(null, from);
 			}
 
 			public Builder mergeFrom(UnknownFieldSet other)
 			{
-				fields = Google.Protobuf.UnknownFieldSet.MergeFrom(fields, other.fields);
+				fields = merge(fields, other);
 				return this;
+			}
+
+			/// <summary>
+			/// Adds the other set's fields to the given set from their bytes: Google.Protobuf's Clone and MergeFrom
+			/// share each field's value lists, so a later merge would change the set they came from.
+			/// </summary>
+			private static Google.Protobuf.UnknownFieldSet merge(Google.Protobuf.UnknownFieldSet fields, UnknownFieldSet other)
+			{
+				Google.Protobuf.CodedInputStream input = new Google.Protobuf.CodedInputStream(other.toByteArray());
+				while (input.ReadTag() != 0)
+				{
+					fields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(fields, input);
+				}
+				return fields;
 			}
 
 			/// <summary>Reads the field whose tag was just read; false for an end-group tag, which it does not keep.</summary>
@@ -137,7 +151,7 @@ namespace com.google.protobuf
 			public UnknownFieldSet build()
 			{
 				UnknownFieldSet result = new UnknownFieldSet(fields);
-				fields = Google.Protobuf.UnknownFieldSet.Clone(fields);
+				fields = merge(null, result);
 				return result;
 			}
 		}
