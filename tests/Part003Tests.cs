@@ -54,6 +54,12 @@ public class Part003JdbcTests
 		Assert.Equal("BINARY", rs.getMetaData().getColumnTypeName(7));
 		Assert.Equal(Types.VARBINARY, rs.getMetaData().getColumnType(8));
 		Assert.Equal("VARBINARY", rs.getMetaData().getColumnTypeName(8));
+
+		ResultSet fractions = conn.createStatement().executeQuery("SELECT 9.99 AS price, -2.7e0 AS d, CAST('01:02:03.5' AS TIME(1)) AS span");
+		Assert.True(fractions.next());
+		Assert.Equal(9, fractions.getInt(1));
+		Assert.Equal(-2L, fractions.getLong(2));
+		Assert.Equal("01:02:03.500000", fractions.getString(3));
 	}
 
 	[Fact]

@@ -180,7 +180,7 @@ namespace com.mysql.cj.jdbc.result
                 case System.DateTime dt:
                     return dt.ToString(columnTypes[columnIndex - 1] == java.sql.Types.DATE ? "yyyy-MM-dd" : dt.Ticks % System.TimeSpan.TicksPerSecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture);
                 case System.TimeSpan t:
-                    return (t < System.TimeSpan.Zero ? "-" : "") + ((long)t.Duration().TotalHours).ToString("00", CultureInfo.InvariantCulture) + t.Duration().ToString("\\:mm\\:ss", CultureInfo.InvariantCulture);
+                    return (t < System.TimeSpan.Zero ? "-" : "") + ((long)t.Duration().TotalHours).ToString("00", CultureInfo.InvariantCulture) + t.Duration().ToString(t.Ticks % System.TimeSpan.TicksPerSecond == 0 ? "\\:mm\\:ss" : "\\:mm\\:ss\\.ffffff", CultureInfo.InvariantCulture);
                 case bool flag:
                     return flag ? "1" : "0";
                 default:
@@ -190,13 +190,13 @@ namespace com.mysql.cj.jdbc.result
 
         public virtual bool getBoolean(int columnIndex) => getNumber(columnIndex, "boolean", v => v is bool b ? b : System.Convert.ToDecimal(v, CultureInfo.InvariantCulture) != 0);
 
-        public virtual byte getByte(int columnIndex) => getNumber(columnIndex, "byte", v => (byte)System.Convert.ToSByte(v, CultureInfo.InvariantCulture));
+        public virtual byte getByte(int columnIndex) => getNumber(columnIndex, "byte", v => (byte)System.Convert.ToSByte(truncated(v), CultureInfo.InvariantCulture));
 
-        public virtual short getShort(int columnIndex) => getNumber(columnIndex, "short", v => System.Convert.ToInt16(v, CultureInfo.InvariantCulture));
+        public virtual short getShort(int columnIndex) => getNumber(columnIndex, "short", v => System.Convert.ToInt16(truncated(v), CultureInfo.InvariantCulture));
 
-        public virtual int getInt(int columnIndex) => getNumber(columnIndex, "int", v => System.Convert.ToInt32(v, CultureInfo.InvariantCulture));
+        public virtual int getInt(int columnIndex) => getNumber(columnIndex, "int", v => System.Convert.ToInt32(truncated(v), CultureInfo.InvariantCulture));
 
-        public virtual long getLong(int columnIndex) => getNumber(columnIndex, "long", v => System.Convert.ToInt64(v, CultureInfo.InvariantCulture));
+        public virtual long getLong(int columnIndex) => getNumber(columnIndex, "long", v => System.Convert.ToInt64(truncated(v), CultureInfo.InvariantCulture));
 
         public virtual float getFloat(int columnIndex) => getNumber(columnIndex, "float", v => System.Convert.ToSingle(v, CultureInfo.InvariantCulture));
 
@@ -367,6 +367,9 @@ namespace com.mysql.cj.jdbc.result
                 throw cannotConvert(columnIndex, typeName);
             }
         }
+
+        /// <summary>A fractional number cut toward zero, as Java's narrowing cuts it (Convert alone would round); anything else as it is.</summary>
+        private static object truncated(object v) => v is double d ? System.Math.Truncate(d) : v is float f ? System.Math.Truncate(f) : v is decimal m ? decimal.Truncate(m) : v;
 
         private java.sql.SQLException cannotConvert(int columnIndex, string typeName)
         {
