@@ -209,7 +209,8 @@ public class Part003JdbcTests
 	[Fact]
 	public void UpdatableResultSetChangesInsertsAndDeletesRows()
 	{
-		using DriverConnection conn = Open("DROP TABLE IF EXISTS p003_upd", "CREATE TABLE p003_upd (id INT PRIMARY KEY, name VARCHAR(20))", "INSERT INTO p003_upd VALUES (1, 'a'), (2, 'b')");
+		using DriverConnection conn = Open("DROP TABLE IF EXISTS p003_upd", "CREATE TABLE p003_upd (id INT PRIMARY KEY, name VARCHAR(20))", "INSERT INTO p003_upd VALUES (1, 'a'), (2, 'b')",
+			"DROP TABLE IF EXISTS p003_upd2", "CREATE TABLE p003_upd2 (a INT, b INT, v VARCHAR(5), PRIMARY KEY (a, b))", "INSERT INTO p003_upd2 VALUES (1, 1, 'x'), (1, 2, 'y')");
 		ResultSet rs = conn.createStatement(ResultSet.TYPE_SCROLL_INSENSITIVE, ResultSet.CONCUR_UPDATABLE).executeQuery("SELECT id, name FROM p003_upd ORDER BY id");
 		Assert.True(rs.next());
 		rs.updateString("name", "changed");
@@ -229,6 +230,17 @@ public class Part003JdbcTests
 		ResultSet computed = conn.createStatement(ResultSet.TYPE_FORWARD_ONLY, ResultSet.CONCUR_UPDATABLE).executeQuery("SELECT id, UPPER(name) FROM p003_upd");
 		Assert.True(computed.next());
 		Assert.Throws<SQLException>(() => computed.updateString(2, "x"));
+
+		ResultSet partKey = conn.createStatement(ResultSet.TYPE_SCROLL_INSENSITIVE, ResultSet.CONCUR_UPDATABLE).executeQuery("SELECT a, v FROM p003_upd2 ORDER BY b");
+		Assert.True(partKey.next());
+		partKey.updateString(2, "z");
+		Assert.Throws<SQLException>(() => partKey.updateRow());
+		Assert.Throws<SQLException>(() => partKey.deleteRow());
+		ResultSet wholeKey = conn.createStatement(ResultSet.TYPE_SCROLL_INSENSITIVE, ResultSet.CONCUR_UPDATABLE).executeQuery("SELECT a, b, v FROM p003_upd2 ORDER BY b");
+		Assert.True(wholeKey.next());
+		wholeKey.updateString(3, "z");
+		wholeKey.updateRow();
+		Assert.Equal("1 1 z;1 2 y;", Dump(conn, "SELECT a, b, v FROM p003_upd2 ORDER BY b"));
 	}
 
 	[Fact]

@@ -588,7 +588,10 @@ namespace com.mysql.cj.jdbc.result
             return rows[rowIndex];
         }
 
-        /// <summary>" WHERE key = ? AND ..." over the row's primary-key columns, their values added to values.</summary>
+        /// <summary>
+        /// " WHERE key = ? AND ..." over the row's primary-key columns, their values added to values;
+        /// an SQLException when the columns lack part of the table's key, which would match other rows too.
+        /// </summary>
         private string keyCondition(object[] row, List<object> values)
         {
             List<string> conditions = new List<string>();
@@ -598,6 +601,16 @@ namespace com.mysql.cj.jdbc.result
                 {
                     conditions.Add(quoteIdentifier(columnNames[i]) + " = ?");
                     values.Add(row[i]);
+                }
+            }
+            using (java.sql.ResultSet keys = owningStatement.getConnection().getMetaData().getPrimaryKeys(null, null, tableNames[0]))
+            {
+                while (keys.next())
+                {
+                    if (!conditions.Contains(quoteIdentifier(keys.getString("COLUMN_NAME")) + " = ?"))
+                    {
+                        throw new java.sql.SQLException("Result Set not updatable (does not select every primary key column).", "S1000");
+                    }
                 }
             }
             return " WHERE " + string.Join(" AND ", conditions);
