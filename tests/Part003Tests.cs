@@ -241,6 +241,15 @@ public class Part003JdbcTests
 		wholeKey.updateString(3, "z");
 		wholeKey.updateRow();
 		Assert.Equal("1 1 z;1 2 y;", Dump(conn, "SELECT a, b, v FROM p003_upd2 ORDER BY b"));
+
+		// A table named with its database is changed there, whichever database is current.
+		string database = Dump(conn, "SELECT DATABASE()").TrimEnd(';');
+		conn.createStatement().execute("USE information_schema");
+		ResultSet qualified = conn.createStatement(ResultSet.TYPE_SCROLL_INSENSITIVE, ResultSet.CONCUR_UPDATABLE).executeQuery("SELECT id, name FROM " + database + ".p003_upd ORDER BY id");
+		Assert.True(qualified.next());
+		qualified.updateString(2, "there");
+		qualified.updateRow();
+		Assert.Equal("1 there;", Dump(conn, "SELECT id, name FROM " + database + ".p003_upd WHERE id = 1"));
 	}
 
 	[Fact]

@@ -166,6 +166,7 @@ namespace jdbc
 				tbl.columnTypeNames[i] = providerType == MySqlDbType.Binary ? "BINARY" : providerType == MySqlDbType.VarBinary ? "VARBINARY" : reader.GetDataTypeName(i);
 				tbl.columnTypes[i] = sqlType(tbl.columnTypeNames[i]);
 				tbl.tableNames[i] = schema[i].BaseTableName;
+				tbl.catalogNames[i] = schema[i].BaseSchemaName;
 				tbl.primaryKeyColumns[i] = schema[i].IsKey == true;
 			}
 			while ((maxRows == 0 || tbl.rows.Count < maxRows) && reader.Read())

@@ -479,7 +479,7 @@ namespace com.mysql.cj.jdbc.result
                     values.Add(pendingValues[i]);
                 }
             }
-            executeChange("UPDATE " + quoteIdentifier(table) + " SET " + string.Join(", ", assignments) + keyCondition(row, values), values, false);
+            executeChange("UPDATE " + table + " SET " + string.Join(", ", assignments) + keyCondition(row, values), values, false);
             for (int i = 0; i < pendingSet.Length; i++)
             {
                 if (pendingSet[i])
@@ -496,7 +496,7 @@ namespace com.mysql.cj.jdbc.result
             string table = updatableTable();
             object[] row = currentRowToChange("deleteRow()");
             List<object> values = new List<object>();
-            executeChange("DELETE FROM " + quoteIdentifier(table) + keyCondition(row, values), values, false);
+            executeChange("DELETE FROM " + table + keyCondition(row, values), values, false);
             rows.RemoveAt(rowIndex);
             rowIndex--;
             pendingValues = null;
@@ -523,7 +523,7 @@ namespace com.mysql.cj.jdbc.result
                     values.Add(pendingValues[i]);
                 }
             }
-            long generatedKey = executeChange("INSERT INTO " + quoteIdentifier(table) + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.ConvertAll(c => "?")) + ")", values, true);
+            long generatedKey = executeChange("INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.ConvertAll(c => "?")) + ")", values, true);
             object[] row = (object[])pendingValues.Clone();
             for (int i = 0; i < row.Length; i++)
             {
@@ -555,7 +555,7 @@ namespace com.mysql.cj.jdbc.result
             pendingSet[column] = true;
         }
 
-        /// <summary>The one table every column comes from, or an SQLException when the result set cannot change it.</summary>
+        /// <summary>The one table every column comes from, named with its database, or an SQLException when the result set cannot change it.</summary>
         private string updatableTable()
         {
             checkClosed();
@@ -566,7 +566,7 @@ namespace com.mysql.cj.jdbc.result
             bool hasKey = false;
             for (int i = 0; i < tableNames.Length; i++)
             {
-                if (string.IsNullOrEmpty(tableNames[i]) || tableNames[i] != tableNames[0])
+                if (string.IsNullOrEmpty(tableNames[i]) || tableNames[i] != tableNames[0] || catalogNames[i] != catalogNames[0])
                 {
                     throw new java.sql.SQLException("Result Set not updatable (references computed values or more than one table).", "S1000");
                 }
@@ -576,7 +576,7 @@ namespace com.mysql.cj.jdbc.result
             {
                 throw new java.sql.SQLException("Result Set not updatable (referenced table has no primary keys).", "S1000");
             }
-            return tableNames[0];
+            return quoteIdentifier(catalogNames[0]) + "." + quoteIdentifier(tableNames[0]);
         }
 
         private object[] currentRowToChange(string operation)
@@ -603,7 +603,7 @@ namespace com.mysql.cj.jdbc.result
                     values.Add(row[i]);
                 }
             }
-            using (java.sql.ResultSet keys = owningStatement.getConnection().getMetaData().getPrimaryKeys(null, null, tableNames[0]))
+            using (java.sql.ResultSet keys = owningStatement.getConnection().getMetaData().getPrimaryKeys(catalogNames[0], null, tableNames[0]))
             {
                 while (keys.next())
                 {

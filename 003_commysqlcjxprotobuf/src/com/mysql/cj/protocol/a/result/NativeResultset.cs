@@ -24,6 +24,9 @@ namespace com.mysql.cj.protocol.a.result
         /// <summary>The table each column comes from, null or empty for a computed column.</summary>
         protected internal string[] tableNames;
 
+        /// <summary>The database of each column's table.</summary>
+        protected internal string[] catalogNames;
+
         /// <summary>Whether each column is part of its table's primary key.</summary>
         protected internal bool[] primaryKeyColumns;
 
@@ -38,6 +41,7 @@ namespace com.mysql.cj.protocol.a.result
             columnTypes = new int[columnCount];
             columnTypeNames = new string[columnCount];
             tableNames = new string[columnCount];
+            catalogNames = new string[columnCount];
             primaryKeyColumns = new bool[columnCount];
             rows = new List<object[]>();
         }
@@ -50,6 +54,7 @@ namespace com.mysql.cj.protocol.a.result
             columnTypes = tbl.columnTypes;
             columnTypeNames = tbl.columnTypeNames;
             tableNames = tbl.tableNames;
+            catalogNames = tbl.catalogNames;
             primaryKeyColumns = tbl.primaryKeyColumns;
             rows = tbl.rows;
         }
