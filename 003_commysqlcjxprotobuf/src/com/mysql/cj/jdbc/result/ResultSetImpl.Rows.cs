@@ -607,7 +607,7 @@ namespace com.mysql.cj.jdbc.result
             {
                 while (keys.next())
                 {
-                    if (!conditions.Contains(quoteIdentifier(keys.getString("COLUMN_NAME")) + " = ?"))
+                    if (System.Array.IndexOf(columnNames, keys.getString("COLUMN_NAME")) < 0)
                     {
                         throw new java.sql.SQLException("Result Set not updatable (does not select every primary key column).", "S1000");
                     }
