@@ -9,12 +9,12 @@ namespace redis.clients.jedis
 		public virtual CommandArguments mapArguments(java.util.Map map)
 		{
 			CommandArguments args = new CommandArguments();
-			map.entrySet().forEach(new fx(args));
+			map.entrySet().forEach(new AddEntryConsumer(args));
 			return args;
 		}
 
 		/// <summary>Appends one map entry to the arguments: its key, then its value.</summary>
-		private static void lw(CommandArguments args, java.util.Map.Entry entry)
+		private static void addEntry(CommandArguments args, java.util.Map.Entry entry)
 		{
 			args.add(entry.getKey()).add(entry.getValue());
 		}

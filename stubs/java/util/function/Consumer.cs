@@ -5,13 +5,13 @@ namespace java.util.function
 	{
 		void accept(object t);
 
-		Consumer andThen(Consumer after) => __n371e0bbe69d3da72c8a9571a(this, after);
+		Consumer andThen(Consumer after) => andThenDefault(this, after);
 
 		/// <summary>
 		/// Java's default andThen: a consumer that runs <paramref name="self"/>, then <paramref name="after"/>.
 		/// A null <paramref name="after"/> is refused at once.
 		/// </summary>
-		static Consumer __n371e0bbe69d3da72c8a9571a(Consumer self, Consumer after)
+		static Consumer andThenDefault(Consumer self, Consumer after)
 		{
 			if (after == null)
 			{
