@@ -19,7 +19,7 @@ namespace com.mysql.cj.jdbc.result
         [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [LineNumberTable(124)]
-        public virtual MysqlConnection __nf101d48b64f0c8d721671156() => getConnection();
+        public virtual MysqlConnection getConnectionBridge() => getConnection();
 
         /// <summary>
         /// Shared across all instances and starts at 1, not 0.
@@ -42,7 +42,7 @@ namespace com.mysql.cj.jdbc.result
         /// </summary>
         MysqlConnection ResultsetRowsOwner.getConnection()
         {
-            return __nf101d48b64f0c8d721671156();
+            return getConnectionBridge();
         }
 
         /// <summary>
