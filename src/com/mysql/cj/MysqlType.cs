@@ -3,8 +3,8 @@ using Object = java.lang.Object;
 namespace com.mysql.cj
 {
     /// <summary>
-    /// The server's column types. The constants keep their obfuscated names; each has an ordinal,
-    /// its place in values(), which ResultSetImpl's switch map indexes by.
+    /// The server's column types. Each constant has an ordinal, its place in values(), which
+    /// ResultSetImpl's switch map indexes by.
     /// </summary>
     public sealed class MysqlType : Object
     {
