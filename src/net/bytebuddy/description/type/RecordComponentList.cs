@@ -73,40 +73,39 @@ namespace net.bytebuddy.description.type
 				return new IterableEnumerator(this);
 			}
 
-			// The explicit interface members below only forward to the inherited implementations.
-			// The casts to AbstractCollection pick the inherited collection methods, so these
-			// members add no behaviour of their own.
+			// The explicit interface members below only forward to the inherited implementations,
+			// so these members add no behaviour of their own.
 			Iterator List.iterator() => this.iterator();
 
 			bool List.add(object a) => this.add(a);
 
-			bool List.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool List.contains(object a) => this.contains(a);
 
-			bool List.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool List.remove(object a) => this.remove(a);
 
 			int List.indexOf(object a) => this.indexOf(a);
 
 			object List.set(int a, object b) => this.set(a, b);
 
-			bool List.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool List.addAll(Collection a) => this.addAll(a);
 
-			bool List.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool List.removeAll(Collection a) => this.removeAll(a);
 
-			bool List.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool List.containsAll(Collection a) => this.containsAll(a);
 
-			object[] List.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] List.toArray(object[] a) => this.toArray(a);
 
 			List List.subList(int a, int b) => this.subList(a, b);
 
 			ListIterator List.listIterator() => this.listIterator();
 
-			object[] List.toArray() => ((AbstractCollection)this).toArray();
+			object[] List.toArray() => this.toArray();
 
 			bool List.addAll(int a, Collection b) => this.addAll(a, b);
 
-			bool List.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool List.retainAll(Collection a) => this.retainAll(a);
 
 			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
 
@@ -130,29 +129,29 @@ namespace net.bytebuddy.description.type
 
 			Iterator Collection.iterator() => this.iterator();
 
-			object[] Collection.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] Collection.toArray(object[] a) => this.toArray(a);
 
 			bool Collection.add(object a) => this.add(a);
 
-			bool Collection.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool Collection.addAll(Collection a) => this.addAll(a);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
-			bool Collection.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool Collection.contains(object a) => this.contains(a);
 
-			object[] Collection.toArray() => ((AbstractCollection)this).toArray();
+			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool Collection.remove(object a) => this.remove(a);
 
-			bool Collection.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool Collection.containsAll(Collection a) => this.containsAll(a);
 
-			bool Collection.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool Collection.removeAll(Collection a) => this.removeAll(a);
 
 			bool Collection.removeIf(Predicate a) => this.removeIf(a);
 
-			bool Collection.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool Collection.retainAll(Collection a) => this.retainAll(a);
 
 			void Collection.clear() => this.clear();
 
@@ -274,7 +273,7 @@ namespace net.bytebuddy.description.type
 
 			// As in Empty, these explicit members forward to the inherited list and collection
 			// implementations. Here size and get are routed as well.
-			int List.size() => ((AbstractCollection)this).size();
+			int List.size() => this.size();
 
 			object List.get(int a) => this.get(a);
 
@@ -282,33 +281,33 @@ namespace net.bytebuddy.description.type
 
 			bool List.add(object a) => this.add(a);
 
-			bool List.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool List.contains(object a) => this.contains(a);
 
-			bool List.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool List.remove(object a) => this.remove(a);
 
 			int List.indexOf(object a) => this.indexOf(a);
 
 			object List.set(int a, object b) => this.set(a, b);
 
-			bool List.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool List.addAll(Collection a) => this.addAll(a);
 
-			bool List.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool List.removeAll(Collection a) => this.removeAll(a);
 
-			bool List.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool List.containsAll(Collection a) => this.containsAll(a);
 
-			object[] List.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] List.toArray(object[] a) => this.toArray(a);
 
 			List List.subList(int a, int b) => this.subList(a, b);
 
 			ListIterator List.listIterator() => this.listIterator();
 
-			object[] List.toArray() => ((AbstractCollection)this).toArray();
+			object[] List.toArray() => this.toArray();
 
 			bool List.addAll(int a, Collection b) => this.addAll(a, b);
 
-			bool List.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool List.retainAll(Collection a) => this.retainAll(a);
 
 			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
 
@@ -330,33 +329,33 @@ namespace net.bytebuddy.description.type
 
 			Spliterator List.spliterator() => this.spliterator();
 
-			int Collection.size() => ((AbstractCollection)this).size();
+			int Collection.size() => this.size();
 
 			Iterator Collection.iterator() => this.iterator();
 
-			object[] Collection.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] Collection.toArray(object[] a) => this.toArray(a);
 
 			bool Collection.add(object a) => this.add(a);
 
-			bool Collection.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool Collection.addAll(Collection a) => this.addAll(a);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
-			bool Collection.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool Collection.contains(object a) => this.contains(a);
 
-			object[] Collection.toArray() => ((AbstractCollection)this).toArray();
+			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool Collection.remove(object a) => this.remove(a);
 
-			bool Collection.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool Collection.containsAll(Collection a) => this.containsAll(a);
 
-			bool Collection.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool Collection.removeAll(Collection a) => this.removeAll(a);
 
 			bool Collection.removeIf(Predicate a) => this.removeIf(a);
 
-			bool Collection.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool Collection.retainAll(Collection a) => this.retainAll(a);
 
 			void Collection.clear() => this.clear();
 
