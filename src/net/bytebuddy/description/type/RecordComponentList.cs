@@ -77,53 +77,53 @@ namespace net.bytebuddy.description.type
 			// so these members add no behaviour of their own.
 			Iterator List.iterator() => this.iterator();
 
-			bool List.add(object a) => this.add(a);
+			bool List.add(object element) => this.add(element);
 
 			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => this.contains(a);
+			bool List.contains(object element) => this.contains(element);
 
-			bool List.remove(object a) => this.remove(a);
+			bool List.remove(object element) => this.remove(element);
 
-			int List.indexOf(object a) => this.indexOf(a);
+			int List.indexOf(object element) => this.indexOf(element);
 
-			object List.set(int a, object b) => this.set(a, b);
+			object List.set(int index, object element) => this.set(index, element);
 
-			bool List.addAll(Collection a) => this.addAll(a);
+			bool List.addAll(Collection c) => this.addAll(c);
 
-			bool List.removeAll(Collection a) => this.removeAll(a);
+			bool List.removeAll(Collection c) => this.removeAll(c);
 
-			bool List.containsAll(Collection a) => this.containsAll(a);
+			bool List.containsAll(Collection c) => this.containsAll(c);
 
 			object[] List.toArray(object[] a) => this.toArray(a);
 
-			List List.subList(int a, int b) => this.subList(a, b);
+			List List.subList(int fromIndex, int toIndex) => this.subList(fromIndex, toIndex);
 
 			ListIterator List.listIterator() => this.listIterator();
 
 			object[] List.toArray() => this.toArray();
 
-			bool List.addAll(int a, Collection b) => this.addAll(a, b);
+			bool List.addAll(int index, Collection c) => this.addAll(index, c);
 
-			bool List.retainAll(Collection a) => this.retainAll(a);
+			bool List.retainAll(Collection c) => this.retainAll(c);
 
-			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
+			void List.replaceAll(UnaryOperator @operator) => this.replaceAll(@operator);
 
-			void List.sort(Comparator a) => this.sort(a);
+			void List.sort(Comparator c) => this.sort(c);
 
 			void List.clear() => this.clear();
 
-			bool List.equals(object a) => this.equals(a);
+			bool List.equals(object obj) => this.equals(obj);
 
 			int List.hashCode() => this.hashCode();
 
-			void List.add(int a, object b) => this.add(a, b);
+			void List.add(int index, object element) => this.add(index, element);
 
-			object List.remove(int a) => this.remove(a);
+			object List.remove(int index) => this.remove(index);
 
-			int List.lastIndexOf(object a) => this.lastIndexOf(a);
+			int List.lastIndexOf(object element) => this.lastIndexOf(element);
 
-			ListIterator List.listIterator(int a) => this.listIterator(a);
+			ListIterator List.listIterator(int index) => this.listIterator(index);
 
 			Spliterator List.spliterator() => this.spliterator();
 
@@ -131,31 +131,31 @@ namespace net.bytebuddy.description.type
 
 			object[] Collection.toArray(object[] a) => this.toArray(a);
 
-			bool Collection.add(object a) => this.add(a);
+			bool Collection.add(object e) => this.add(e);
 
-			bool Collection.addAll(Collection a) => this.addAll(a);
+			bool Collection.addAll(Collection c) => this.addAll(c);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
 			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => this.contains(a);
+			bool Collection.contains(object o) => this.contains(o);
 
 			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => this.remove(a);
+			bool Collection.remove(object o) => this.remove(o);
 
-			bool Collection.containsAll(Collection a) => this.containsAll(a);
+			bool Collection.containsAll(Collection c) => this.containsAll(c);
 
-			bool Collection.removeAll(Collection a) => this.removeAll(a);
+			bool Collection.removeAll(Collection c) => this.removeAll(c);
 
-			bool Collection.removeIf(Predicate a) => this.removeIf(a);
+			bool Collection.removeIf(Predicate filter) => this.removeIf(filter);
 
-			bool Collection.retainAll(Collection a) => this.retainAll(a);
+			bool Collection.retainAll(Collection c) => this.retainAll(c);
 
 			void Collection.clear() => this.clear();
 
-			bool Collection.equals(object a) => this.equals(a);
+			bool Collection.equals(object o) => this.equals(o);
 
 			int Collection.hashCode() => this.hashCode();
 
@@ -165,7 +165,7 @@ namespace net.bytebuddy.description.type
 
 			Iterator Iterable.iterator() => this.iterator();
 
-			void Iterable.forEach(Consumer a) => this.forEach(a);
+			void Iterable.forEach(Consumer action) => this.forEach(action);
 
 			Spliterator Iterable.spliterator() => this.spliterator();
 		}
@@ -259,9 +259,9 @@ namespace net.bytebuddy.description.type
 			[LineNumberTable(62)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[Modifiers(Modifiers.Protected | Modifiers.Synthetic | Modifiers.Bridge)]
-			protected internal override FilterableList wrapFilterable(List l)
+			protected internal override FilterableList wrapFilterable(List values)
 			{
-				return this.wrap(l);
+				return this.wrap(values);
 			}
 
 			[SpecialName]
@@ -275,57 +275,57 @@ namespace net.bytebuddy.description.type
 			// implementations. Here size and get are routed as well.
 			int List.size() => this.size();
 
-			object List.get(int a) => this.get(a);
+			object List.get(int index) => this.get(index);
 
 			Iterator List.iterator() => this.iterator();
 
-			bool List.add(object a) => this.add(a);
+			bool List.add(object element) => this.add(element);
 
 			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => this.contains(a);
+			bool List.contains(object element) => this.contains(element);
 
-			bool List.remove(object a) => this.remove(a);
+			bool List.remove(object element) => this.remove(element);
 
-			int List.indexOf(object a) => this.indexOf(a);
+			int List.indexOf(object element) => this.indexOf(element);
 
-			object List.set(int a, object b) => this.set(a, b);
+			object List.set(int index, object element) => this.set(index, element);
 
-			bool List.addAll(Collection a) => this.addAll(a);
+			bool List.addAll(Collection c) => this.addAll(c);
 
-			bool List.removeAll(Collection a) => this.removeAll(a);
+			bool List.removeAll(Collection c) => this.removeAll(c);
 
-			bool List.containsAll(Collection a) => this.containsAll(a);
+			bool List.containsAll(Collection c) => this.containsAll(c);
 
 			object[] List.toArray(object[] a) => this.toArray(a);
 
-			List List.subList(int a, int b) => this.subList(a, b);
+			List List.subList(int fromIndex, int toIndex) => this.subList(fromIndex, toIndex);
 
 			ListIterator List.listIterator() => this.listIterator();
 
 			object[] List.toArray() => this.toArray();
 
-			bool List.addAll(int a, Collection b) => this.addAll(a, b);
+			bool List.addAll(int index, Collection c) => this.addAll(index, c);
 
-			bool List.retainAll(Collection a) => this.retainAll(a);
+			bool List.retainAll(Collection c) => this.retainAll(c);
 
-			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
+			void List.replaceAll(UnaryOperator @operator) => this.replaceAll(@operator);
 
-			void List.sort(Comparator a) => this.sort(a);
+			void List.sort(Comparator c) => this.sort(c);
 
 			void List.clear() => this.clear();
 
-			bool List.equals(object a) => this.equals(a);
+			bool List.equals(object obj) => this.equals(obj);
 
 			int List.hashCode() => this.hashCode();
 
-			void List.add(int a, object b) => this.add(a, b);
+			void List.add(int index, object element) => this.add(index, element);
 
-			object List.remove(int a) => this.remove(a);
+			object List.remove(int index) => this.remove(index);
 
-			int List.lastIndexOf(object a) => this.lastIndexOf(a);
+			int List.lastIndexOf(object element) => this.lastIndexOf(element);
 
-			ListIterator List.listIterator(int a) => this.listIterator(a);
+			ListIterator List.listIterator(int index) => this.listIterator(index);
 
 			Spliterator List.spliterator() => this.spliterator();
 
@@ -335,31 +335,31 @@ namespace net.bytebuddy.description.type
 
 			object[] Collection.toArray(object[] a) => this.toArray(a);
 
-			bool Collection.add(object a) => this.add(a);
+			bool Collection.add(object e) => this.add(e);
 
-			bool Collection.addAll(Collection a) => this.addAll(a);
+			bool Collection.addAll(Collection c) => this.addAll(c);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
 			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => this.contains(a);
+			bool Collection.contains(object o) => this.contains(o);
 
 			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => this.remove(a);
+			bool Collection.remove(object o) => this.remove(o);
 
-			bool Collection.containsAll(Collection a) => this.containsAll(a);
+			bool Collection.containsAll(Collection c) => this.containsAll(c);
 
-			bool Collection.removeAll(Collection a) => this.removeAll(a);
+			bool Collection.removeAll(Collection c) => this.removeAll(c);
 
-			bool Collection.removeIf(Predicate a) => this.removeIf(a);
+			bool Collection.removeIf(Predicate filter) => this.removeIf(filter);
 
-			bool Collection.retainAll(Collection a) => this.retainAll(a);
+			bool Collection.retainAll(Collection c) => this.retainAll(c);
 
 			void Collection.clear() => this.clear();
 
-			bool Collection.equals(object a) => this.equals(a);
+			bool Collection.equals(object o) => this.equals(o);
 
 			int Collection.hashCode() => this.hashCode();
 
@@ -369,7 +369,7 @@ namespace net.bytebuddy.description.type
 
 			Iterator Iterable.iterator() => this.iterator();
 
-			void Iterable.forEach(Consumer a) => this.forEach(a);
+			void Iterable.forEach(Consumer action) => this.forEach(action);
 
 			Spliterator Iterable.spliterator() => this.spliterator();
 		}
