@@ -200,7 +200,7 @@ namespace net.bytebuddy.description.type
 			{
 				// Capacity is preset to the current size, so adding one entry per component never
 				// grows the buffer.
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList tokens = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
@@ -209,10 +209,10 @@ namespace net.bytebuddy.description.type
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
 					// The same matcher is forwarded to every component. Order is preserved, so for
 					// three components token 0 belongs to component 0 and token 2 to component 2.
-					arrayList.add(recordComponentDescription.asToken(matcher));
+					tokens.add(recordComponentDescription.asToken(matcher));
 				}
 				// One token per component. An empty list yields an empty token list.
-				return new ByteCodeElement.Token.TokenList(arrayList);
+				return new ByteCodeElement.Token.TokenList(tokens);
 			}
 
 			[LineNumberTable(new byte[]
@@ -222,14 +222,14 @@ namespace net.bytebuddy.description.type
 			public virtual TypeList.Generic asTypeList()
 			{
 				// Presized as in asTokenList. Entry i holds the generic type of component i.
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList types = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
-					arrayList.add(recordComponentDescription.getType());
+					types.add(recordComponentDescription.getType());
 				}
-				return new TypeList.Generic.Explicit(arrayList);
+				return new TypeList.Generic.Explicit(types);
 			}
 
 			// Converts each entry to its defined shape and keeps the positions. A list of n
@@ -241,17 +241,17 @@ namespace net.bytebuddy.description.type
 			})]
 			public virtual RecordComponentList asDefined()
 			{
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList components = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
 					// Each component decides its own defined shape. This loop only collects the
 					// results.
-					arrayList.add(recordComponentDescription.asDefined());
+					components.add(recordComponentDescription.asDefined());
 				}
 				// The result is a record component list again, so it can be filtered further.
-				return new RecordComponentList.Explicit(arrayList);
+				return new RecordComponentList.Explicit(components);
 			}
 
 			// Marked as a bridge. The base list asks for its sub-lists through this untyped
