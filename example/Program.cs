@@ -19,8 +19,8 @@ internal static class Program
 
 		// Part 001: a field list filtered by name, and its fields' tokens.
 		var fields = new java.util.ArrayList();
-		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("count", 0x0008, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("int")));
-		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("name", 0x0002, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("java.lang.String")));
+		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("count", (int)IKVM.Attributes.Modifiers.Static, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("int")));
+		fields.add(new net.bytebuddy.description.field.FieldDescription.Latent("name", (int)IKVM.Attributes.Modifiers.Private, new net.bytebuddy.description.type.TypeDescription.Generic.OfNonGenericType("java.lang.String")));
 		var fieldList = new net.bytebuddy.description.field.FieldList.Explicit(fields);
 		Console.WriteLine("Fields named count: " + fieldList.filter(new net.bytebuddy.matcher.NameMatcher("count")));
 		Console.WriteLine("Field tokens: " + fieldList.asTokenList(new net.bytebuddy.matcher.NameMatcher("none")));

@@ -7,7 +7,7 @@ using Xunit;
 
 public class Part001Tests
 {
-	private const int Static = 0x0008;
+	private const int Static = (int)IKVM.Attributes.Modifiers.Static;
 
 	/// <summary>A caller's matcher: the static fields.</summary>
 	private sealed class StaticFields : java.lang.Object, ElementMatcher
