@@ -73,90 +73,89 @@ namespace net.bytebuddy.description.type
 				return new IterableEnumerator(this);
 			}
 
-			// The explicit interface members below only forward to the inherited implementations.
-			// The casts to AbstractCollection pick the inherited collection methods, so these
-			// members add no behaviour of their own.
+			// The explicit interface members below only forward to the inherited implementations,
+			// so these members add no behaviour of their own.
 			Iterator List.iterator() => this.iterator();
 
-			bool List.add(object a) => this.add(a);
+			bool List.add(object element) => this.add(element);
 
-			bool List.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool List.contains(object element) => this.contains(element);
 
-			bool List.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool List.remove(object element) => this.remove(element);
 
-			int List.indexOf(object a) => this.indexOf(a);
+			int List.indexOf(object element) => this.indexOf(element);
 
-			object List.set(int a, object b) => this.set(a, b);
+			object List.set(int index, object element) => this.set(index, element);
 
-			bool List.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool List.addAll(Collection c) => this.addAll(c);
 
-			bool List.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool List.removeAll(Collection c) => this.removeAll(c);
 
-			bool List.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool List.containsAll(Collection c) => this.containsAll(c);
 
-			object[] List.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] List.toArray(object[] a) => this.toArray(a);
 
-			List List.subList(int a, int b) => this.subList(a, b);
+			List List.subList(int fromIndex, int toIndex) => this.subList(fromIndex, toIndex);
 
 			ListIterator List.listIterator() => this.listIterator();
 
-			object[] List.toArray() => ((AbstractCollection)this).toArray();
+			object[] List.toArray() => this.toArray();
 
-			bool List.addAll(int a, Collection b) => this.addAll(a, b);
+			bool List.addAll(int index, Collection c) => this.addAll(index, c);
 
-			bool List.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool List.retainAll(Collection c) => this.retainAll(c);
 
-			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
+			void List.replaceAll(UnaryOperator @operator) => this.replaceAll(@operator);
 
-			void List.sort(Comparator a) => this.sort(a);
+			void List.sort(Comparator c) => this.sort(c);
 
 			void List.clear() => this.clear();
 
-			bool List.equals(object a) => this.equals(a);
+			bool List.equals(object obj) => this.equals(obj);
 
 			int List.hashCode() => this.hashCode();
 
-			void List.add(int a, object b) => this.add(a, b);
+			void List.add(int index, object element) => this.add(index, element);
 
-			object List.remove(int a) => this.remove(a);
+			object List.remove(int index) => this.remove(index);
 
-			int List.lastIndexOf(object a) => this.lastIndexOf(a);
+			int List.lastIndexOf(object element) => this.lastIndexOf(element);
 
-			ListIterator List.listIterator(int a) => this.listIterator(a);
+			ListIterator List.listIterator(int index) => this.listIterator(index);
 
 			Spliterator List.spliterator() => this.spliterator();
 
 			Iterator Collection.iterator() => this.iterator();
 
-			object[] Collection.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] Collection.toArray(object[] a) => this.toArray(a);
 
-			bool Collection.add(object a) => this.add(a);
+			bool Collection.add(object e) => this.add(e);
 
-			bool Collection.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool Collection.addAll(Collection c) => this.addAll(c);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
-			bool Collection.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool Collection.contains(object o) => this.contains(o);
 
-			object[] Collection.toArray() => ((AbstractCollection)this).toArray();
+			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool Collection.remove(object o) => this.remove(o);
 
-			bool Collection.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool Collection.containsAll(Collection c) => this.containsAll(c);
 
-			bool Collection.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool Collection.removeAll(Collection c) => this.removeAll(c);
 
-			bool Collection.removeIf(Predicate a) => this.removeIf(a);
+			bool Collection.removeIf(Predicate filter) => this.removeIf(filter);
 
-			bool Collection.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool Collection.retainAll(Collection c) => this.retainAll(c);
 
 			void Collection.clear() => this.clear();
 
-			bool Collection.equals(object a) => this.equals(a);
+			bool Collection.equals(object o) => this.equals(o);
 
 			int Collection.hashCode() => this.hashCode();
 
@@ -166,7 +165,7 @@ namespace net.bytebuddy.description.type
 
 			Iterator Iterable.iterator() => this.iterator();
 
-			void Iterable.forEach(Consumer a) => this.forEach(a);
+			void Iterable.forEach(Consumer action) => this.forEach(action);
 
 			Spliterator Iterable.spliterator() => this.spliterator();
 		}
@@ -201,7 +200,7 @@ namespace net.bytebuddy.description.type
 			{
 				// Capacity is preset to the current size, so adding one entry per component never
 				// grows the buffer.
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList tokens = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
@@ -210,10 +209,10 @@ namespace net.bytebuddy.description.type
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
 					// The same matcher is forwarded to every component. Order is preserved, so for
 					// three components token 0 belongs to component 0 and token 2 to component 2.
-					arrayList.add(recordComponentDescription.asToken(matcher));
+					tokens.add(recordComponentDescription.asToken(matcher));
 				}
 				// One token per component. An empty list yields an empty token list.
-				return new ByteCodeElement.Token.TokenList(arrayList);
+				return new ByteCodeElement.Token.TokenList(tokens);
 			}
 
 			[LineNumberTable(new byte[]
@@ -223,14 +222,14 @@ namespace net.bytebuddy.description.type
 			public virtual TypeList.Generic asTypeList()
 			{
 				// Presized as in asTokenList. Entry i holds the generic type of component i.
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList types = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
-					arrayList.add(recordComponentDescription.getType());
+					types.add(recordComponentDescription.getType());
 				}
-				return new TypeList.Generic.Explicit(arrayList);
+				return new TypeList.Generic.Explicit(types);
 			}
 
 			// Converts each entry to its defined shape and keeps the positions. A list of n
@@ -242,17 +241,17 @@ namespace net.bytebuddy.description.type
 			})]
 			public virtual RecordComponentList asDefined()
 			{
-				ArrayList arrayList = new ArrayList(this.size());
+				ArrayList components = new ArrayList(this.size());
 				Iterator iterator = this.iterator();
 				while (iterator.hasNext())
 				{
 					RecordComponentDescription recordComponentDescription = (RecordComponentDescription)iterator.next();
 					// Each component decides its own defined shape. This loop only collects the
 					// results.
-					arrayList.add(recordComponentDescription.asDefined());
+					components.add(recordComponentDescription.asDefined());
 				}
 				// The result is a record component list again, so it can be filtered further.
-				return new RecordComponentList.Explicit(arrayList);
+				return new RecordComponentList.Explicit(components);
 			}
 
 			// Marked as a bridge. The base list asks for its sub-lists through this untyped
@@ -260,9 +259,9 @@ namespace net.bytebuddy.description.type
 			[LineNumberTable(62)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[Modifiers(Modifiers.Protected | Modifiers.Synthetic | Modifiers.Bridge)]
-			protected internal override FilterableList wrapFilterable(List l)
+			protected internal override FilterableList wrapFilterable(List values)
 			{
-				return this.wrap(l);
+				return this.wrap(values);
 			}
 
 			[SpecialName]
@@ -274,93 +273,93 @@ namespace net.bytebuddy.description.type
 
 			// As in Empty, these explicit members forward to the inherited list and collection
 			// implementations. Here size and get are routed as well.
-			int List.size() => ((AbstractCollection)this).size();
+			int List.size() => this.size();
 
-			object List.get(int a) => this.get(a);
+			object List.get(int index) => this.get(index);
 
 			Iterator List.iterator() => this.iterator();
 
-			bool List.add(object a) => this.add(a);
+			bool List.add(object element) => this.add(element);
 
-			bool List.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool List.isEmpty() => this.isEmpty();
 
-			bool List.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool List.contains(object element) => this.contains(element);
 
-			bool List.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool List.remove(object element) => this.remove(element);
 
-			int List.indexOf(object a) => this.indexOf(a);
+			int List.indexOf(object element) => this.indexOf(element);
 
-			object List.set(int a, object b) => this.set(a, b);
+			object List.set(int index, object element) => this.set(index, element);
 
-			bool List.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool List.addAll(Collection c) => this.addAll(c);
 
-			bool List.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool List.removeAll(Collection c) => this.removeAll(c);
 
-			bool List.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool List.containsAll(Collection c) => this.containsAll(c);
 
-			object[] List.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] List.toArray(object[] a) => this.toArray(a);
 
-			List List.subList(int a, int b) => this.subList(a, b);
+			List List.subList(int fromIndex, int toIndex) => this.subList(fromIndex, toIndex);
 
 			ListIterator List.listIterator() => this.listIterator();
 
-			object[] List.toArray() => ((AbstractCollection)this).toArray();
+			object[] List.toArray() => this.toArray();
 
-			bool List.addAll(int a, Collection b) => this.addAll(a, b);
+			bool List.addAll(int index, Collection c) => this.addAll(index, c);
 
-			bool List.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool List.retainAll(Collection c) => this.retainAll(c);
 
-			void List.replaceAll(UnaryOperator a) => this.replaceAll(a);
+			void List.replaceAll(UnaryOperator @operator) => this.replaceAll(@operator);
 
-			void List.sort(Comparator a) => this.sort(a);
+			void List.sort(Comparator c) => this.sort(c);
 
 			void List.clear() => this.clear();
 
-			bool List.equals(object a) => this.equals(a);
+			bool List.equals(object obj) => this.equals(obj);
 
 			int List.hashCode() => this.hashCode();
 
-			void List.add(int a, object b) => this.add(a, b);
+			void List.add(int index, object element) => this.add(index, element);
 
-			object List.remove(int a) => this.remove(a);
+			object List.remove(int index) => this.remove(index);
 
-			int List.lastIndexOf(object a) => this.lastIndexOf(a);
+			int List.lastIndexOf(object element) => this.lastIndexOf(element);
 
-			ListIterator List.listIterator(int a) => this.listIterator(a);
+			ListIterator List.listIterator(int index) => this.listIterator(index);
 
 			Spliterator List.spliterator() => this.spliterator();
 
-			int Collection.size() => ((AbstractCollection)this).size();
+			int Collection.size() => this.size();
 
 			Iterator Collection.iterator() => this.iterator();
 
-			object[] Collection.toArray(object[] a) => ((AbstractCollection)this).toArray(a);
+			object[] Collection.toArray(object[] a) => this.toArray(a);
 
-			bool Collection.add(object a) => this.add(a);
+			bool Collection.add(object e) => this.add(e);
 
-			bool Collection.addAll(Collection a) => ((AbstractCollection)this).addAll(a);
+			bool Collection.addAll(Collection c) => this.addAll(c);
 
 			Spliterator Collection.spliterator() => this.spliterator();
 
-			bool Collection.isEmpty() => ((AbstractCollection)this).isEmpty();
+			bool Collection.isEmpty() => this.isEmpty();
 
-			bool Collection.contains(object a) => ((AbstractCollection)this).contains(a);
+			bool Collection.contains(object o) => this.contains(o);
 
-			object[] Collection.toArray() => ((AbstractCollection)this).toArray();
+			object[] Collection.toArray() => this.toArray();
 
-			bool Collection.remove(object a) => ((AbstractCollection)this).remove(a);
+			bool Collection.remove(object o) => this.remove(o);
 
-			bool Collection.containsAll(Collection a) => ((AbstractCollection)this).containsAll(a);
+			bool Collection.containsAll(Collection c) => this.containsAll(c);
 
-			bool Collection.removeAll(Collection a) => ((AbstractCollection)this).removeAll(a);
+			bool Collection.removeAll(Collection c) => this.removeAll(c);
 
-			bool Collection.removeIf(Predicate a) => this.removeIf(a);
+			bool Collection.removeIf(Predicate filter) => this.removeIf(filter);
 
-			bool Collection.retainAll(Collection a) => ((AbstractCollection)this).retainAll(a);
+			bool Collection.retainAll(Collection c) => this.retainAll(c);
 
 			void Collection.clear() => this.clear();
 
-			bool Collection.equals(object a) => this.equals(a);
+			bool Collection.equals(object o) => this.equals(o);
 
 			int Collection.hashCode() => this.hashCode();
 
@@ -370,7 +369,7 @@ namespace net.bytebuddy.description.type
 
 			Iterator Iterable.iterator() => this.iterator();
 
-			void Iterable.forEach(Consumer a) => this.forEach(a);
+			void Iterable.forEach(Consumer action) => this.forEach(action);
 
 			Spliterator Iterable.spliterator() => this.spliterator();
 		}
