@@ -13,7 +13,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			/// <summary>
 			/// The default send: builds the component and hands it to the sender once.
 			/// </summary>
-			static void bwe(Args0 self, Sender a) {
+			static void sendDefault(Args0 self, Sender a) {
 				a.sendMessage(self.build());
 			}
 		}
@@ -24,7 +24,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		public interface Args1 {
 			Component build(object a);
 			void send(Sender a, object b);
-			static void bwf(Args1 self, Sender a, object b) {
+			static void sendDefault(Args1 self, Sender a, object b) {
 				a.sendMessage(self.build(b));
 			}
 		}
@@ -35,7 +35,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		public interface Args3 {
 			Component build(object a, object b, object c);
 			void send(Sender a, object b, object c, object d);
-			static void bwh(Args3 self, Sender a, object b, object c, object d) {
+			static void sendDefault(Args3 self, Sender a, object b, object c, object d) {
 				a.sendMessage(self.build(b, c, d));
 			}
 		}
@@ -46,7 +46,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		public interface Args4 {
 			Component build(object a, object b, object c, object d);
 			void send(Sender a, object b, object c, object d, object e);
-			static void bwi(Args4 self, Sender a, object b, object c, object d, object e) {
+			static void sendDefault(Args4 self, Sender a, object b, object c, object d, object e) {
 				a.sendMessage(self.build(b, c, d, e));
 			}
 		}
@@ -57,7 +57,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		public interface Args5 {
 			Component build(object a, object b, object c, object d, object e);
 			void send(Sender a, object b, object c, object d, object e, object g);
-			static void bwj(Args5 self, Sender a, object b, object c, object d, object e, object g) {
+			static void sendDefault(Args5 self, Sender a, object b, object c, object d, object e, object g) {
 				a.sendMessage(self.build(b, c, d, e, g));
 			}
 		}
@@ -68,7 +68,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		public interface Args6 {
 			Component build(object a, object b, object c, object d, object e, object g);
 			void send(Sender a, object b, object c, object d, object e, object g, object i);
-			static void bwk(Args6 self, Sender a, object b, object c, object d, object e, object g, object i) {
+			static void sendDefault(Args6 self, Sender a, object b, object c, object d, object e, object g, object i) {
 				a.sendMessage(self.build(b, c, d, e, g, i));
 			}
 		}

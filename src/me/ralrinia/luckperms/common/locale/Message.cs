@@ -42,7 +42,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				// Sending goes through the shared Args3 helper, which gets this instance so that
 				// building stays in build().
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ebx((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eby();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
-				Message.Args0.bwe(this, a);
+				Message.Args0.sendDefault(this, a);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ebz();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
-				Message.Args0.bwe(this, a);
+				Message.Args0.sendDefault(this, a);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eca();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
-				Message.Args0.bwe(this, a);
+				Message.Args0.sendDefault(this, a);
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (java.time.Duration) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecd((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ece((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (me.ralrinia.luckperms.common.model.Group) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -240,10 +240,10 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			/// <summary>
 			/// The sixth parameter is named g, not f, so the names skip a letter. Only position
-			/// matters when forwarding to Args5.bwj.
+			/// matters when forwarding to Args5.sendDefault.
 			/// </summary>
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eci((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eck((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecm((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecn((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eco();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
-				Message.Args0.bwe(this, a);
+				Message.Args0.sendDefault(this, a);
 			}
 		}
 
@@ -373,7 +373,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecp((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecq((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -403,7 +403,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecr((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecs((net.luckperms.api.node.types.ChatMetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ect((net.luckperms.api.node.types.MetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -457,7 +457,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecu((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -472,7 +472,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecv((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -487,7 +487,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecw((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecx((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
-				Message.Args1.bwf(this, a, b);
+				Message.Args1.sendDefault(this, a, b);
 			}
 		}
 
@@ -522,7 +522,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecy((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ecz((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -552,7 +552,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.eda((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -582,7 +582,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g, object i) {
 				// The seventh parameter is named i. The names skip letters, but the forwarding
 				// keeps positional order.
-				Message.Args6.bwk(this, a, b, c, d, e, g, i);
+				Message.Args6.sendDefault(this, a, b, c, d, e, g, i);
 			}
 		}
 
@@ -618,7 +618,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.ede((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
-				Message.Args5.bwj(this, a, b, c, d, e, g);
+				Message.Args5.sendDefault(this, a, b, c, d, e, g);
 			}
 		}
 
@@ -666,7 +666,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edh((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -685,7 +685,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edi((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -704,7 +704,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
-				Message.Args4.bwi(this, a, b, c, d, e);
+				Message.Args4.sendDefault(this, a, b, c, d, e);
 			}
 		}
 
@@ -719,7 +719,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edk((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				return me.ralrinia.luckperms.common.locale.Message.ul.edl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
-				Message.Args3.bwh(this, a, b, c, d);
+				Message.Args3.sendDefault(this, a, b, c, d);
 			}
 		}
 	}
