@@ -24,11 +24,11 @@ namespace me.ralrinia.luckperms.common.locale {
 			/// Returns the one shared instance. The adapter holds no per-call state, so every
 			/// caller can share it.
 			/// </summary>
-			internal static Message.Args3 ere() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			/// <summary>
-			/// Set by the type initializer before the first access to ere(), even though the field
+			/// Set by the type initializer before the first access to getInstance(), even though the field
 			/// is declared below the accessor.
 			/// </summary>
 			private static Message.abz inst = new Message.abz();
@@ -53,7 +53,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class aca : Message.Args1 {
 			internal aca() {
 			}
-			internal static Message.Args1 erf() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.aca inst = new Message.aca();
@@ -72,7 +72,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acb : Message.Args0 {
 			internal acb() {
 			}
-			internal static Message.Args0 erg() {
+			internal static Message.Args0 getInstance() {
 				return inst;
 			}
 			private static Message.acb inst = new Message.acb();
@@ -90,7 +90,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acc : Message.Args0 {
 			internal acc() {
 			}
-			internal static Message.Args0 erh() {
+			internal static Message.Args0 getInstance() {
 				return inst;
 			}
 			private static Message.acc inst = new Message.acc();
@@ -105,7 +105,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acd : Message.Args0 {
 			internal acd() {
 			}
-			internal static Message.Args0 eri() {
+			internal static Message.Args0 getInstance() {
 				return inst;
 			}
 			private static Message.acd inst = new Message.acd();
@@ -124,7 +124,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ace : Message.Args3 {
 			internal ace() {
 			}
-			internal static Message.Args3 erj() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.ace inst = new Message.ace();
@@ -143,7 +143,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acf : Message.Args4 {
 			internal acf() {
 			}
-			internal static Message.Args4 erk() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.acf inst = new Message.acf();
@@ -158,7 +158,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acg : Message.Args3 {
 			internal acg() {
 			}
-			internal static Message.Args3 erl() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acg inst = new Message.acg();
@@ -177,7 +177,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ach : Message.Args4 {
 			internal ach() {
 			}
-			internal static Message.Args4 erm() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.ach inst = new Message.ach();
@@ -196,7 +196,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class aci : Message.Args3 {
 			internal aci() {
 			}
-			internal static Message.Args3 ern() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.aci inst = new Message.aci();
@@ -211,7 +211,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acj : Message.Args3 {
 			internal acj() {
 			}
-			internal static Message.Args3 ero() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acj inst = new Message.acj();
@@ -231,7 +231,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ack : Message.Args5 {
 			internal ack() {
 			}
-			internal static Message.Args5 erp() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.ack inst = new Message.ack();
@@ -254,7 +254,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acl : Message.Args3 {
 			internal acl() {
 			}
-			internal static Message.Args3 erq() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acl inst = new Message.acl();
@@ -272,7 +272,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acm : Message.Args3 {
 			internal acm() {
 			}
-			internal static Message.Args3 err() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acm inst = new Message.acm();
@@ -287,7 +287,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acn : Message.Args3 {
 			internal acn() {
 			}
-			internal static Message.Args3 ers() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acn inst = new Message.acn();
@@ -305,7 +305,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class aco : Message.Args4 {
 			internal aco() {
 			}
-			internal static Message.Args4 ert() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.aco inst = new Message.aco();
@@ -320,7 +320,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acp : Message.Args4 {
 			internal acp() {
 			}
-			internal static Message.Args4 eru() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.acp inst = new Message.acp();
@@ -335,7 +335,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acq : Message.Args1 {
 			internal acq() {
 			}
-			internal static Message.Args1 erv() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acq inst = new Message.acq();
@@ -350,7 +350,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acr : Message.Args0 {
 			internal acr() {
 			}
-			internal static Message.Args0 erw() {
+			internal static Message.Args0 getInstance() {
 				return inst;
 			}
 			private static Message.acr inst = new Message.acr();
@@ -365,7 +365,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acs : Message.Args1 {
 			internal acs() {
 			}
-			internal static Message.Args1 erx() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acs inst = new Message.acs();
@@ -380,7 +380,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class act : Message.Args1 {
 			internal act() {
 			}
-			internal static Message.Args1 ery() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.act inst = new Message.act();
@@ -395,7 +395,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acu : Message.Args1 {
 			internal acu() {
 			}
-			internal static Message.Args1 erz() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acu inst = new Message.acu();
@@ -414,7 +414,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acv : Message.Args3 {
 			internal acv() {
 			}
-			internal static Message.Args3 esa() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acv inst = new Message.acv();
@@ -434,7 +434,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acw : Message.Args3 {
 			internal acw() {
 			}
-			internal static Message.Args3 esb() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.acw inst = new Message.acw();
@@ -449,7 +449,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acx : Message.Args1 {
 			internal acx() {
 			}
-			internal static Message.Args1 esc() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acx inst = new Message.acx();
@@ -464,7 +464,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acy : Message.Args1 {
 			internal acy() {
 			}
-			internal static Message.Args1 esd() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acy inst = new Message.acy();
@@ -479,7 +479,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class acz : Message.Args1 {
 			internal acz() {
 			}
-			internal static Message.Args1 ese() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.acz inst = new Message.acz();
@@ -494,7 +494,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ada : Message.Args1 {
 			internal ada() {
 			}
-			internal static Message.Args1 esf() {
+			internal static Message.Args1 getInstance() {
 				return inst;
 			}
 			private static Message.ada inst = new Message.ada();
@@ -514,7 +514,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adb : Message.Args5 {
 			internal adb() {
 			}
-			internal static Message.Args5 esg() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adb inst = new Message.adb();
@@ -529,7 +529,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adc : Message.Args5 {
 			internal adc() {
 			}
-			internal static Message.Args5 esh() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adc inst = new Message.adc();
@@ -544,7 +544,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ade : Message.Args5 {
 			internal ade() {
 			}
-			internal static Message.Args5 esi() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.ade inst = new Message.ade();
@@ -559,7 +559,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adf : Message.Args5 {
 			internal adf() {
 			}
-			internal static Message.Args5 esj() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adf inst = new Message.adf();
@@ -574,7 +574,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adg : Message.Args5 {
 			internal adg() {
 			}
-			internal static Message.Args5 esk() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adg inst = new Message.adg();
@@ -593,7 +593,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adh : Message.Args6 {
 			internal adh() {
 			}
-			internal static Message.Args6 esl() {
+			internal static Message.Args6 getInstance() {
 				return inst;
 			}
 			private static Message.adh inst = new Message.adh();
@@ -610,7 +610,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adi : Message.Args5 {
 			internal adi() {
 			}
-			internal static Message.Args5 esm() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adi inst = new Message.adi();
@@ -628,7 +628,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adj : Message.Args4 {
 			internal adj() {
 			}
-			internal static Message.Args4 esn() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.adj inst = new Message.adj();
@@ -643,7 +643,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adk : Message.Args5 {
 			internal adk() {
 			}
-			internal static Message.Args5 eso() {
+			internal static Message.Args5 getInstance() {
 				return inst;
 			}
 			private static Message.adk inst = new Message.adk();
@@ -658,7 +658,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adl : Message.Args4 {
 			internal adl() {
 			}
-			internal static Message.Args4 esp() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.adl inst = new Message.adl();
@@ -677,7 +677,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adm : Message.Args4 {
 			internal adm() {
 			}
-			internal static Message.Args4 esq() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.adm inst = new Message.adm();
@@ -696,7 +696,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class adn : Message.Args4 {
 			internal adn() {
 			}
-			internal static Message.Args4 esr() {
+			internal static Message.Args4 getInstance() {
 				return inst;
 			}
 			private static Message.adn inst = new Message.adn();
@@ -711,7 +711,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed class ado : Message.Args3 {
 			internal ado() {
 			}
-			internal static Message.Args3 ess() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.ado inst = new Message.ado();
@@ -726,7 +726,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		private sealed partial class adp : Message.Args3 {
 			internal adp() {
 			}
-			internal static Message.Args3 est() {
+			internal static Message.Args3 getInstance() {
 				return inst;
 			}
 			private static Message.adp inst = new Message.adp();
