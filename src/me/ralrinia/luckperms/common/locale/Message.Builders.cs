@@ -14,7 +14,7 @@ namespace me.ralrinia.luckperms.common.locale {
 		/// the builder's own name, with its parameters as arguments in order, so two builders with
 		/// the same parameter types still give different components.
 		/// </summary>
-		public static class ul {
+		public static class Builders {
 			/// <summary>
 			/// Renders one argument as a component: a component stays as it is, anything else
 			/// becomes text of its string form.

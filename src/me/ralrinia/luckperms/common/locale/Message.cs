@@ -12,7 +12,7 @@ namespace me.ralrinia.luckperms.common.locale {
 	public partial interface Message {
 
 		/// <summary>
-		/// Singleton adapter that turns three untyped arguments into a typed call on ul.ebw. The
+		/// Singleton adapter that turns three untyped arguments into a typed call on Builders.ebw. The
 		/// position of each argument fixes its cast: holder first, then a string, then the context
 		/// set. Passing them in another order throws InvalidCastException when the message is
 		/// built, not when it is sent.
@@ -34,10 +34,10 @@ namespace me.ralrinia.luckperms.common.locale {
 			private static Message.abz inst = new Message.abz();
 			/// <summary>
 			/// A null argument passes the reference casts unchanged, so null checks happen, if at
-			/// all, inside ul.ebw.
+			/// all, inside Builders.ebw.
 			/// </summary>
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ebw((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ebw((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				// Sending goes through the shared Args3 helper, which gets this instance so that
@@ -58,7 +58,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.aca inst = new Message.aca();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ebx((string) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ebx((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -77,10 +77,10 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acb inst = new Message.acb();
 			/// <summary>
-			/// No cast can fail here. Any failure comes only from ul.eby itself.
+			/// No cast can fail here. Any failure comes only from Builders.eby itself.
 			/// </summary>
 			public net.kyori.adventure.text.Component build() {
-				return me.ralrinia.luckperms.common.locale.Message.ul.eby();
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eby();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
 				Message.Args0.sendDefault(this, a);
@@ -95,7 +95,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acc inst = new Message.acc();
 			public net.kyori.adventure.text.Component build() {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ebz();
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ebz();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
 				Message.Args0.sendDefault(this, a);
@@ -110,7 +110,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acd inst = new Message.acd();
 			public net.kyori.adventure.text.Component build() {
-				return me.ralrinia.luckperms.common.locale.Message.ul.eca();
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eca();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
 				Message.Args0.sendDefault(this, a);
@@ -129,7 +129,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ace inst = new Message.ace();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -148,7 +148,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acf inst = new Message.acf();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (java.time.Duration) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (java.time.Duration) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -163,7 +163,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acg inst = new Message.acg();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecd((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecd((me.ralrinia.luckperms.common.model.PermissionHolder) a, (me.ralrinia.luckperms.common.model.Group) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -182,7 +182,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ach inst = new Message.ach();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ece((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (me.ralrinia.luckperms.common.model.Group) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ece((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (me.ralrinia.luckperms.common.model.Group) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -201,7 +201,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.aci inst = new Message.aci();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -216,7 +216,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acj inst = new Message.acj();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -236,7 +236,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ack inst = new Message.ack();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ech((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (java.time.Duration) c, (net.luckperms.api.context.ContextSet) d, (java.time.Duration) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ech((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.kyori.adventure.text.Component) b, (java.time.Duration) c, (net.luckperms.api.context.ContextSet) d, (java.time.Duration) e);
 			}
 			/// <summary>
 			/// The sixth parameter is named g, not f, so the names skip a letter. Only position
@@ -262,7 +262,7 @@ namespace me.ralrinia.luckperms.common.locale {
 				// Casting to java.lang.Integer requires a boxed Java integer. A .NET int boxed as
 				// System.Int32 does not satisfy this cast, so callers must box through the Java
 				// type.
-				return me.ralrinia.luckperms.common.locale.Message.ul.eci((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eci((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -277,7 +277,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acm inst = new Message.acm();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -292,7 +292,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acn inst = new Message.acn();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.eck((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eck((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.context.ContextSet) b, (java.lang.Integer) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -310,7 +310,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.aco inst = new Message.aco();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -325,7 +325,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acp inst = new Message.acp();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecm((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecm((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c, (java.lang.Integer) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -340,7 +340,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acq inst = new Message.acq();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecn((string) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecn((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -355,7 +355,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acr inst = new Message.acr();
 			public net.kyori.adventure.text.Component build() {
-				return me.ralrinia.luckperms.common.locale.Message.ul.eco();
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eco();
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a) {
 				Message.Args0.sendDefault(this, a);
@@ -370,7 +370,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acs inst = new Message.acs();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecp((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecp((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -385,7 +385,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.act inst = new Message.act();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecq((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecq((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -400,7 +400,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acu inst = new Message.acu();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecr((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecr((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -421,7 +421,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
 				// The first argument must be a ChatMetaNode. A plain MetaNode fails this cast.
 				// That case is served by the separate adapter below.
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecs((net.luckperms.api.node.types.ChatMetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecs((net.luckperms.api.node.types.ChatMetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -439,7 +439,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acw inst = new Message.acw();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ect((net.luckperms.api.node.types.MetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ect((net.luckperms.api.node.types.MetaNode) a, (me.ralrinia.luckperms.common.model.PermissionHolder) b, (string) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -454,7 +454,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acx inst = new Message.acx();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecu((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecu((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -469,7 +469,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acy inst = new Message.acy();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecv((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecv((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -484,7 +484,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.acz inst = new Message.acz();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecw((me.ralrinia.luckperms.common.model.PermissionHolder) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecw((me.ralrinia.luckperms.common.model.PermissionHolder) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -499,7 +499,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ada inst = new Message.ada();
 			public net.kyori.adventure.text.Component build(object a) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecx((string) a);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecx((string) a);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b) {
 				Message.Args1.sendDefault(this, a, b);
@@ -508,8 +508,8 @@ namespace me.ralrinia.luckperms.common.locale {
 
 		/// <summary>
 		/// Five arguments in the order holder, chat meta type, string, Integer, context set. The
-		/// next several adapters share exactly this layout. They differ only in the ul method they
-		/// call, so a caller that picks the wrong accessor gets valid but wrong text and no error.
+		/// next several adapters share exactly this layout. They differ only in the builder they
+		/// call, so a caller that picks the wrong message gets valid but wrong text and no error.
 		/// </summary>
 		private sealed class adb : Message.Args5 {
 			internal adb() {
@@ -519,7 +519,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adb inst = new Message.adb();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecy((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecy((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -534,7 +534,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adc inst = new Message.adc();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ecz((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ecz((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -549,7 +549,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ade inst = new Message.ade();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.eda((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.eda((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -564,7 +564,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adf inst = new Message.adf();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edb((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -579,7 +579,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adg inst = new Message.adg();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edc((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -598,7 +598,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adh inst = new Message.adh();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e, object g) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edd((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (java.time.Duration) e, (net.luckperms.api.context.ContextSet) g);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edd((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (java.time.Duration) e, (net.luckperms.api.context.ContextSet) g);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g, object i) {
 				// The seventh parameter is named i. The names skip letters, but the forwarding
@@ -615,7 +615,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adi inst = new Message.adi();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.ede((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.ede((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -633,7 +633,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adj inst = new Message.adj();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edf((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -648,7 +648,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adk inst = new Message.adk();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d, object e) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edg((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (string) c, (java.lang.Integer) d, (net.luckperms.api.context.ContextSet) e);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e, object g) {
 				Message.Args5.sendDefault(this, a, b, c, d, e, g);
@@ -663,7 +663,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adl inst = new Message.adl();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edh((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edh((me.ralrinia.luckperms.common.model.PermissionHolder) a, (net.luckperms.api.node.ChatMetaType) b, (java.lang.Integer) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -682,7 +682,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adm inst = new Message.adm();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edi((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edi((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -701,7 +701,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adn inst = new Message.adn();
 			public net.kyori.adventure.text.Component build(object a, object b, object c, object d) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edj((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (string) c, (net.luckperms.api.context.ContextSet) d);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d, object e) {
 				Message.Args4.sendDefault(this, a, b, c, d, e);
@@ -716,7 +716,7 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.ado inst = new Message.ado();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				return me.ralrinia.luckperms.common.locale.Message.ul.edk((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edk((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
@@ -731,9 +731,9 @@ namespace me.ralrinia.luckperms.common.locale {
 			}
 			private static Message.adp inst = new Message.adp();
 			public net.kyori.adventure.text.Component build(object a, object b, object c) {
-				// Unlike ul.edk above, which has the same argument types, this builds through a
-				// different template, so the accessor chosen decides the text.
-				return me.ralrinia.luckperms.common.locale.Message.ul.edl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
+				// Unlike Builders.edk above, which has the same argument types, this builds through a
+				// different template, so the message chosen decides the text.
+				return me.ralrinia.luckperms.common.locale.Message.Builders.edl((me.ralrinia.luckperms.common.model.PermissionHolder) a, (string) b, (net.luckperms.api.context.ContextSet) c);
 			}
 			public void send(me.ralrinia.luckperms.common.sender.Sender a, object b, object c, object d) {
 				Message.Args3.sendDefault(this, a, b, c, d);
