@@ -26,6 +26,6 @@ namespace net.kyori.adventure.text
 
 		/// <summary>The plain-text rendering.</summary>
 		public override string ToString() =>
-			args == null || args.Length == 0 ? content : content + " " + string.Join(" ", (object[])args);
+			args == null || args.Length == 0 ? content : content + " " + string.Join(" ", args);
 	}
 }
