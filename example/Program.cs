@@ -11,7 +11,7 @@ internal static class Program
 		var stringPrep = new org.postgresql.shaded.com.ongres.stringprep.StringPrep();
 		Console.WriteLine("StringPrep created: " + stringPrep.GetType().FullName);
 
-		// Part 006: two messages of different arities sent to the console sender.
+		// Two messages of different arities sent to the console sender.
 		var console = new host.ConsoleSender();
 		var admins = new me.ralrinia.luckperms.common.model.Group("admins");
 		me.ralrinia.luckperms.common.locale.Message.ERF.send(console, "perm.node");
