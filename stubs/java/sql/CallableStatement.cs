@@ -116,30 +116,30 @@ namespace java.sql
 		void setNClob(string parameterName, java.io.Reader reader) => throw new SQLFeatureNotSupportedException();
 		object getObject(int parameterIndex, java.lang.Class type) => throw new SQLFeatureNotSupportedException();
 		object getObject(string parameterName, java.lang.Class type) => throw new SQLFeatureNotSupportedException();
-		void setObject(string parameterName, object x, java.sql.SQLType targetSqlType, int scaleOrLength) => __n352fa247401d46389d00bc0e(this, parameterName, x, targetSqlType, scaleOrLength);
-		void setObject(string parameterName, object x, java.sql.SQLType targetSqlType) => __n352fa247401d46389d00bc0e(this, parameterName, x, targetSqlType);
-		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType) => __n800786c259040ab096dcf885(this, parameterIndex, sqlType);
-		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType, int scale) => __n800786c259040ab096dcf885(this, parameterIndex, sqlType, scale);
-		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType, string typeName) => __n800786c259040ab096dcf885(this, parameterIndex, sqlType, typeName);
-		void registerOutParameter(string parameterName, java.sql.SQLType sqlType) => __n800786c259040ab096dcf885(this, parameterName, sqlType);
-		void registerOutParameter(string parameterName, java.sql.SQLType sqlType, int scale) => __n800786c259040ab096dcf885(this, parameterName, sqlType, scale);
-		void registerOutParameter(string parameterName, java.sql.SQLType sqlType, string typeName) => __n800786c259040ab096dcf885(this, parameterName, sqlType, typeName);
+		void setObject(string parameterName, object x, java.sql.SQLType targetSqlType, int scaleOrLength) => setObjectDefault(this, parameterName, x, targetSqlType, scaleOrLength);
+		void setObject(string parameterName, object x, java.sql.SQLType targetSqlType) => setObjectDefault(this, parameterName, x, targetSqlType);
+		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType) => registerOutParameterDefault(this, parameterIndex, sqlType);
+		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType, int scale) => registerOutParameterDefault(this, parameterIndex, sqlType, scale);
+		void registerOutParameter(int parameterIndex, java.sql.SQLType sqlType, string typeName) => registerOutParameterDefault(this, parameterIndex, sqlType, typeName);
+		void registerOutParameter(string parameterName, java.sql.SQLType sqlType) => registerOutParameterDefault(this, parameterName, sqlType);
+		void registerOutParameter(string parameterName, java.sql.SQLType sqlType, int scale) => registerOutParameterDefault(this, parameterName, sqlType, scale);
+		void registerOutParameter(string parameterName, java.sql.SQLType sqlType, string typeName) => registerOutParameterDefault(this, parameterName, sqlType, typeName);
 
 		/// <summary>The defaults of the SQLType forms: a statement that does not override them does not support SQLType.</summary>
-		static void __n352fa247401d46389d00bc0e(CallableStatement self, string parameterName, object x, SQLType targetSqlType, int scaleOrLength) => throw new SQLFeatureNotSupportedException("setObject not implemented");
+		static void setObjectDefault(CallableStatement self, string parameterName, object x, SQLType targetSqlType, int scaleOrLength) => throw new SQLFeatureNotSupportedException("setObject not implemented");
 
-		static void __n352fa247401d46389d00bc0e(CallableStatement self, string parameterName, object x, SQLType targetSqlType) => throw new SQLFeatureNotSupportedException("setObject not implemented");
+		static void setObjectDefault(CallableStatement self, string parameterName, object x, SQLType targetSqlType) => throw new SQLFeatureNotSupportedException("setObject not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, int parameterIndex, SQLType sqlType) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, int parameterIndex, SQLType sqlType) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, int parameterIndex, SQLType sqlType, int scale) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, int parameterIndex, SQLType sqlType, int scale) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, int parameterIndex, SQLType sqlType, string typeName) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, int parameterIndex, SQLType sqlType, string typeName) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, string parameterName, SQLType sqlType) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, string parameterName, SQLType sqlType) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, string parameterName, SQLType sqlType, int scale) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, string parameterName, SQLType sqlType, int scale) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 
-		static void __n800786c259040ab096dcf885(CallableStatement self, string parameterName, SQLType sqlType, string typeName) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
+		static void registerOutParameterDefault(CallableStatement self, string parameterName, SQLType sqlType, string typeName) => throw new SQLFeatureNotSupportedException("registerOutParameter not implemented");
 	}
 }

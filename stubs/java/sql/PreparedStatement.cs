@@ -58,13 +58,13 @@ namespace java.sql
 		void setClob(int parameterIndex, java.io.Reader reader) => throw new SQLFeatureNotSupportedException();
 		void setBlob(int parameterIndex, java.io.InputStream inputStream) => throw new SQLFeatureNotSupportedException();
 		void setNClob(int parameterIndex, java.io.Reader reader) => throw new SQLFeatureNotSupportedException();
-		void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType, int scaleOrLength) => __n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType, scaleOrLength);
-		void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType) => __n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType);
+		void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType, int scaleOrLength) => setObjectDefault(this, parameterIndex, x, targetSqlType, scaleOrLength);
+		void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType) => setObjectDefault(this, parameterIndex, x, targetSqlType);
 		long executeLargeUpdate() => throw new global::java.lang.UnsupportedOperationException("executeLargeUpdate not implemented");
 
 		/// <summary>The default setObject with an SQLType: a statement that does not override it does not support SQLType.</summary>
-		static void __n352fa247401d46389d00bc0e(PreparedStatement self, int parameterIndex, object x, SQLType targetSqlType, int scaleOrLength) => throw new SQLFeatureNotSupportedException("setObject not implemented");
+		static void setObjectDefault(PreparedStatement self, int parameterIndex, object x, SQLType targetSqlType, int scaleOrLength) => throw new SQLFeatureNotSupportedException("setObject not implemented");
 
-		static void __n352fa247401d46389d00bc0e(PreparedStatement self, int parameterIndex, object x, SQLType targetSqlType) => throw new SQLFeatureNotSupportedException("setObject not implemented");
+		static void setObjectDefault(PreparedStatement self, int parameterIndex, object x, SQLType targetSqlType) => throw new SQLFeatureNotSupportedException("setObject not implemented");
 	}
 }

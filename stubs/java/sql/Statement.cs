@@ -52,9 +52,9 @@ namespace java.sql
 		bool isPoolable() => throw new SQLFeatureNotSupportedException();
 		void closeOnCompletion() => throw new SQLFeatureNotSupportedException();
 		bool isCloseOnCompletion() => throw new SQLFeatureNotSupportedException();
-		long getLargeUpdateCount() => __nf2ff9a3a093a094696619c01(this);
-		void setLargeMaxRows(long max) => __n7d723fd8826fc3a8aeaee961(this, max);
-		long getLargeMaxRows() => __n7b7e2cb7edae6710230a52f7(this);
+		long getLargeUpdateCount() => getLargeUpdateCountDefault(this);
+		void setLargeMaxRows(long max) => setLargeMaxRowsDefault(this, max);
+		long getLargeMaxRows() => getLargeMaxRowsDefault(this);
 		long[] executeLargeBatch() => throw new global::java.lang.UnsupportedOperationException("executeLargeBatch not implemented");
 		long executeLargeUpdate(string sql) => throw new global::java.lang.UnsupportedOperationException("executeLargeUpdate not implemented");
 		long executeLargeUpdate(string sql, int i) => throw new global::java.lang.UnsupportedOperationException("executeLargeUpdate not implemented");
@@ -62,12 +62,12 @@ namespace java.sql
 		long executeLargeUpdate(string sql, string[] strarr) => throw new global::java.lang.UnsupportedOperationException("executeLargeUpdate not implemented");
 
 		/// <summary>The default getLargeUpdateCount: a statement that does not override it cannot give a long count.</summary>
-		static long __nf2ff9a3a093a094696619c01(Statement self) => throw new global::java.lang.UnsupportedOperationException("getLargeUpdateCount not implemented");
+		static long getLargeUpdateCountDefault(Statement self) => throw new global::java.lang.UnsupportedOperationException("getLargeUpdateCount not implemented");
 
 		/// <summary>The default setLargeMaxRows: a statement that does not override it takes no long limit.</summary>
-		static void __n7d723fd8826fc3a8aeaee961(Statement self, long max) => throw new global::java.lang.UnsupportedOperationException("setLargeMaxRows not implemented");
+		static void setLargeMaxRowsDefault(Statement self, long max) => throw new global::java.lang.UnsupportedOperationException("setLargeMaxRows not implemented");
 
 		/// <summary>The default getLargeMaxRows: no long limit is set, so 0.</summary>
-		static long __n7b7e2cb7edae6710230a52f7(Statement self) => 0;
+		static long getLargeMaxRowsDefault(Statement self) => 0;
 	}
 }

@@ -37,7 +37,7 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public override long getLargeUpdateCount()
 		{
-			return global::java.sql.Statement.__nf2ff9a3a093a094696619c01(this);
+			return global::java.sql.Statement.getLargeUpdateCountDefault(this);
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public override void setLargeMaxRows(long max)
 		{
-			global::java.sql.Statement.__n7d723fd8826fc3a8aeaee961(this, max);
+			global::java.sql.Statement.setLargeMaxRowsDefault(this, max);
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public override long getLargeMaxRows()
 		{
-			return global::java.sql.Statement.__n7b7e2cb7edae6710230a52f7(this);
+			return global::java.sql.Statement.getLargeMaxRowsDefault(this);
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public override void setObject(int parameterIndex, object x, global::java.sql.SQLType targetSqlType, int scaleOrLength)
 		{
-			global::java.sql.PreparedStatement.__n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType, scaleOrLength);
+			global::java.sql.PreparedStatement.setObjectDefault(this, parameterIndex, x, targetSqlType, scaleOrLength);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public override void setObject(int parameterIndex, object x, global::java.sql.SQLType targetSqlType)
 		{
-			global::java.sql.PreparedStatement.__n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType);
+			global::java.sql.PreparedStatement.setObjectDefault(this, parameterIndex, x, targetSqlType);
 		}
 
 		/// <summary>
@@ -89,13 +89,13 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public virtual void setObject(string parameterName, object x, global::java.sql.SQLType targetSqlType, int scaleOrLength)
 		{
-			global::java.sql.CallableStatement.__n352fa247401d46389d00bc0e(this, parameterName, x, targetSqlType, scaleOrLength);
+			global::java.sql.CallableStatement.setObjectDefault(this, parameterName, x, targetSqlType, scaleOrLength);
 		}
 
 		[HideFromJava]
 		public virtual void setObject(string parameterName, object x, global::java.sql.SQLType targetSqlType)
 		{
-			global::java.sql.CallableStatement.__n352fa247401d46389d00bc0e(this, parameterName, x, targetSqlType);
+			global::java.sql.CallableStatement.setObjectDefault(this, parameterName, x, targetSqlType);
 		}
 
 		/// <summary>
@@ -106,19 +106,19 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public virtual void registerOutParameter(int parameterIndex, global::java.sql.SQLType sqlType)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterIndex, sqlType);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterIndex, sqlType);
 		}
 
 		[HideFromJava]
 		public virtual void registerOutParameter(int parameterIndex, global::java.sql.SQLType sqlType, int scale)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterIndex, sqlType, scale);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterIndex, sqlType, scale);
 		}
 
 		[HideFromJava]
 		public virtual void registerOutParameter(int parameterIndex, global::java.sql.SQLType sqlType, string typeName)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterIndex, sqlType, typeName);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterIndex, sqlType, typeName);
 		}
 
 		/// <summary>
@@ -127,19 +127,19 @@ namespace com.meltalor.hikari.pool
 		[HideFromJava]
 		public virtual void registerOutParameter(string parameterName, global::java.sql.SQLType sqlType)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterName, sqlType);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterName, sqlType);
 		}
 
 		[HideFromJava]
 		public virtual void registerOutParameter(string parameterName, global::java.sql.SQLType sqlType, int scale)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterName, sqlType, scale);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterName, sqlType, scale);
 		}
 
 		[HideFromJava]
 		public virtual void registerOutParameter(string parameterName, global::java.sql.SQLType sqlType, string typeName)
 		{
-			global::java.sql.CallableStatement.__n800786c259040ab096dcf885(this, parameterName, sqlType, typeName);
+			global::java.sql.CallableStatement.registerOutParameterDefault(this, parameterName, sqlType, typeName);
 		}
 
 		/// <summary>
