@@ -5,7 +5,7 @@ namespace com.meltalor.hikari.pool
     /// Sealed proxy that implements java.sql.DatabaseMetaData and java.sql.Wrapper;
     /// ImplementsAttribute declares both interfaces to IKVM. Each method forwards exactly one call
     /// and routes any SQLException through checkException before rethrowing. Scalar answers come
-    /// straight from kk, while ResultSet answers go through the base class. The class has no fields
+    /// straight from @delegate, while ResultSet answers go through the base class. The class has no fields
     /// of its own, so all state reaches it through the constructor and the base class.
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.sql.Wrapper", "java.sql.DatabaseMetaData" })]
@@ -19,15 +19,15 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                // The answer comes from kk alone. This override does not compare c against the
+                // The answer comes from @delegate alone. This override does not compare c against the
                 // proxy's own type, and it does not call base.
-                return this.kk.isWrapperFor(c);
+                return this.@delegate.isWrapperFor(c);
             }
             catch (global::java.sql.SQLException e)
             {
                 // What gets thrown is whatever checkException returns, which need not be the same
                 // instance as e. Callers should match on type, not on identity. Only SQLException
-                // is caught, so runtime exceptions from kk skip checkException entirely. Every
+                // is caught, so runtime exceptions from @delegate skip checkException entirely. Every
                 // method below follows this pattern except getDriverMajorVersion and
                 // getDriverMinorVersion.
                 throw this.checkException(e);
@@ -39,7 +39,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.allProceduresAreCallable();
+                return this.@delegate.allProceduresAreCallable();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -52,7 +52,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.allTablesAreSelectable();
+                return this.@delegate.allTablesAreSelectable();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -60,14 +60,14 @@ namespace com.meltalor.hikari.pool
             }
         }
 
-        // The URL string is returned exactly as kk gives it, including null. Nothing is cached, so
-        // every call reaches kk.
+        // The URL string is returned exactly as @delegate gives it, including null. Nothing is cached, so
+        // every call reaches @delegate.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override string getURL()
         {
             try
             {
-                return this.kk.getURL();
+                return this.@delegate.getURL();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -80,7 +80,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getUserName();
+                return this.@delegate.getUserName();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -93,7 +93,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.isReadOnly();
+                return this.@delegate.isReadOnly();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -106,7 +106,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.nullsAreSortedHigh();
+                return this.@delegate.nullsAreSortedHigh();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -119,7 +119,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.nullsAreSortedLow();
+                return this.@delegate.nullsAreSortedLow();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -132,7 +132,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.nullsAreSortedAtStart();
+                return this.@delegate.nullsAreSortedAtStart();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -145,7 +145,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.nullsAreSortedAtEnd();
+                return this.@delegate.nullsAreSortedAtEnd();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -158,7 +158,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDatabaseProductName();
+                return this.@delegate.getDatabaseProductName();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -171,7 +171,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDatabaseProductVersion();
+                return this.@delegate.getDatabaseProductVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -184,7 +184,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDriverName();
+                return this.@delegate.getDriverName();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -197,7 +197,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDriverVersion();
+                return this.@delegate.getDriverVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -207,11 +207,11 @@ namespace com.meltalor.hikari.pool
 
         // Unlike nearly every other method here, this one has no ThrowsAttribute and no catch. The
         // JDBC signature of getDriverMajorVersion declares no SQLException, so there is no checked
-        // exception to route through checkException. Anything kk throws here reaches the caller
+        // exception to route through checkException. Anything @delegate throws here reaches the caller
         // without the connection error handling.
         public override int getDriverMajorVersion()
         {
-            return this.kk.getDriverMajorVersion();
+            return this.@delegate.getDriverMajorVersion();
         }
 
         // Same rule as getDriverMajorVersion: the JDBC signature declares no checked exception, so
@@ -220,7 +220,7 @@ namespace com.meltalor.hikari.pool
         // other methods.
         public override int getDriverMinorVersion()
         {
-            return this.kk.getDriverMinorVersion();
+            return this.@delegate.getDriverMinorVersion();
         }
 
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -228,7 +228,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.usesLocalFiles();
+                return this.@delegate.usesLocalFiles();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -241,7 +241,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.usesLocalFilePerTable();
+                return this.@delegate.usesLocalFilePerTable();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -254,7 +254,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMixedCaseIdentifiers();
+                return this.@delegate.supportsMixedCaseIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -267,7 +267,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesUpperCaseIdentifiers();
+                return this.@delegate.storesUpperCaseIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -280,7 +280,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesLowerCaseIdentifiers();
+                return this.@delegate.storesLowerCaseIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -293,7 +293,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesMixedCaseIdentifiers();
+                return this.@delegate.storesMixedCaseIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -306,7 +306,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMixedCaseQuotedIdentifiers();
+                return this.@delegate.supportsMixedCaseQuotedIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -319,7 +319,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesUpperCaseQuotedIdentifiers();
+                return this.@delegate.storesUpperCaseQuotedIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -332,7 +332,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesLowerCaseQuotedIdentifiers();
+                return this.@delegate.storesLowerCaseQuotedIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -345,7 +345,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.storesMixedCaseQuotedIdentifiers();
+                return this.@delegate.storesMixedCaseQuotedIdentifiers();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -360,7 +360,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getIdentifierQuoteString();
+                return this.@delegate.getIdentifierQuoteString();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -375,7 +375,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getSQLKeywords();
+                return this.@delegate.getSQLKeywords();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -388,7 +388,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getNumericFunctions();
+                return this.@delegate.getNumericFunctions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -401,7 +401,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getStringFunctions();
+                return this.@delegate.getStringFunctions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -414,7 +414,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getSystemFunctions();
+                return this.@delegate.getSystemFunctions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -427,7 +427,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getTimeDateFunctions();
+                return this.@delegate.getTimeDateFunctions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -440,7 +440,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getSearchStringEscape();
+                return this.@delegate.getSearchStringEscape();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -453,7 +453,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getExtraNameCharacters();
+                return this.@delegate.getExtraNameCharacters();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -466,7 +466,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsAlterTableWithAddColumn();
+                return this.@delegate.supportsAlterTableWithAddColumn();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -479,7 +479,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsAlterTableWithDropColumn();
+                return this.@delegate.supportsAlterTableWithDropColumn();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -492,7 +492,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsColumnAliasing();
+                return this.@delegate.supportsColumnAliasing();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -505,7 +505,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.nullPlusNonNullIsNull();
+                return this.@delegate.nullPlusNonNullIsNull();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -518,7 +518,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsConvert();
+                return this.@delegate.supportsConvert();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -534,7 +534,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsConvert(i1, i2);
+                return this.@delegate.supportsConvert(i1, i2);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -547,7 +547,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsTableCorrelationNames();
+                return this.@delegate.supportsTableCorrelationNames();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -560,7 +560,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsDifferentTableCorrelationNames();
+                return this.@delegate.supportsDifferentTableCorrelationNames();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -573,7 +573,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsExpressionsInOrderBy();
+                return this.@delegate.supportsExpressionsInOrderBy();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -586,7 +586,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOrderByUnrelated();
+                return this.@delegate.supportsOrderByUnrelated();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -599,7 +599,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsGroupBy();
+                return this.@delegate.supportsGroupBy();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -612,7 +612,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsGroupByUnrelated();
+                return this.@delegate.supportsGroupByUnrelated();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -625,7 +625,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsGroupByBeyondSelect();
+                return this.@delegate.supportsGroupByBeyondSelect();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -638,7 +638,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsLikeEscapeClause();
+                return this.@delegate.supportsLikeEscapeClause();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -651,7 +651,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMultipleResultSets();
+                return this.@delegate.supportsMultipleResultSets();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -664,7 +664,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMultipleTransactions();
+                return this.@delegate.supportsMultipleTransactions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -677,7 +677,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsNonNullableColumns();
+                return this.@delegate.supportsNonNullableColumns();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -690,7 +690,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMinimumSQLGrammar();
+                return this.@delegate.supportsMinimumSQLGrammar();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -703,7 +703,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCoreSQLGrammar();
+                return this.@delegate.supportsCoreSQLGrammar();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -716,7 +716,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsExtendedSQLGrammar();
+                return this.@delegate.supportsExtendedSQLGrammar();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -729,7 +729,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsANSI92EntryLevelSQL();
+                return this.@delegate.supportsANSI92EntryLevelSQL();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -742,7 +742,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsANSI92IntermediateSQL();
+                return this.@delegate.supportsANSI92IntermediateSQL();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -755,7 +755,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsANSI92FullSQL();
+                return this.@delegate.supportsANSI92FullSQL();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -768,7 +768,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsIntegrityEnhancementFacility();
+                return this.@delegate.supportsIntegrityEnhancementFacility();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -781,7 +781,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOuterJoins();
+                return this.@delegate.supportsOuterJoins();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -794,7 +794,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsFullOuterJoins();
+                return this.@delegate.supportsFullOuterJoins();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -807,7 +807,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsLimitedOuterJoins();
+                return this.@delegate.supportsLimitedOuterJoins();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -820,7 +820,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getSchemaTerm();
+                return this.@delegate.getSchemaTerm();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -833,7 +833,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getProcedureTerm();
+                return this.@delegate.getProcedureTerm();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -846,7 +846,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getCatalogTerm();
+                return this.@delegate.getCatalogTerm();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -859,7 +859,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.isCatalogAtStart();
+                return this.@delegate.isCatalogAtStart();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -872,7 +872,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getCatalogSeparator();
+                return this.@delegate.getCatalogSeparator();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -885,7 +885,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSchemasInDataManipulation();
+                return this.@delegate.supportsSchemasInDataManipulation();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -898,7 +898,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSchemasInProcedureCalls();
+                return this.@delegate.supportsSchemasInProcedureCalls();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -911,7 +911,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSchemasInTableDefinitions();
+                return this.@delegate.supportsSchemasInTableDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -924,7 +924,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSchemasInIndexDefinitions();
+                return this.@delegate.supportsSchemasInIndexDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -937,7 +937,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSchemasInPrivilegeDefinitions();
+                return this.@delegate.supportsSchemasInPrivilegeDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -950,7 +950,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCatalogsInDataManipulation();
+                return this.@delegate.supportsCatalogsInDataManipulation();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -963,7 +963,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCatalogsInProcedureCalls();
+                return this.@delegate.supportsCatalogsInProcedureCalls();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -976,7 +976,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCatalogsInTableDefinitions();
+                return this.@delegate.supportsCatalogsInTableDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -989,7 +989,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCatalogsInIndexDefinitions();
+                return this.@delegate.supportsCatalogsInIndexDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1002,7 +1002,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCatalogsInPrivilegeDefinitions();
+                return this.@delegate.supportsCatalogsInPrivilegeDefinitions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1015,7 +1015,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsPositionedDelete();
+                return this.@delegate.supportsPositionedDelete();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1028,7 +1028,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsPositionedUpdate();
+                return this.@delegate.supportsPositionedUpdate();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1041,7 +1041,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSelectForUpdate();
+                return this.@delegate.supportsSelectForUpdate();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1054,7 +1054,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsStoredProcedures();
+                return this.@delegate.supportsStoredProcedures();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1067,7 +1067,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSubqueriesInComparisons();
+                return this.@delegate.supportsSubqueriesInComparisons();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1080,7 +1080,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSubqueriesInExists();
+                return this.@delegate.supportsSubqueriesInExists();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1093,7 +1093,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSubqueriesInIns();
+                return this.@delegate.supportsSubqueriesInIns();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1106,7 +1106,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSubqueriesInQuantifieds();
+                return this.@delegate.supportsSubqueriesInQuantifieds();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1119,7 +1119,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsCorrelatedSubqueries();
+                return this.@delegate.supportsCorrelatedSubqueries();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1132,7 +1132,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsUnion();
+                return this.@delegate.supportsUnion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1145,7 +1145,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsUnionAll();
+                return this.@delegate.supportsUnionAll();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1158,7 +1158,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOpenCursorsAcrossCommit();
+                return this.@delegate.supportsOpenCursorsAcrossCommit();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1171,7 +1171,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOpenCursorsAcrossRollback();
+                return this.@delegate.supportsOpenCursorsAcrossRollback();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1184,7 +1184,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOpenStatementsAcrossCommit();
+                return this.@delegate.supportsOpenStatementsAcrossCommit();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1197,7 +1197,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsOpenStatementsAcrossRollback();
+                return this.@delegate.supportsOpenStatementsAcrossRollback();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1213,7 +1213,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxBinaryLiteralLength();
+                return this.@delegate.getMaxBinaryLiteralLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1226,7 +1226,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxCharLiteralLength();
+                return this.@delegate.getMaxCharLiteralLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1239,7 +1239,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnNameLength();
+                return this.@delegate.getMaxColumnNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1252,7 +1252,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnsInGroupBy();
+                return this.@delegate.getMaxColumnsInGroupBy();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1265,7 +1265,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnsInIndex();
+                return this.@delegate.getMaxColumnsInIndex();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1278,7 +1278,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnsInOrderBy();
+                return this.@delegate.getMaxColumnsInOrderBy();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1291,7 +1291,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnsInSelect();
+                return this.@delegate.getMaxColumnsInSelect();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1304,7 +1304,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxColumnsInTable();
+                return this.@delegate.getMaxColumnsInTable();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1317,7 +1317,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxConnections();
+                return this.@delegate.getMaxConnections();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1330,7 +1330,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxCursorNameLength();
+                return this.@delegate.getMaxCursorNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1343,7 +1343,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxIndexLength();
+                return this.@delegate.getMaxIndexLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1356,7 +1356,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxSchemaNameLength();
+                return this.@delegate.getMaxSchemaNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1369,7 +1369,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxProcedureNameLength();
+                return this.@delegate.getMaxProcedureNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1382,7 +1382,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxCatalogNameLength();
+                return this.@delegate.getMaxCatalogNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1395,7 +1395,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxRowSize();
+                return this.@delegate.getMaxRowSize();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1408,7 +1408,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.doesMaxRowSizeIncludeBlobs();
+                return this.@delegate.doesMaxRowSizeIncludeBlobs();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1421,7 +1421,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxStatementLength();
+                return this.@delegate.getMaxStatementLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1434,7 +1434,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxStatements();
+                return this.@delegate.getMaxStatements();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1447,7 +1447,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxTableNameLength();
+                return this.@delegate.getMaxTableNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1460,7 +1460,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxTablesInSelect();
+                return this.@delegate.getMaxTablesInSelect();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1473,7 +1473,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxUserNameLength();
+                return this.@delegate.getMaxUserNameLength();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1481,14 +1481,14 @@ namespace com.meltalor.hikari.pool
             }
         }
 
-        // The value is a java.sql.Connection TRANSACTION_ constant, returned exactly as kk gives
+        // The value is a java.sql.Connection TRANSACTION_ constant, returned exactly as @delegate gives
         // it.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override int getDefaultTransactionIsolation()
         {
             try
             {
-                return this.kk.getDefaultTransactionIsolation();
+                return this.@delegate.getDefaultTransactionIsolation();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1501,7 +1501,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsTransactions();
+                return this.@delegate.supportsTransactions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1510,13 +1510,13 @@ namespace com.meltalor.hikari.pool
         }
 
         // The isolation level is passed unchanged; no range check is done here. How a value that
-        // is not one of java.sql.Connection's TRANSACTION_ constants gets answered is up to kk.
+        // is not one of java.sql.Connection's TRANSACTION_ constants gets answered is up to @delegate.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override bool supportsTransactionIsolationLevel(int i)
         {
             try
             {
-                return this.kk.supportsTransactionIsolationLevel(i);
+                return this.@delegate.supportsTransactionIsolationLevel(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1529,7 +1529,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsDataDefinitionAndDataManipulationTransactions();
+                return this.@delegate.supportsDataDefinitionAndDataManipulationTransactions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1542,7 +1542,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsDataManipulationTransactionsOnly();
+                return this.@delegate.supportsDataManipulationTransactionsOnly();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1555,7 +1555,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.dataDefinitionCausesTransactionCommit();
+                return this.@delegate.dataDefinitionCausesTransactionCommit();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1568,7 +1568,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.dataDefinitionIgnoredInTransactions();
+                return this.@delegate.dataDefinitionIgnoredInTransactions();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1576,9 +1576,9 @@ namespace com.meltalor.hikari.pool
             }
         }
 
-        // Every method that returns a ResultSet calls base instead of kk, while the scalar queries
-        // call kk directly. Keep this split. Whatever the base class does to a returned result set
-        // only happens on this path, so calling kk here would bypass it. A SQLException raised
+        // Every method that returns a ResultSet calls base instead of @delegate, while the scalar queries
+        // call @delegate directly. Keep this split. Whatever the base class does to a returned result set
+        // only happens on this path, so calling @delegate here would bypass it. A SQLException raised
         // inside the base call is still caught here and passed through checkException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override global::java.sql.ResultSet getProcedures(string str1, string str2, string str3)
@@ -1820,7 +1820,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsResultSetType(i);
+                return this.@delegate.supportsResultSetType(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1835,7 +1835,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsResultSetConcurrency(i1, i2);
+                return this.@delegate.supportsResultSetConcurrency(i1, i2);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1844,13 +1844,13 @@ namespace com.meltalor.hikari.pool
         }
 
         // In this and the five visibility methods that follow, i is a ResultSet.TYPE_ constant
-        // under JDBC. Each is answered separately by kk.
+        // under JDBC. Each is answered separately by @delegate.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override bool ownUpdatesAreVisible(int i)
         {
             try
             {
-                return this.kk.ownUpdatesAreVisible(i);
+                return this.@delegate.ownUpdatesAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1863,7 +1863,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.ownDeletesAreVisible(i);
+                return this.@delegate.ownDeletesAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1876,7 +1876,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.ownInsertsAreVisible(i);
+                return this.@delegate.ownInsertsAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1889,7 +1889,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.othersUpdatesAreVisible(i);
+                return this.@delegate.othersUpdatesAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1902,7 +1902,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.othersDeletesAreVisible(i);
+                return this.@delegate.othersDeletesAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1915,7 +1915,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.othersInsertsAreVisible(i);
+                return this.@delegate.othersInsertsAreVisible(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1930,7 +1930,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.updatesAreDetected(i);
+                return this.@delegate.updatesAreDetected(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1943,7 +1943,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.deletesAreDetected(i);
+                return this.@delegate.deletesAreDetected(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1956,7 +1956,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.insertsAreDetected(i);
+                return this.@delegate.insertsAreDetected(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1969,7 +1969,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsBatchUpdates();
+                return this.@delegate.supportsBatchUpdates();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -1997,7 +1997,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsSavepoints();
+                return this.@delegate.supportsSavepoints();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2010,7 +2010,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsNamedParameters();
+                return this.@delegate.supportsNamedParameters();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2023,7 +2023,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsMultipleOpenResults();
+                return this.@delegate.supportsMultipleOpenResults();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2036,7 +2036,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsGetGeneratedKeys();
+                return this.@delegate.supportsGetGeneratedKeys();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2089,7 +2089,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsResultSetHoldability(i);
+                return this.@delegate.supportsResultSetHoldability(i);
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2102,7 +2102,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getResultSetHoldability();
+                return this.@delegate.getResultSetHoldability();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2117,7 +2117,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDatabaseMajorVersion();
+                return this.@delegate.getDatabaseMajorVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2130,7 +2130,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getDatabaseMinorVersion();
+                return this.@delegate.getDatabaseMinorVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2143,7 +2143,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getJDBCMajorVersion();
+                return this.@delegate.getJDBCMajorVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2156,7 +2156,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getJDBCMinorVersion();
+                return this.@delegate.getJDBCMinorVersion();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2169,7 +2169,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getSQLStateType();
+                return this.@delegate.getSQLStateType();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2182,7 +2182,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.locatorsUpdateCopy();
+                return this.@delegate.locatorsUpdateCopy();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2195,7 +2195,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsStatementPooling();
+                return this.@delegate.supportsStatementPooling();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2203,15 +2203,15 @@ namespace com.meltalor.hikari.pool
             }
         }
 
-        // This returns an object, but it is not a ResultSet, so it calls kk directly like the
+        // This returns an object, but it is not a ResultSet, so it calls @delegate directly like the
         // scalar queries rather than going through base. The RowIdLifetime value is returned
-        // exactly as kk gives it.
+        // exactly as @delegate gives it.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override global::java.sql.RowIdLifetime getRowIdLifetime()
         {
             try
             {
-                return this.kk.getRowIdLifetime();
+                return this.@delegate.getRowIdLifetime();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2239,7 +2239,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsStoredFunctionsUsingCallSyntax();
+                return this.@delegate.supportsStoredFunctionsUsingCallSyntax();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2252,7 +2252,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.autoCommitFailureClosesAllResultSets();
+                return this.@delegate.autoCommitFailureClosesAllResultSets();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2319,7 +2319,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.generatedKeyAlwaysReturned();
+                return this.@delegate.generatedKeyAlwaysReturned();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2334,7 +2334,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.getMaxLogicalLobSize();
+                return this.@delegate.getMaxLogicalLobSize();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -2347,7 +2347,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return this.kk.supportsRefCursors();
+                return this.@delegate.supportsRefCursors();
             }
             catch (global::java.sql.SQLException e)
             {

@@ -1,19 +1,19 @@
 namespace com.meltalor.hikari.pool
 {
 	/// <summary>
-	/// The pool's wrapper over the driver's database metadata (kk). The catalog queries are
+	/// The pool's wrapper over the driver's database metadata (@delegate). The catalog queries are
 	/// answered here, their result sets wrapped in HikariProxyResultSet, and getConnection gives
 	/// the pool's ProxyConnection; the scalar answers are left to the generated subclass.
 	/// </summary>
 	public abstract class ProxyDatabaseMetaData : global::java.lang.Object, global::java.sql.DatabaseMetaData
 	{
 		protected internal readonly ProxyConnection connection;
-		protected internal readonly global::java.sql.DatabaseMetaData kk;
+		protected internal readonly global::java.sql.DatabaseMetaData @delegate;
 
 		protected internal ProxyDatabaseMetaData(ProxyConnection connection, global::java.sql.DatabaseMetaData metaData)
 		{
 			this.connection = connection;
-			kk = metaData;
+			@delegate = metaData;
 		}
 
 		/// <summary>Lets the pool's connection see a driver error first; gives the exception to throw.</summary>
@@ -21,59 +21,59 @@ namespace com.meltalor.hikari.pool
 
 		public virtual global::java.sql.Connection getConnection() => connection;
 
-		public virtual object unwrap(global::java.lang.Class iface) => connection.unwrap(kk, iface);
+		public virtual object unwrap(global::java.lang.Class iface) => connection.unwrap(@delegate, iface);
 
-		public virtual global::java.sql.ResultSet getProcedures(string str1, string str2, string str3) => wrapResultSet(kk.getProcedures(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getProcedures(string str1, string str2, string str3) => wrapResultSet(@delegate.getProcedures(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getProcedureColumns(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getProcedureColumns(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getProcedureColumns(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getProcedureColumns(str1, str2, str3, str4));
 
-		public virtual global::java.sql.ResultSet getTables(string str1, string str2, string str3, string[] strarr) => wrapResultSet(kk.getTables(str1, str2, str3, strarr));
+		public virtual global::java.sql.ResultSet getTables(string str1, string str2, string str3, string[] strarr) => wrapResultSet(@delegate.getTables(str1, str2, str3, strarr));
 
-		public virtual global::java.sql.ResultSet getSchemas() => wrapResultSet(kk.getSchemas());
+		public virtual global::java.sql.ResultSet getSchemas() => wrapResultSet(@delegate.getSchemas());
 
-		public virtual global::java.sql.ResultSet getCatalogs() => wrapResultSet(kk.getCatalogs());
+		public virtual global::java.sql.ResultSet getCatalogs() => wrapResultSet(@delegate.getCatalogs());
 
-		public virtual global::java.sql.ResultSet getTableTypes() => wrapResultSet(kk.getTableTypes());
+		public virtual global::java.sql.ResultSet getTableTypes() => wrapResultSet(@delegate.getTableTypes());
 
-		public virtual global::java.sql.ResultSet getColumns(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getColumns(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getColumns(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getColumns(str1, str2, str3, str4));
 
-		public virtual global::java.sql.ResultSet getColumnPrivileges(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getColumnPrivileges(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getColumnPrivileges(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getColumnPrivileges(str1, str2, str3, str4));
 
-		public virtual global::java.sql.ResultSet getTablePrivileges(string str1, string str2, string str3) => wrapResultSet(kk.getTablePrivileges(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getTablePrivileges(string str1, string str2, string str3) => wrapResultSet(@delegate.getTablePrivileges(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getBestRowIdentifier(string str1, string str2, string str3, int i, bool b) => wrapResultSet(kk.getBestRowIdentifier(str1, str2, str3, i, b));
+		public virtual global::java.sql.ResultSet getBestRowIdentifier(string str1, string str2, string str3, int i, bool b) => wrapResultSet(@delegate.getBestRowIdentifier(str1, str2, str3, i, b));
 
-		public virtual global::java.sql.ResultSet getVersionColumns(string str1, string str2, string str3) => wrapResultSet(kk.getVersionColumns(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getVersionColumns(string str1, string str2, string str3) => wrapResultSet(@delegate.getVersionColumns(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getPrimaryKeys(string str1, string str2, string str3) => wrapResultSet(kk.getPrimaryKeys(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getPrimaryKeys(string str1, string str2, string str3) => wrapResultSet(@delegate.getPrimaryKeys(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getImportedKeys(string str1, string str2, string str3) => wrapResultSet(kk.getImportedKeys(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getImportedKeys(string str1, string str2, string str3) => wrapResultSet(@delegate.getImportedKeys(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getExportedKeys(string str1, string str2, string str3) => wrapResultSet(kk.getExportedKeys(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getExportedKeys(string str1, string str2, string str3) => wrapResultSet(@delegate.getExportedKeys(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getCrossReference(string str1, string str2, string str3, string str4, string str5, string str6) => wrapResultSet(kk.getCrossReference(str1, str2, str3, str4, str5, str6));
+		public virtual global::java.sql.ResultSet getCrossReference(string str1, string str2, string str3, string str4, string str5, string str6) => wrapResultSet(@delegate.getCrossReference(str1, str2, str3, str4, str5, str6));
 
-		public virtual global::java.sql.ResultSet getTypeInfo() => wrapResultSet(kk.getTypeInfo());
+		public virtual global::java.sql.ResultSet getTypeInfo() => wrapResultSet(@delegate.getTypeInfo());
 
-		public virtual global::java.sql.ResultSet getIndexInfo(string str1, string str2, string str3, bool b1, bool b2) => wrapResultSet(kk.getIndexInfo(str1, str2, str3, b1, b2));
+		public virtual global::java.sql.ResultSet getIndexInfo(string str1, string str2, string str3, bool b1, bool b2) => wrapResultSet(@delegate.getIndexInfo(str1, str2, str3, b1, b2));
 
-		public virtual global::java.sql.ResultSet getUDTs(string str1, string str2, string str3, int[] iarr) => wrapResultSet(kk.getUDTs(str1, str2, str3, iarr));
+		public virtual global::java.sql.ResultSet getUDTs(string str1, string str2, string str3, int[] iarr) => wrapResultSet(@delegate.getUDTs(str1, str2, str3, iarr));
 
-		public virtual global::java.sql.ResultSet getSuperTypes(string str1, string str2, string str3) => wrapResultSet(kk.getSuperTypes(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getSuperTypes(string str1, string str2, string str3) => wrapResultSet(@delegate.getSuperTypes(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getSuperTables(string str1, string str2, string str3) => wrapResultSet(kk.getSuperTables(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getSuperTables(string str1, string str2, string str3) => wrapResultSet(@delegate.getSuperTables(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getAttributes(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getAttributes(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getAttributes(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getAttributes(str1, str2, str3, str4));
 
-		public virtual global::java.sql.ResultSet getSchemas(string str1, string str2) => wrapResultSet(kk.getSchemas(str1, str2));
+		public virtual global::java.sql.ResultSet getSchemas(string str1, string str2) => wrapResultSet(@delegate.getSchemas(str1, str2));
 
-		public virtual global::java.sql.ResultSet getClientInfoProperties() => wrapResultSet(kk.getClientInfoProperties());
+		public virtual global::java.sql.ResultSet getClientInfoProperties() => wrapResultSet(@delegate.getClientInfoProperties());
 
-		public virtual global::java.sql.ResultSet getFunctions(string str1, string str2, string str3) => wrapResultSet(kk.getFunctions(str1, str2, str3));
+		public virtual global::java.sql.ResultSet getFunctions(string str1, string str2, string str3) => wrapResultSet(@delegate.getFunctions(str1, str2, str3));
 
-		public virtual global::java.sql.ResultSet getFunctionColumns(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getFunctionColumns(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getFunctionColumns(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getFunctionColumns(str1, str2, str3, str4));
 
-		public virtual global::java.sql.ResultSet getPseudoColumns(string str1, string str2, string str3, string str4) => wrapResultSet(kk.getPseudoColumns(str1, str2, str3, str4));
+		public virtual global::java.sql.ResultSet getPseudoColumns(string str1, string str2, string str3, string str4) => wrapResultSet(@delegate.getPseudoColumns(str1, str2, str3, str4));
 
 		/// <summary>A catalog result wrapped for the pool; a driver statement behind it is wrapped too.</summary>
 		private global::java.sql.ResultSet wrapResultSet(global::java.sql.ResultSet resultSet)
