@@ -26,14 +26,11 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override bool isWrapperFor(java.lang.Class c)
         {
-            // The interface cast sits inside the try, but the catch only takes SQLException. A
-            // failed cast would surface as an InvalidCastException that never reaches
-            // checkException.
             try
             {
                 // The question goes to the driver statement only. The answer therefore describes
                 // the driver's own type and whatever it wraps, not this proxy class.
-                return ((java.sql.Wrapper)@delegate).isWrapperFor(c);
+                return @delegate.isWrapperFor(c);
             }
             catch (java.sql.SQLException e)
             {
@@ -84,7 +81,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getMaxFieldSize();
+                return @delegate.getMaxFieldSize();
             }
             catch (java.sql.SQLException e)
             {
@@ -98,7 +95,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setMaxFieldSize(i);
+                @delegate.setMaxFieldSize(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -112,7 +109,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getMaxRows();
+                return @delegate.getMaxRows();
             }
             catch (java.sql.SQLException e)
             {
@@ -126,7 +123,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setMaxRows(i);
+                @delegate.setMaxRows(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -144,7 +141,7 @@ namespace com.meltalor.hikari.pool
             var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.Statement)@delegate).setEscapeProcessing(flag != 0);
+                @delegate.setEscapeProcessing(flag != 0);
             }
             catch (java.sql.SQLException e)
             {
@@ -158,7 +155,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getQueryTimeout();
+                return @delegate.getQueryTimeout();
             }
             catch (java.sql.SQLException e)
             {
@@ -173,7 +170,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setQueryTimeout(i);
+                @delegate.setQueryTimeout(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -188,7 +185,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).cancel();
+                @delegate.cancel();
             }
             catch (java.sql.SQLException e)
             {
@@ -202,7 +199,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Returns null when the statement has no pending warnings.
-                return ((java.sql.Statement)@delegate).getWarnings();
+                return @delegate.getWarnings();
             }
             catch (java.sql.SQLException e)
             {
@@ -216,7 +213,7 @@ namespace com.meltalor.hikari.pool
             // After this call, getWarnings returns null until a new warning is recorded.
             try
             {
-                ((java.sql.Statement)@delegate).clearWarnings();
+                @delegate.clearWarnings();
             }
             catch (java.sql.SQLException e)
             {
@@ -230,7 +227,7 @@ namespace com.meltalor.hikari.pool
             // Sets the SQL cursor name for positioned updates on the driver statement.
             try
             {
-                ((java.sql.Statement)@delegate).setCursorName(str);
+                @delegate.setCursorName(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -275,7 +272,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Returns -1 when the current result is a ResultSet or when there are no more
                 // results.
-                return ((java.sql.Statement)@delegate).getUpdateCount();
+                return @delegate.getUpdateCount();
             }
             catch (java.sql.SQLException e)
             {
@@ -290,7 +287,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Moving to the next result closes the current ResultSet. A false return together
                 // with an update count of -1 means all results are consumed.
-                return ((java.sql.Statement)@delegate).getMoreResults();
+                return @delegate.getMoreResults();
             }
             catch (java.sql.SQLException e)
             {
@@ -304,7 +301,7 @@ namespace com.meltalor.hikari.pool
             // The fetch direction is only a hint to the driver.
             try
             {
-                ((java.sql.Statement)@delegate).setFetchDirection(i);
+                @delegate.setFetchDirection(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -317,7 +314,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getFetchDirection();
+                return @delegate.getFetchDirection();
             }
             catch (java.sql.SQLException e)
             {
@@ -331,7 +328,7 @@ namespace com.meltalor.hikari.pool
             // The fetch size is a hint, and zero lets the driver choose its own value.
             try
             {
-                ((java.sql.Statement)@delegate).setFetchSize(i);
+                @delegate.setFetchSize(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -344,7 +341,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getFetchSize();
+                return @delegate.getFetchSize();
             }
             catch (java.sql.SQLException e)
             {
@@ -359,7 +356,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Concurrency and type, here and below, are the values fixed when the statement
                 // was created.
-                return ((java.sql.Statement)@delegate).getResultSetConcurrency();
+                return @delegate.getResultSetConcurrency();
             }
             catch (java.sql.SQLException e)
             {
@@ -372,7 +369,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getResultSetType();
+                return @delegate.getResultSetType();
             }
             catch (java.sql.SQLException e)
             {
@@ -385,7 +382,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).addBatch(str);
+                @delegate.addBatch(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -398,7 +395,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).clearBatch();
+                @delegate.clearBatch();
             }
             catch (java.sql.SQLException e)
             {
@@ -444,7 +441,7 @@ namespace com.meltalor.hikari.pool
             {
                 // The argument is one of Statement's current-result constants, which control
                 // whether the open ResultSet stays open when moving on.
-                return ((java.sql.Statement)@delegate).getMoreResults(i);
+                return @delegate.getMoreResults(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -561,7 +558,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Holdability tells whether result sets stay open across a commit.
-                return ((java.sql.Statement)@delegate).getResultSetHoldability();
+                return @delegate.getResultSetHoldability();
             }
             catch (java.sql.SQLException e)
             {
@@ -575,7 +572,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Reports the driver statement's closed state, not a flag held by this proxy.
-                return ((java.sql.Statement)@delegate).isClosed();
+                return @delegate.isClosed();
             }
             catch (java.sql.SQLException e)
             {
@@ -592,7 +589,7 @@ namespace com.meltalor.hikari.pool
             var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.Statement)@delegate).setPoolable(flag != 0);
+                @delegate.setPoolable(flag != 0);
             }
             catch (java.sql.SQLException e)
             {
@@ -605,7 +602,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).isPoolable();
+                return @delegate.isPoolable();
             }
             catch (java.sql.SQLException e)
             {
@@ -619,7 +616,7 @@ namespace com.meltalor.hikari.pool
             // Asks the driver to close its statement once all of its result sets are closed.
             try
             {
-                ((java.sql.Statement)@delegate).closeOnCompletion();
+                @delegate.closeOnCompletion();
             }
             catch (java.sql.SQLException e)
             {
@@ -632,7 +629,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).isCloseOnCompletion();
+                return @delegate.isCloseOnCompletion();
             }
             catch (java.sql.SQLException e)
             {
@@ -647,7 +644,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Long form of getUpdateCount, for counts that exceed an int. It also returns -1
                 // when there is no count.
-                return ((java.sql.Statement)@delegate).getLargeUpdateCount();
+                return @delegate.getLargeUpdateCount();
             }
             catch (java.sql.SQLException e)
             {
@@ -661,7 +658,7 @@ namespace com.meltalor.hikari.pool
             // Long form of setMaxRows, where zero still means no limit.
             try
             {
-                ((java.sql.Statement)@delegate).setLargeMaxRows(l);
+                @delegate.setLargeMaxRows(l);
             }
             catch (java.sql.SQLException e)
             {
@@ -674,7 +671,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getLargeMaxRows();
+                return @delegate.getLargeMaxRows();
             }
             catch (java.sql.SQLException e)
             {
@@ -689,7 +686,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Calls the driver directly, unlike executeBatch. The long[] holds one count per
                 // batched command, in the order the commands were added.
-                return ((java.sql.Statement)@delegate).executeLargeBatch();
+                return @delegate.executeLargeBatch();
             }
             catch (java.sql.SQLException e)
             {
@@ -704,7 +701,7 @@ namespace com.meltalor.hikari.pool
             {
                 // The long-count update forms all call the driver directly. The int-count
                 // executeUpdate forms go through the base class.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str);
+                return @delegate.executeLargeUpdate(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -718,7 +715,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Generated-keys flag form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, i);
+                return @delegate.executeLargeUpdate(str, i);
             }
             catch (java.sql.SQLException e)
             {
@@ -732,7 +729,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Column-index form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, iarr);
+                return @delegate.executeLargeUpdate(str, iarr);
             }
             catch (java.sql.SQLException e)
             {
@@ -746,7 +743,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Column-name form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, strarr);
+                return @delegate.executeLargeUpdate(str, strarr);
             }
             catch (java.sql.SQLException e)
             {

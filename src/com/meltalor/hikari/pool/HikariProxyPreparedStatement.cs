@@ -10,7 +10,7 @@ namespace com.meltalor.hikari.pool
 			{
 				// The question is put to the driver's statement, not to this proxy, so the answer
 				// describes what the driver object wraps.
-				return ((global::java.sql.Wrapper)(global::java.sql.PreparedStatement) @delegate).isWrapperFor(c);
+				return @delegate.isWrapperFor(c);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -55,10 +55,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				// The double cast throws InvalidCastException if @delegate is not a driver
-				// PreparedStatement. That exception is not a SQLException, so it skips
-				// checkException.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMaxFieldSize();
+				return @delegate.getMaxFieldSize();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -70,7 +67,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setMaxFieldSize(i);
+				@delegate.setMaxFieldSize(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -82,7 +79,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMaxRows();
+				return @delegate.getMaxRows();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -94,7 +91,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setMaxRows(i);
+				@delegate.setMaxRows(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -109,7 +106,7 @@ namespace com.meltalor.hikari.pool
 			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setEscapeProcessing(__flag != 0);
+				@delegate.setEscapeProcessing(__flag != 0);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -121,7 +118,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getQueryTimeout();
+				return @delegate.getQueryTimeout();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -133,7 +130,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setQueryTimeout(i);
+				@delegate.setQueryTimeout(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -145,7 +142,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).cancel();
+				@delegate.cancel();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -157,7 +154,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getWarnings();
+				return @delegate.getWarnings();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -169,7 +166,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).clearWarnings();
+				@delegate.clearWarnings();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -181,7 +178,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setCursorName(str);
+				@delegate.setCursorName(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -222,7 +219,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getUpdateCount();
+				return @delegate.getUpdateCount();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -234,7 +231,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMoreResults();
+				return @delegate.getMoreResults();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -246,7 +243,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setFetchDirection(i);
+				@delegate.setFetchDirection(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -258,7 +255,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getFetchDirection();
+				return @delegate.getFetchDirection();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -270,7 +267,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setFetchSize(i);
+				@delegate.setFetchSize(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -282,7 +279,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getFetchSize();
+				return @delegate.getFetchSize();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -294,7 +291,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetConcurrency();
+				return @delegate.getResultSetConcurrency();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -306,7 +303,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetType();
+				return @delegate.getResultSetType();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -318,7 +315,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).addBatch(str);
+				@delegate.addBatch(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -330,7 +327,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).clearBatch();
+				@delegate.clearBatch();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -370,7 +367,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMoreResults(i);
+				return @delegate.getMoreResults(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -467,7 +464,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetHoldability();
+				return @delegate.getResultSetHoldability();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -479,7 +476,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isClosed();
+				return @delegate.isClosed();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -492,7 +489,7 @@ namespace com.meltalor.hikari.pool
 			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setPoolable(__flag != 0);
+				@delegate.setPoolable(__flag != 0);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -504,7 +501,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isPoolable();
+				return @delegate.isPoolable();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -516,7 +513,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).closeOnCompletion();
+				@delegate.closeOnCompletion();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -528,7 +525,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isCloseOnCompletion();
+				return @delegate.isCloseOnCompletion();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -540,7 +537,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getLargeUpdateCount();
+				return @delegate.getLargeUpdateCount();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -552,7 +549,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setLargeMaxRows(l);
+				@delegate.setLargeMaxRows(l);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -564,7 +561,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getLargeMaxRows();
+				return @delegate.getLargeMaxRows();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -578,7 +575,7 @@ namespace com.meltalor.hikari.pool
 			{
 				// Unlike executeBatch, this calls @delegate directly and skips whatever the base
 				// class adds around execution. A SQLException is still checked.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeBatch();
+				return @delegate.executeLargeBatch();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -592,7 +589,7 @@ namespace com.meltalor.hikari.pool
 			{
 				// The large-update variants call @delegate directly instead of the base class,
 				// unlike executeUpdate. Only the exception check applies to them.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str);
+				return @delegate.executeLargeUpdate(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -604,7 +601,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, i);
+				return @delegate.executeLargeUpdate(str, i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -616,7 +613,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, iarr);
+				return @delegate.executeLargeUpdate(str, iarr);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -628,7 +625,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, strarr);
+				return @delegate.executeLargeUpdate(str, strarr);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
