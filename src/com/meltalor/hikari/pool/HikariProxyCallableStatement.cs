@@ -134,14 +134,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setEscapeProcessing(bool b)
         {
-            // Round-trips the bool through an int. True becomes 1 and flag != 0 turns it back into
-            // true, while false becomes 0 and comes back false. The driver therefore always
-            // receives the caller's value. The conversion runs before the try, so nothing here can
-            // reach checkException.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                @delegate.setEscapeProcessing(flag != 0);
+                @delegate.setEscapeProcessing(b);
             }
             catch (java.sql.SQLException e)
             {
@@ -584,12 +579,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setPoolable(bool b)
         {
-            // Same bool-to-int-to-bool round trip as setEscapeProcessing. A true argument reaches
-            // the driver as true.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                @delegate.setPoolable(flag != 0);
+                @delegate.setPoolable(b);
             }
             catch (java.sql.SQLException e)
             {
@@ -797,12 +789,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setBoolean(int i, bool b)
         {
-            // The bool round-trips through 0 or 1 and arrives unchanged, so setBoolean(1, true)
-            // binds true to the first parameter.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setBoolean(i, flag != 0);
+                ((java.sql.PreparedStatement)@delegate).setBoolean(i, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -813,12 +802,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setByte(int i, byte b)
         {
-            // Widening the byte to int and narrowing back cannot lose data, because the value
-            // started as a byte. For example, 200 becomes int 200 and then byte 200 again.
-            var value = (int) b;
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setByte(i, (byte) value);
+                ((java.sql.PreparedStatement)@delegate).setByte(i, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -829,12 +815,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setShort(int i, short s)
         {
-            // Widening the short to int and narrowing back is lossless. For example, -5 stays -5
-            // through both casts.
-            var value = (int) s;
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setShort(i, (short) value);
+                ((java.sql.PreparedStatement)@delegate).setShort(i, s);
             }
             catch (java.sql.SQLException e)
             {
@@ -871,11 +854,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setFloat(int i, float f)
         {
-            // The cast from float to float changes nothing, so the value reaches the driver bit
-            // for bit.
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setFloat(i, (float) f);
+                ((java.sql.PreparedStatement)@delegate).setFloat(i, f);
             }
             catch (java.sql.SQLException e)
             {
@@ -886,10 +867,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setDouble(int i, double d)
         {
-            // The cast from double to double has no effect. The argument passes through unchanged.
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setDouble(i, (double) d);
+                ((java.sql.PreparedStatement)@delegate).setDouble(i, d);
             }
             catch (java.sql.SQLException e)
             {
@@ -1986,12 +1966,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setBoolean(string str, bool b)
         {
-            // Same lossless round trip for the named-parameter setter. False goes to 0 and back to
-            // false.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.CallableStatement)@delegate).setBoolean(str, flag != 0);
+                ((java.sql.CallableStatement)@delegate).setBoolean(str, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -2002,12 +1979,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setByte(string str, byte b)
         {
-            // Named-parameter byte setter with the same widen-and-narrow round trip. 17 arrives as
-            // 17.
-            var value = (int) b;
             try
             {
-                ((java.sql.CallableStatement)@delegate).setByte(str, (byte) value);
+                ((java.sql.CallableStatement)@delegate).setByte(str, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -2018,12 +1992,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setShort(string str, short s)
         {
-            // Named-parameter short setter. The int detour keeps any short value, such as 32767,
-            // unchanged.
-            var value = (int) s;
             try
             {
-                ((java.sql.CallableStatement)@delegate).setShort(str, (short) value);
+                ((java.sql.CallableStatement)@delegate).setShort(str, s);
             }
             catch (java.sql.SQLException e)
             {
@@ -2060,10 +2031,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setFloat(string str, float f)
         {
-            // Float cast is a no-op here as well.
             try
             {
-                ((java.sql.CallableStatement)@delegate).setFloat(str, (float) f);
+                ((java.sql.CallableStatement)@delegate).setFloat(str, f);
             }
             catch (java.sql.SQLException e)
             {
@@ -2074,10 +2044,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setDouble(string str, double d)
         {
-            // Double cast is a no-op here as well.
             try
             {
-                ((java.sql.CallableStatement)@delegate).setDouble(str, (double) d);
+                ((java.sql.CallableStatement)@delegate).setDouble(str, d);
             }
             catch (java.sql.SQLException e)
             {

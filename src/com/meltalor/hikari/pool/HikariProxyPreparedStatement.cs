@@ -101,12 +101,9 @@ namespace com.meltalor.hikari.pool
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setEscapeProcessing(bool b)
 		{
-			// The bool goes to an int and back to a bool without changing its value (true becomes
-			// 1 becomes true). The same applies to setPoolable and setBoolean.
-			int __flag = b ? 1 : 0;
 			try
 			{
-				@delegate.setEscapeProcessing(__flag != 0);
+				@delegate.setEscapeProcessing(b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -486,10 +483,9 @@ namespace com.meltalor.hikari.pool
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setPoolable(bool b)
 		{
-			int __flag = b ? 1 : 0;
 			try
 			{
-				@delegate.setPoolable(__flag != 0);
+				@delegate.setPoolable(b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -673,10 +669,9 @@ namespace com.meltalor.hikari.pool
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setBoolean(int i, bool b)
 		{
-			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setBoolean(i, __flag != 0);
+				((global::java.sql.PreparedStatement) @delegate).setBoolean(i, b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -686,13 +681,9 @@ namespace com.meltalor.hikari.pool
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setByte(int i, byte b)
 		{
-			// The byte is reinterpreted as signed and cast back, which restores the same bits. For
-			// example, 200 becomes -56 and then 200 again, so the driver receives exactly the
-			// value that was passed in.
-			int __flag = (sbyte)b;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setByte(i, (byte)__flag);
+				((global::java.sql.PreparedStatement) @delegate).setByte(i, b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -702,12 +693,9 @@ namespace com.meltalor.hikari.pool
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setShort(int i, short s)
 		{
-			// Widening to int and narrowing back to short leaves the value unchanged. For example,
-			// -5 stays -5.
-			int __flag = s;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setShort(i, (short)__flag);
+				((global::java.sql.PreparedStatement) @delegate).setShort(i, s);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -743,7 +731,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setFloat(i, (float)f);
+				((global::java.sql.PreparedStatement) @delegate).setFloat(i, f);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
@@ -755,7 +743,7 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setDouble(i, (double)d);
+				((global::java.sql.PreparedStatement) @delegate).setDouble(i, d);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
