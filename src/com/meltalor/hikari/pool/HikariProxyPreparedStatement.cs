@@ -16,11 +16,9 @@ namespace com.meltalor.hikari.pool
 			{
 				// The caller receives whatever checkException returns, not necessarily the
 				// exception that was caught, so the pool sees every database error first.
-				// MapException with NoRemapping only types the caught exception as SQLException
-				// and does not translate it into another exception class. This catch-and-check
-				// shape is repeated in every member below, and a new member has to follow it or
-				// its errors will bypass the pool's check.
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				// This catch-and-check shape is repeated in every member below, and a new member
+				// has to follow it or its errors will bypass the pool's check.
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -35,7 +33,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -47,7 +45,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -59,7 +57,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -71,7 +69,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -83,7 +81,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -95,7 +93,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -107,7 +105,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -119,7 +117,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -131,7 +129,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -143,7 +141,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -155,7 +153,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -167,7 +165,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -179,7 +177,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -193,7 +191,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -208,7 +206,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -220,7 +218,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -232,7 +230,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -244,7 +242,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -256,7 +254,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -268,7 +266,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -280,7 +278,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -292,7 +290,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -304,7 +302,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -316,7 +314,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -328,7 +326,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -342,7 +340,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -356,7 +354,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -368,7 +366,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -381,7 +379,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -393,7 +391,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -405,7 +403,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -417,7 +415,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -429,7 +427,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -441,7 +439,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -453,7 +451,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -465,7 +463,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -477,7 +475,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -489,7 +487,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -501,7 +499,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -513,7 +511,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -525,7 +523,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -537,7 +535,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -549,7 +547,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -561,7 +559,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -575,7 +573,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -589,7 +587,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -601,7 +599,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -613,7 +611,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -625,7 +623,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -639,7 +637,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -651,7 +649,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -663,7 +661,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -675,7 +673,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -687,7 +685,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -699,7 +697,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -711,7 +709,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -723,7 +721,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -735,7 +733,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -747,7 +745,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -759,7 +757,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -771,7 +769,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -783,7 +781,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -795,7 +793,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -807,7 +805,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -819,7 +817,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -831,7 +829,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -843,7 +841,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -855,7 +853,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -867,7 +865,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -879,7 +877,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -891,7 +889,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -903,7 +901,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -915,7 +913,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -927,7 +925,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -939,7 +937,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -951,7 +949,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -963,7 +961,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -975,7 +973,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -987,7 +985,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -999,7 +997,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1011,7 +1009,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1023,7 +1021,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1035,7 +1033,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1047,7 +1045,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1059,7 +1057,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1071,7 +1069,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1083,7 +1081,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1095,7 +1093,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1107,7 +1105,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1119,7 +1117,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1131,7 +1129,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1143,7 +1141,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1155,7 +1153,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1167,7 +1165,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1179,7 +1177,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1191,7 +1189,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1203,7 +1201,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1215,7 +1213,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1227,7 +1225,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1239,7 +1237,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1251,7 +1249,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1263,7 +1261,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1275,7 +1273,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1287,7 +1285,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1299,7 +1297,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1311,7 +1309,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1325,7 +1323,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		// The connection proxy and the driver statement are handed to the base class. Creation is
