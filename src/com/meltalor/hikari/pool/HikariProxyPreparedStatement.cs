@@ -10,17 +10,15 @@ namespace com.meltalor.hikari.pool
 			{
 				// The question is put to the driver's statement, not to this proxy, so the answer
 				// describes what the driver object wraps.
-				return ((global::java.sql.Wrapper)(global::java.sql.PreparedStatement) @delegate).isWrapperFor(c);
+				return @delegate.isWrapperFor(c);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
 				// The caller receives whatever checkException returns, not necessarily the
 				// exception that was caught, so the pool sees every database error first.
-				// MapException with NoRemapping only types the caught exception as SQLException
-				// and does not translate it into another exception class. This catch-and-check
-				// shape is repeated in every member below, and a new member has to follow it or
-				// its errors will bypass the pool's check.
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				// This catch-and-check shape is repeated in every member below, and a new member
+				// has to follow it or its errors will bypass the pool's check.
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -35,7 +33,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -47,7 +45,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -55,14 +53,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				// The double cast throws InvalidCastException if @delegate is not a driver
-				// PreparedStatement. That exception is not a SQLException, so it skips
-				// checkException.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMaxFieldSize();
+				return @delegate.getMaxFieldSize();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -70,11 +65,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setMaxFieldSize(i);
+				@delegate.setMaxFieldSize(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -82,11 +77,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMaxRows();
+				return @delegate.getMaxRows();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -94,26 +89,23 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setMaxRows(i);
+				@delegate.setMaxRows(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setEscapeProcessing(bool b)
 		{
-			// The bool goes to an int and back to a bool without changing its value (true becomes
-			// 1 becomes true). The same applies to setPoolable and setBoolean.
-			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setEscapeProcessing(__flag != 0);
+				@delegate.setEscapeProcessing(b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -121,11 +113,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getQueryTimeout();
+				return @delegate.getQueryTimeout();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -133,11 +125,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setQueryTimeout(i);
+				@delegate.setQueryTimeout(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -145,11 +137,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).cancel();
+				@delegate.cancel();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -157,11 +149,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getWarnings();
+				return @delegate.getWarnings();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -169,11 +161,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).clearWarnings();
+				@delegate.clearWarnings();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -181,11 +173,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setCursorName(str);
+				@delegate.setCursorName(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -199,7 +191,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -214,7 +206,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -222,11 +214,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getUpdateCount();
+				return @delegate.getUpdateCount();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -234,11 +226,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMoreResults();
+				return @delegate.getMoreResults();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -246,11 +238,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setFetchDirection(i);
+				@delegate.setFetchDirection(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -258,11 +250,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getFetchDirection();
+				return @delegate.getFetchDirection();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -270,11 +262,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setFetchSize(i);
+				@delegate.setFetchSize(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -282,11 +274,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getFetchSize();
+				return @delegate.getFetchSize();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -294,11 +286,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetConcurrency();
+				return @delegate.getResultSetConcurrency();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -306,11 +298,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetType();
+				return @delegate.getResultSetType();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -318,11 +310,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).addBatch(str);
+				@delegate.addBatch(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -330,11 +322,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).clearBatch();
+				@delegate.clearBatch();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -348,7 +340,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -362,7 +354,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -370,11 +362,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getMoreResults(i);
+				return @delegate.getMoreResults(i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -387,7 +379,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -399,7 +391,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -411,7 +403,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -423,7 +415,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -435,7 +427,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -447,7 +439,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -459,7 +451,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -467,11 +459,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getResultSetHoldability();
+				return @delegate.getResultSetHoldability();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -479,24 +471,23 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isClosed();
+				return @delegate.isClosed();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setPoolable(bool b)
 		{
-			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setPoolable(__flag != 0);
+				@delegate.setPoolable(b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -504,11 +495,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isPoolable();
+				return @delegate.isPoolable();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -516,11 +507,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).closeOnCompletion();
+				@delegate.closeOnCompletion();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -528,11 +519,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).isCloseOnCompletion();
+				return @delegate.isCloseOnCompletion();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -540,11 +531,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getLargeUpdateCount();
+				return @delegate.getLargeUpdateCount();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -552,11 +543,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).setLargeMaxRows(l);
+				@delegate.setLargeMaxRows(l);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -564,11 +555,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).getLargeMaxRows();
+				return @delegate.getLargeMaxRows();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -578,11 +569,11 @@ namespace com.meltalor.hikari.pool
 			{
 				// Unlike executeBatch, this calls @delegate directly and skips whatever the base
 				// class adds around execution. A SQLException is still checked.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeBatch();
+				return @delegate.executeLargeBatch();
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -592,11 +583,11 @@ namespace com.meltalor.hikari.pool
 			{
 				// The large-update variants call @delegate directly instead of the base class,
 				// unlike executeUpdate. Only the exception check applies to them.
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str);
+				return @delegate.executeLargeUpdate(str);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -604,11 +595,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, i);
+				return @delegate.executeLargeUpdate(str, i);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -616,11 +607,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, iarr);
+				return @delegate.executeLargeUpdate(str, iarr);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -628,11 +619,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				return ((global::java.sql.Statement)(global::java.sql.PreparedStatement) @delegate).executeLargeUpdate(str, strarr);
+				return @delegate.executeLargeUpdate(str, strarr);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -646,7 +637,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -658,7 +649,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -670,51 +661,43 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setBoolean(int i, bool b)
 		{
-			int __flag = b ? 1 : 0;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setBoolean(i, __flag != 0);
+				((global::java.sql.PreparedStatement) @delegate).setBoolean(i, b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setByte(int i, byte b)
 		{
-			// The byte is reinterpreted as signed and cast back, which restores the same bits. For
-			// example, 200 becomes -56 and then 200 again, so the driver receives exactly the
-			// value that was passed in.
-			int __flag = (sbyte)b;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setByte(i, (byte)__flag);
+				((global::java.sql.PreparedStatement) @delegate).setByte(i, b);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void setShort(int i, short s)
 		{
-			// Widening to int and narrowing back to short leaves the value unchanged. For example,
-			// -5 stays -5.
-			int __flag = s;
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setShort(i, (short)__flag);
+				((global::java.sql.PreparedStatement) @delegate).setShort(i, s);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -726,7 +709,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -738,7 +721,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -746,11 +729,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setFloat(i, (float)f);
+				((global::java.sql.PreparedStatement) @delegate).setFloat(i, f);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -758,11 +741,11 @@ namespace com.meltalor.hikari.pool
 		{
 			try
 			{
-				((global::java.sql.PreparedStatement) @delegate).setDouble(i, (double)d);
+				((global::java.sql.PreparedStatement) @delegate).setDouble(i, d);
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -774,7 +757,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -786,7 +769,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -798,7 +781,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -810,7 +793,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -822,7 +805,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -834,7 +817,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -846,7 +829,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -858,7 +841,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -870,7 +853,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -882,7 +865,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -894,7 +877,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -906,7 +889,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -918,7 +901,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -930,7 +913,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -942,7 +925,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -954,7 +937,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -966,7 +949,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -978,7 +961,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -990,7 +973,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1002,7 +985,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1014,7 +997,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1026,7 +1009,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1038,7 +1021,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1050,7 +1033,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1062,7 +1045,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1074,7 +1057,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1086,7 +1069,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1098,7 +1081,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1110,7 +1093,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1122,7 +1105,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1134,7 +1117,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1146,7 +1129,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1158,7 +1141,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1170,7 +1153,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1182,7 +1165,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1194,7 +1177,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1206,7 +1189,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1218,7 +1201,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1230,7 +1213,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1242,7 +1225,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1254,7 +1237,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1266,7 +1249,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1278,7 +1261,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1290,7 +1273,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1302,7 +1285,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1314,7 +1297,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1326,7 +1309,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
@@ -1340,7 +1323,7 @@ namespace com.meltalor.hikari.pool
 			}
 			catch (global::java.sql.SQLException __ex)
 			{
-				throw checkException(global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(__ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping));
+				throw checkException(__ex);
 			}
 		}
 		// The connection proxy and the driver statement are handed to the base class. Creation is

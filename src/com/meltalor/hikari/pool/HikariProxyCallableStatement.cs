@@ -26,14 +26,11 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override bool isWrapperFor(java.lang.Class c)
         {
-            // The interface cast sits inside the try, but the catch only takes SQLException. A
-            // failed cast would surface as an InvalidCastException that never reaches
-            // checkException.
             try
             {
                 // The question goes to the driver statement only. The answer therefore describes
                 // the driver's own type and whatever it wraps, not this proxy class.
-                return ((java.sql.Wrapper)@delegate).isWrapperFor(c);
+                return @delegate.isWrapperFor(c);
             }
             catch (java.sql.SQLException e)
             {
@@ -84,7 +81,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getMaxFieldSize();
+                return @delegate.getMaxFieldSize();
             }
             catch (java.sql.SQLException e)
             {
@@ -98,7 +95,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setMaxFieldSize(i);
+                @delegate.setMaxFieldSize(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -112,7 +109,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getMaxRows();
+                return @delegate.getMaxRows();
             }
             catch (java.sql.SQLException e)
             {
@@ -126,7 +123,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setMaxRows(i);
+                @delegate.setMaxRows(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -137,14 +134,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setEscapeProcessing(bool b)
         {
-            // Round-trips the bool through an int. True becomes 1 and flag != 0 turns it back into
-            // true, while false becomes 0 and comes back false. The driver therefore always
-            // receives the caller's value. The conversion runs before the try, so nothing here can
-            // reach checkException.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.Statement)@delegate).setEscapeProcessing(flag != 0);
+                @delegate.setEscapeProcessing(b);
             }
             catch (java.sql.SQLException e)
             {
@@ -158,7 +150,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getQueryTimeout();
+                return @delegate.getQueryTimeout();
             }
             catch (java.sql.SQLException e)
             {
@@ -173,7 +165,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).setQueryTimeout(i);
+                @delegate.setQueryTimeout(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -188,7 +180,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).cancel();
+                @delegate.cancel();
             }
             catch (java.sql.SQLException e)
             {
@@ -202,7 +194,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Returns null when the statement has no pending warnings.
-                return ((java.sql.Statement)@delegate).getWarnings();
+                return @delegate.getWarnings();
             }
             catch (java.sql.SQLException e)
             {
@@ -216,7 +208,7 @@ namespace com.meltalor.hikari.pool
             // After this call, getWarnings returns null until a new warning is recorded.
             try
             {
-                ((java.sql.Statement)@delegate).clearWarnings();
+                @delegate.clearWarnings();
             }
             catch (java.sql.SQLException e)
             {
@@ -230,7 +222,7 @@ namespace com.meltalor.hikari.pool
             // Sets the SQL cursor name for positioned updates on the driver statement.
             try
             {
-                ((java.sql.Statement)@delegate).setCursorName(str);
+                @delegate.setCursorName(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -275,7 +267,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Returns -1 when the current result is a ResultSet or when there are no more
                 // results.
-                return ((java.sql.Statement)@delegate).getUpdateCount();
+                return @delegate.getUpdateCount();
             }
             catch (java.sql.SQLException e)
             {
@@ -290,7 +282,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Moving to the next result closes the current ResultSet. A false return together
                 // with an update count of -1 means all results are consumed.
-                return ((java.sql.Statement)@delegate).getMoreResults();
+                return @delegate.getMoreResults();
             }
             catch (java.sql.SQLException e)
             {
@@ -304,7 +296,7 @@ namespace com.meltalor.hikari.pool
             // The fetch direction is only a hint to the driver.
             try
             {
-                ((java.sql.Statement)@delegate).setFetchDirection(i);
+                @delegate.setFetchDirection(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -317,7 +309,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getFetchDirection();
+                return @delegate.getFetchDirection();
             }
             catch (java.sql.SQLException e)
             {
@@ -331,7 +323,7 @@ namespace com.meltalor.hikari.pool
             // The fetch size is a hint, and zero lets the driver choose its own value.
             try
             {
-                ((java.sql.Statement)@delegate).setFetchSize(i);
+                @delegate.setFetchSize(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -344,7 +336,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getFetchSize();
+                return @delegate.getFetchSize();
             }
             catch (java.sql.SQLException e)
             {
@@ -359,7 +351,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Concurrency and type, here and below, are the values fixed when the statement
                 // was created.
-                return ((java.sql.Statement)@delegate).getResultSetConcurrency();
+                return @delegate.getResultSetConcurrency();
             }
             catch (java.sql.SQLException e)
             {
@@ -372,7 +364,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getResultSetType();
+                return @delegate.getResultSetType();
             }
             catch (java.sql.SQLException e)
             {
@@ -385,7 +377,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).addBatch(str);
+                @delegate.addBatch(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -398,7 +390,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                ((java.sql.Statement)@delegate).clearBatch();
+                @delegate.clearBatch();
             }
             catch (java.sql.SQLException e)
             {
@@ -444,7 +436,7 @@ namespace com.meltalor.hikari.pool
             {
                 // The argument is one of Statement's current-result constants, which control
                 // whether the open ResultSet stays open when moving on.
-                return ((java.sql.Statement)@delegate).getMoreResults(i);
+                return @delegate.getMoreResults(i);
             }
             catch (java.sql.SQLException e)
             {
@@ -561,7 +553,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Holdability tells whether result sets stay open across a commit.
-                return ((java.sql.Statement)@delegate).getResultSetHoldability();
+                return @delegate.getResultSetHoldability();
             }
             catch (java.sql.SQLException e)
             {
@@ -575,7 +567,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Reports the driver statement's closed state, not a flag held by this proxy.
-                return ((java.sql.Statement)@delegate).isClosed();
+                return @delegate.isClosed();
             }
             catch (java.sql.SQLException e)
             {
@@ -587,12 +579,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setPoolable(bool b)
         {
-            // Same bool-to-int-to-bool round trip as setEscapeProcessing. A true argument reaches
-            // the driver as true.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.Statement)@delegate).setPoolable(flag != 0);
+                @delegate.setPoolable(b);
             }
             catch (java.sql.SQLException e)
             {
@@ -605,7 +594,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).isPoolable();
+                return @delegate.isPoolable();
             }
             catch (java.sql.SQLException e)
             {
@@ -619,7 +608,7 @@ namespace com.meltalor.hikari.pool
             // Asks the driver to close its statement once all of its result sets are closed.
             try
             {
-                ((java.sql.Statement)@delegate).closeOnCompletion();
+                @delegate.closeOnCompletion();
             }
             catch (java.sql.SQLException e)
             {
@@ -632,7 +621,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).isCloseOnCompletion();
+                return @delegate.isCloseOnCompletion();
             }
             catch (java.sql.SQLException e)
             {
@@ -647,7 +636,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Long form of getUpdateCount, for counts that exceed an int. It also returns -1
                 // when there is no count.
-                return ((java.sql.Statement)@delegate).getLargeUpdateCount();
+                return @delegate.getLargeUpdateCount();
             }
             catch (java.sql.SQLException e)
             {
@@ -661,7 +650,7 @@ namespace com.meltalor.hikari.pool
             // Long form of setMaxRows, where zero still means no limit.
             try
             {
-                ((java.sql.Statement)@delegate).setLargeMaxRows(l);
+                @delegate.setLargeMaxRows(l);
             }
             catch (java.sql.SQLException e)
             {
@@ -674,7 +663,7 @@ namespace com.meltalor.hikari.pool
         {
             try
             {
-                return ((java.sql.Statement)@delegate).getLargeMaxRows();
+                return @delegate.getLargeMaxRows();
             }
             catch (java.sql.SQLException e)
             {
@@ -689,7 +678,7 @@ namespace com.meltalor.hikari.pool
             {
                 // Calls the driver directly, unlike executeBatch. The long[] holds one count per
                 // batched command, in the order the commands were added.
-                return ((java.sql.Statement)@delegate).executeLargeBatch();
+                return @delegate.executeLargeBatch();
             }
             catch (java.sql.SQLException e)
             {
@@ -704,7 +693,7 @@ namespace com.meltalor.hikari.pool
             {
                 // The long-count update forms all call the driver directly. The int-count
                 // executeUpdate forms go through the base class.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str);
+                return @delegate.executeLargeUpdate(str);
             }
             catch (java.sql.SQLException e)
             {
@@ -718,7 +707,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Generated-keys flag form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, i);
+                return @delegate.executeLargeUpdate(str, i);
             }
             catch (java.sql.SQLException e)
             {
@@ -732,7 +721,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Column-index form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, iarr);
+                return @delegate.executeLargeUpdate(str, iarr);
             }
             catch (java.sql.SQLException e)
             {
@@ -746,7 +735,7 @@ namespace com.meltalor.hikari.pool
             try
             {
                 // Column-name form of the long-count update. It calls the driver directly.
-                return ((java.sql.Statement)@delegate).executeLargeUpdate(str, strarr);
+                return @delegate.executeLargeUpdate(str, strarr);
             }
             catch (java.sql.SQLException e)
             {
@@ -800,12 +789,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setBoolean(int i, bool b)
         {
-            // The bool round-trips through 0 or 1 and arrives unchanged, so setBoolean(1, true)
-            // binds true to the first parameter.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setBoolean(i, flag != 0);
+                ((java.sql.PreparedStatement)@delegate).setBoolean(i, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -816,12 +802,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setByte(int i, byte b)
         {
-            // Widening the byte to int and narrowing back cannot lose data, because the value
-            // started as a byte. For example, 200 becomes int 200 and then byte 200 again.
-            var value = (int) b;
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setByte(i, (byte) value);
+                ((java.sql.PreparedStatement)@delegate).setByte(i, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -832,12 +815,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setShort(int i, short s)
         {
-            // Widening the short to int and narrowing back is lossless. For example, -5 stays -5
-            // through both casts.
-            var value = (int) s;
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setShort(i, (short) value);
+                ((java.sql.PreparedStatement)@delegate).setShort(i, s);
             }
             catch (java.sql.SQLException e)
             {
@@ -874,11 +854,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setFloat(int i, float f)
         {
-            // The cast from float to float changes nothing, so the value reaches the driver bit
-            // for bit.
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setFloat(i, (float) f);
+                ((java.sql.PreparedStatement)@delegate).setFloat(i, f);
             }
             catch (java.sql.SQLException e)
             {
@@ -889,10 +867,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setDouble(int i, double d)
         {
-            // The cast from double to double has no effect. The argument passes through unchanged.
             try
             {
-                ((java.sql.PreparedStatement)@delegate).setDouble(i, (double) d);
+                ((java.sql.PreparedStatement)@delegate).setDouble(i, d);
             }
             catch (java.sql.SQLException e)
             {
@@ -1989,12 +1966,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setBoolean(string str, bool b)
         {
-            // Same lossless round trip for the named-parameter setter. False goes to 0 and back to
-            // false.
-            var flag = b ? ((int) 1) : ((int) 0);
             try
             {
-                ((java.sql.CallableStatement)@delegate).setBoolean(str, flag != 0);
+                ((java.sql.CallableStatement)@delegate).setBoolean(str, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -2005,12 +1979,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setByte(string str, byte b)
         {
-            // Named-parameter byte setter with the same widen-and-narrow round trip. 17 arrives as
-            // 17.
-            var value = (int) b;
             try
             {
-                ((java.sql.CallableStatement)@delegate).setByte(str, (byte) value);
+                ((java.sql.CallableStatement)@delegate).setByte(str, b);
             }
             catch (java.sql.SQLException e)
             {
@@ -2021,12 +1992,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setShort(string str, short s)
         {
-            // Named-parameter short setter. The int detour keeps any short value, such as 32767,
-            // unchanged.
-            var value = (int) s;
             try
             {
-                ((java.sql.CallableStatement)@delegate).setShort(str, (short) value);
+                ((java.sql.CallableStatement)@delegate).setShort(str, s);
             }
             catch (java.sql.SQLException e)
             {
@@ -2063,10 +2031,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setFloat(string str, float f)
         {
-            // Float cast is a no-op here as well.
             try
             {
-                ((java.sql.CallableStatement)@delegate).setFloat(str, (float) f);
+                ((java.sql.CallableStatement)@delegate).setFloat(str, f);
             }
             catch (java.sql.SQLException e)
             {
@@ -2077,10 +2044,9 @@ namespace com.meltalor.hikari.pool
         [Throws(new string[]{"java.sql.SQLException"})]
         public override void setDouble(string str, double d)
         {
-            // Double cast is a no-op here as well.
             try
             {
-                ((java.sql.CallableStatement)@delegate).setDouble(str, (double) d);
+                ((java.sql.CallableStatement)@delegate).setDouble(str, d);
             }
             catch (java.sql.SQLException e)
             {
