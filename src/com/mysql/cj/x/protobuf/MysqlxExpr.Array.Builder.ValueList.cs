@@ -298,7 +298,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder mergeUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.mergeUnknownFields(ufs);
                 }
@@ -306,7 +306,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder setUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.setUnknownFields(ufs);
                 }
@@ -314,7 +314,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __nf55e394bae931816e175a318(Descriptors .FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder addRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
                     return (GeneratedMessageV3.Builder)this.addRepeatedField(dfd, obj);
                 }
@@ -322,7 +322,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(Descriptors .FieldDescriptor dfd, int i, object obj)
+                public GeneratedMessageV3.Builder setRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, int i, object obj)
                 {
                     return (GeneratedMessageV3.Builder)this.setRepeatedField(dfd, i, obj);
                 }
@@ -330,7 +330,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors .OneofDescriptor dod)
+                public GeneratedMessageV3.Builder clearOneofBridge(Descriptors .OneofDescriptor dod)
                 {
                     return (GeneratedMessageV3.Builder)this.clearOneof(dod);
                 }
@@ -338,7 +338,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors .FieldDescriptor dfd)
+                public GeneratedMessageV3.Builder clearFieldBridge(Descriptors .FieldDescriptor dfd)
                 {
                     return (GeneratedMessageV3.Builder)this.clearField(dfd);
                 }
@@ -346,7 +346,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(Descriptors .FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder setFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
                     return (GeneratedMessageV3.Builder)this.setField(dfd, obj);
                 }
@@ -354,7 +354,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
+                public GeneratedMessageV3.Builder clearBridge()
                 {
                     return (GeneratedMessageV3.Builder)this.clear();
                 }
@@ -362,7 +362,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
+                public GeneratedMessageV3.Builder cloneBridge()
                 {
                     return (GeneratedMessageV3.Builder)this.clone();
                 }
@@ -371,7 +371,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Throws(new string[] { "java.io.IOException" })]
                 [LineNumberTable(10263)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+                public AbstractMessage.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
                 {
                     return (AbstractMessage.Builder)this.mergeFrom(cis, erl);
                 }
@@ -379,7 +379,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
+                public AbstractMessage.Builder mergeFromBridge(Message m)
                 {
                     return (AbstractMessage.Builder)this.mergeFrom(m);
                 }
@@ -387,7 +387,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public Message __ne4c47f9d09c996befe36e085()
+                public Message buildPartialBridge()
                 {
                     return this.buildPartial();
                 }
@@ -395,7 +395,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
-                public Message __n54dadc30d9a157bc2a2072c3()
+                public Message buildBridge()
                 {
                     return this.build();
                 }
@@ -403,7 +403,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
-                public Message __n9c734c7d9ca7f4af762bec1e()
+                public Message getDefaultInstanceForTypeBridge()
                 {
                     return this.getDefaultInstanceForType();
                 }
@@ -414,7 +414,7 @@ namespace com.mysql.cj.x.protobuf
                 /// </summary>
                 Message MessageOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
 
                 List MessageOrBuilder.findInitializationErrors()
@@ -469,7 +469,7 @@ namespace com.mysql.cj.x.protobuf
 
                 MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
             }
         }

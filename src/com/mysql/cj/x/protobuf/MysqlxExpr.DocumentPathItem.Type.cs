@@ -9,7 +9,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
+				public global::com.google.protobuf.Message.Builder setUnknownFieldsBridge(global::com.google.protobuf.UnknownFieldSet ufs)
 				{
 					return setUnknownFields(ufs);
 				}
@@ -17,7 +17,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public global::com.google.protobuf.Message.Builder addRepeatedFieldBridge(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return addRepeatedField(dfd, obj);
 				}
@@ -25,7 +25,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
+				public global::com.google.protobuf.Message.Builder setRepeatedFieldBridge(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
 				{
 					return setRepeatedField(dfd, i, obj);
 				}
@@ -33,7 +33,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
+				public global::com.google.protobuf.Message.Builder clearOneofBridge(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
 				{
 					return clearOneof(dod);
 				}
@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
+				public global::com.google.protobuf.Message.Builder clearFieldBridge(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
 				{
 					return clearField(dfd);
 				}
@@ -49,7 +49,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public global::com.google.protobuf.Message.Builder setFieldBridge(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -62,7 +62,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-				public global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
+				public global::com.google.protobuf.Message.Builder mergeFromBridge(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -70,7 +70,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
+				public global::com.google.protobuf.Message.Builder cloneBridge()
 				{
 					return clone();
 				}
@@ -81,7 +81,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
+				public global::com.google.protobuf.Message buildPartialBridge()
 				{
 					return buildPartial();
 				}
@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
+				public global::com.google.protobuf.Message buildBridge()
 				{
 					return build();
 				}
@@ -101,7 +101,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
+				public global::com.google.protobuf.Message.Builder mergeFromBridge(global::com.google.protobuf.Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -109,7 +109,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public global::com.google.protobuf.Message.Builder clearBridge()
 				{
 					return clear();
 				}
@@ -117,7 +117,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
+				public global::com.google.protobuf.Message getDefaultInstanceForTypeBridge()
 				{
 					return getDefaultInstanceForType();
 				}
@@ -149,7 +149,7 @@ namespace com.mysql.cj.x.protobuf {
 				global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 				{
 					return
-						__n9c734c7d9ca7f4af762bec1e();
+						getDefaultInstanceForTypeBridge();
 				}
 				
 				global::java.util.List com.google.protobuf.MessageOrBuilder.findInitializationErrors()
@@ -217,7 +217,7 @@ namespace com.mysql.cj.x.protobuf {
 				global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
 					return
-						__n9c734c7d9ca7f4af762bec1e();
+						getDefaultInstanceForTypeBridge();
 				}
 			}
 			

@@ -62,7 +62,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder mergeUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.mergeUnknownFields(ufs);
                 }
@@ -70,7 +70,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder setUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.setUnknownFields(ufs);
                 }
@@ -78,7 +78,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __nf55e394bae931816e175a318(Descriptors.FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder addRepeatedFieldBridge(Descriptors.FieldDescriptor dfd, object obj)
                 {
                     return this.addRepeatedField(dfd, obj);
                 }
@@ -86,7 +86,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(Descriptors.FieldDescriptor dfd, int i, object obj)
+                public GeneratedMessageV3.Builder setRepeatedFieldBridge(Descriptors.FieldDescriptor dfd, int i, object obj)
                 {
                     return this.setRepeatedField(dfd, i, obj);
                 }
@@ -94,7 +94,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
+                public GeneratedMessageV3.Builder clearOneofBridge(Descriptors.OneofDescriptor dod)
                 {
                     return this.clearOneof(dod);
                 }
@@ -102,7 +102,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors.FieldDescriptor dfd)
+                public GeneratedMessageV3.Builder clearFieldBridge(Descriptors.FieldDescriptor dfd)
                 {
                     return this.clearField(dfd);
                 }
@@ -110,7 +110,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder setFieldBridge(Descriptors.FieldDescriptor dfd, object obj)
                 {
                     return this.setField(dfd, obj);
                 }
@@ -118,7 +118,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
+                public GeneratedMessageV3.Builder clearBridge()
                 {
                     return this.clear();
                 }
@@ -126,7 +126,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
+                public GeneratedMessageV3.Builder cloneBridge()
                 {
                     return this.clone();
                 }
@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf
                 [Throws(new string[]{"java.io.IOException"})]
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+                public AbstractMessage.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
                 {
                     return this.mergeFrom(cis, erl);
                 }
@@ -146,7 +146,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
+                public AbstractMessage.Builder mergeFromBridge(Message m)
                 {
                     return this.mergeFrom(m);
                 }
@@ -156,7 +156,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                public Message __ne4c47f9d09c996befe36e085()
+                public Message buildPartialBridge()
                 {
                     return this.buildPartial();
                 }
@@ -165,7 +165,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public Message __n54dadc30d9a157bc2a2072c3()
+                public Message buildBridge()
                 {
                     return this.build();
                 }
@@ -173,7 +173,7 @@ namespace com.mysql.cj.x.protobuf
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(7396)]
-                public Message __n9c734c7d9ca7f4af762bec1e()
+                public Message getDefaultInstanceForTypeBridge()
                 {
                     return this.getDefaultInstanceForType();
                 }
@@ -202,7 +202,7 @@ namespace com.mysql.cj.x.protobuf
                 // separate state, so their results always match the direct calls.
                 Message MessageOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
 
                 List MessageOrBuilder.findInitializationErrors()
@@ -266,7 +266,7 @@ namespace com.mysql.cj.x.protobuf
 
                 MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
             }
         }
