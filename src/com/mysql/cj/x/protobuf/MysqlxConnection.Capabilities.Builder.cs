@@ -124,7 +124,7 @@ namespace com.mysql.cj.x.protobuf
 				// The default instance is created before the parser. Both are shared by every
 				// caller and never replaced.
 				DEFAULT_INSTANCE = new Capabilities();
-				bpk = new CapabilitiesParser();
+				parserInstance = new CapabilitiesParser();
 			}
 
 			[HideFromJava]
@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf
 				[HideFromJava]
 				get
 				{
-					return MysqlxConnection.Capabilities.bpk;
+					return MysqlxConnection.Capabilities.parserInstance;
 				}
 			}
 
@@ -612,7 +612,7 @@ namespace com.mysql.cj.x.protobuf
 								// length-delimited Capability entry. Repeated occurrences append
 								// in stream order.
 								case 10:
-									Capability capability = (Capability)input.readMessage(Capability.bpz, extensionRegistry);
+									Capability capability = (Capability)input.readMessage(Capability.parserInstance, extensionRegistry);
 									if (capabilitiesBuilder_ == null)
 									{
 										ensureCapabilitiesIsMutable();
@@ -699,7 +699,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(1165)]
 				public static Descriptors.Descriptor getDescriptor()
 				{
-					return MysqlxConnection.boy();
+					return MysqlxConnection.getCapabilitiesDescriptor();
 				}
 
 				[LineNumberTable(new byte[]
@@ -711,13 +711,13 @@ namespace com.mysql.cj.x.protobuf
 				})]
 				protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return MysqlxConnection.boz().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
+					return MysqlxConnection.getCapabilitiesFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
 				}
 
 				[LineNumberTable(1202)]
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
-					return MysqlxConnection.boy();
+					return MysqlxConnection.getCapabilitiesDescriptor();
 				}
 
 				[LineNumberTable(new byte[]

@@ -42,13 +42,13 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>The descriptor of Capabilities.</summary>
-		internal static Descriptors.Descriptor boy()
+		internal static Descriptors.Descriptor getCapabilitiesDescriptor()
 		{
 			return internal_static_Mysqlx_Connection_Capabilities_descriptor;
 		}
 
 		/// <summary>The accessor table of Capabilities.</summary>
-		internal static GeneratedMessageV3.FieldAccessorTable boz()
+		internal static GeneratedMessageV3.FieldAccessorTable getCapabilitiesFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Connection_Capabilities_fieldAccessorTable;
 		}
@@ -98,12 +98,12 @@ namespace com.mysql.cj.x.protobuf
 		{
 			private static Capability DEFAULT_INSTANCE;
 
-			internal static Parser bpz;
+			internal static Parser parserInstance;
 
 			static Capability()
 			{
 				DEFAULT_INSTANCE = new Capability();
-				bpz = new UnknownFieldsParser(newBuilder);
+				parserInstance = new UnknownFieldsParser(newBuilder);
 			}
 
 			private Capability(GeneratedMessageV3.Builder builder) : base(builder)
@@ -118,7 +118,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				get
 				{
-					return bpz;
+					return parserInstance;
 				}
 			}
 
@@ -139,62 +139,62 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Capability parseFrom(java.nio.ByteBuffer data)
 			{
-				return (Capability)bpz.parseFrom(data);
+				return (Capability)parserInstance.parseFrom(data);
 			}
 
 			public static Capability parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)bpz.parseFrom(data, extensionRegistry);
+				return (Capability)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capability parseFrom(ByteString data)
 			{
-				return (Capability)bpz.parseFrom(data);
+				return (Capability)parserInstance.parseFrom(data);
 			}
 
 			public static Capability parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)bpz.parseFrom(data, extensionRegistry);
+				return (Capability)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capability parseFrom(byte[] data)
 			{
-				return (Capability)bpz.parseFrom(data);
+				return (Capability)parserInstance.parseFrom(data);
 			}
 
 			public static Capability parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)bpz.parseFrom(data, extensionRegistry);
+				return (Capability)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capability parseFrom(java.io.InputStream input)
 			{
-				return (Capability)GeneratedMessageV3.parseWithIOException(bpz, input);
+				return (Capability)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Capability parseFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)GeneratedMessageV3.parseWithIOException(bpz, input, extensionRegistry);
+				return (Capability)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Capability parseDelimitedFrom(java.io.InputStream input)
 			{
-				return (Capability)GeneratedMessageV3.parseDelimitedWithIOException(bpz, input);
+				return (Capability)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 			}
 
 			public static Capability parseDelimitedFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)GeneratedMessageV3.parseDelimitedWithIOException(bpz, input, extensionRegistry);
+				return (Capability)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Capability parseFrom(CodedInputStream input)
 			{
-				return (Capability)GeneratedMessageV3.parseWithIOException(bpz, input);
+				return (Capability)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Capability parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capability)GeneratedMessageV3.parseWithIOException(bpz, input, extensionRegistry);
+				return (Capability)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public Builder newBuilderForType()
@@ -229,12 +229,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Parser parser()
 			{
-				return bpz;
+				return parserInstance;
 			}
 
 			public override Parser getParserForType()
 			{
-				return bpz;
+				return parserInstance;
 			}
 
 			public Capability getDefaultInstanceForType()
@@ -315,7 +315,7 @@ namespace com.mysql.cj.x.protobuf
 
 			private static Capabilities DEFAULT_INSTANCE;
 
-			private static Parser bpk;
+			private static Parser parserInstance;
 
 			private Capabilities(GeneratedMessageV3.Builder builder) : base(builder)
 			{
@@ -330,12 +330,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxConnection.boy();
+				return MysqlxConnection.getCapabilitiesDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxConnection.boz().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
+				return MysqlxConnection.getCapabilitiesFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
 			}
 
 			protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -447,62 +447,62 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Capabilities parseFrom(java.nio.ByteBuffer data)
 			{
-				return (Capabilities)bpk.parseFrom(data);
+				return (Capabilities)parserInstance.parseFrom(data);
 			}
 
 			public static Capabilities parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)bpk.parseFrom(data, extensionRegistry);
+				return (Capabilities)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capabilities parseFrom(ByteString data)
 			{
-				return (Capabilities)bpk.parseFrom(data);
+				return (Capabilities)parserInstance.parseFrom(data);
 			}
 
 			public static Capabilities parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)bpk.parseFrom(data, extensionRegistry);
+				return (Capabilities)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capabilities parseFrom(byte[] data)
 			{
-				return (Capabilities)bpk.parseFrom(data);
+				return (Capabilities)parserInstance.parseFrom(data);
 			}
 
 			public static Capabilities parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)bpk.parseFrom(data, extensionRegistry);
+				return (Capabilities)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Capabilities parseFrom(java.io.InputStream input)
 			{
-				return (Capabilities)GeneratedMessageV3.parseWithIOException(bpk, input);
+				return (Capabilities)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Capabilities parseFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)GeneratedMessageV3.parseWithIOException(bpk, input, extensionRegistry);
+				return (Capabilities)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Capabilities parseDelimitedFrom(java.io.InputStream input)
 			{
-				return (Capabilities)GeneratedMessageV3.parseDelimitedWithIOException(bpk, input);
+				return (Capabilities)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 			}
 
 			public static Capabilities parseDelimitedFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)GeneratedMessageV3.parseDelimitedWithIOException(bpk, input, extensionRegistry);
+				return (Capabilities)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Capabilities parseFrom(CodedInputStream input)
 			{
-				return (Capabilities)GeneratedMessageV3.parseWithIOException(bpk, input);
+				return (Capabilities)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static Capabilities parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Capabilities)GeneratedMessageV3.parseWithIOException(bpk, input, extensionRegistry);
+				return (Capabilities)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public Builder newBuilderForType()
@@ -537,12 +537,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Parser parser()
 			{
-				return bpk;
+				return parserInstance;
 			}
 
 			public override Parser getParserForType()
 			{
-				return bpk;
+				return parserInstance;
 			}
 
 			public Capabilities getDefaultInstanceForType()

@@ -270,13 +270,13 @@ namespace com.mysql.cj.x.protobuf
                     [LineNumberTable(1281)]
                     public static Descriptors.Descriptor getDescriptor()
                     {
-                        return MysqlxDatatypes.cca();
+                        return MysqlxDatatypes.getScalarOctetsDescriptor();
                     }
 
                     [LineNumberTable(new byte[] { 164, 149, 111, 39 })]
                     protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                     {
-                        return MysqlxDatatypes.ccb().ensureFieldAccessorsInitialized(
+                        return MysqlxDatatypes.getScalarOctetsFieldAccessorTable().ensureFieldAccessorsInitialized(
                             ClassLiteral<Scalar.Octets>.Value, 
                             ClassLiteral<Scalar.Octets.Builder>.Value);
                     }
@@ -284,7 +284,7 @@ namespace com.mysql.cj.x.protobuf
                     [LineNumberTable(1315)]
                     public override Descriptors.Descriptor getDescriptorForType()
                     {
-                        return MysqlxDatatypes.cca();
+                        return MysqlxDatatypes.getScalarOctetsDescriptor();
                     }
 
                     [LineNumberTable(new byte[] { 165, 13, 104, 130 })]

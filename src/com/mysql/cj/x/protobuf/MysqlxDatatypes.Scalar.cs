@@ -39,13 +39,13 @@ namespace com.mysql.cj.x.protobuf
         }
 
         /// <summary>The descriptor of Scalar.Octets.</summary>
-        internal static Descriptors.Descriptor cca()
+        internal static Descriptors.Descriptor getScalarOctetsDescriptor()
         {
             return internal_static_Mysqlx_Datatypes_Scalar_Octets_descriptor;
         }
 
         /// <summary>The accessor table of Scalar.Octets.</summary>
-        internal static GeneratedMessageV3.FieldAccessorTable ccb()
+        internal static GeneratedMessageV3.FieldAccessorTable getScalarOctetsFieldAccessorTable()
         {
             return internal_static_Mysqlx_Datatypes_Scalar_Octets_fieldAccessorTable;
         }
@@ -340,12 +340,12 @@ namespace com.mysql.cj.x.protobuf
 
                 public static Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxDatatypes.cca();
+                    return MysqlxDatatypes.getScalarOctetsDescriptor();
                 }
 
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxDatatypes.ccb().ensureFieldAccessorsInitialized(typeof(Octets), typeof(Builder));
+                    return MysqlxDatatypes.getScalarOctetsFieldAccessorTable().ensureFieldAccessorsInitialized(typeof(Octets), typeof(Builder));
                 }
 
                 protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)

@@ -30,7 +30,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10269)]
                 public static Descriptors .Descriptor getDescriptor()
                 {
-                    return MysqlxExpr.cgu();
+                    return MysqlxExpr.getArrayDescriptor();
                 }
 
                 /// <summary>
@@ -40,7 +40,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 39, 177, 111, 39 })]
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.cgv().ensureFieldAccessorsInitialized((Class)(object)global::IKVM.Runtime.ClassLiteral<Array>.Value, (Class)(object)global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
+                    return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized((Class)(object)global::IKVM.Runtime.ClassLiteral<Array>.Value, (Class)(object)global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
                 }
 
                 /// <summary>
@@ -49,7 +49,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10306)]
                 public override Descriptors .Descriptor getDescriptorForType()
                 {
-                    return MysqlxExpr.cgu();
+                    return MysqlxExpr.getArrayDescriptor();
                 }
 
                 /// <summary>

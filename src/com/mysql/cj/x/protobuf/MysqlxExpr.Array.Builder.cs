@@ -19,7 +19,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseFrom(InputStream input)
 		{
-			return (Array)GeneratedMessageV3.parseWithIOException(chc, input);
+			return (Array)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 		}
 
 		[LineNumberTable(new byte[] {
@@ -28,7 +28,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
 		{
-			return (Array)GeneratedMessageV3.parseWithIOException(chc, input, extensionRegistry);
+			return (Array)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 		}
 
 		[LineNumberTable(new byte[] {
@@ -37,7 +37,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseDelimitedFrom(InputStream input)
 		{
-			return (Array)GeneratedMessageV3.parseDelimitedWithIOException(chc, input);
+			return (Array)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 		}
 
 		[LineNumberTable(new byte[] {
@@ -46,7 +46,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseDelimitedFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
 		{
-			return (Array)GeneratedMessageV3.parseDelimitedWithIOException(chc, input, extensionRegistry);
+			return (Array)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 		}
 
 		[LineNumberTable(new byte[] {
@@ -55,7 +55,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseFrom(CodedInputStream input)
 		{
-			return (Array)GeneratedMessageV3.parseWithIOException(chc, input);
+			return (Array)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 		}
 
 		[LineNumberTable(new byte[] {
@@ -64,7 +64,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Throws(new string[] { "java.io.IOException" })]
 		public static Array parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 		{
-			return (Array)GeneratedMessageV3.parseWithIOException(chc, input, extensionRegistry);
+			return (Array)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 		}
 
 		[LineNumberTable(10241)]
@@ -83,13 +83,13 @@ public sealed partial class MysqlxExpr : java.lang.Object
 		[Signature("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Array;>;")]
 		public static Parser parser()
 		{
-			return chc;
+			return parserInstance;
 		}
 
 		[Signature("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Array;>;")]
 		public override Parser getParserForType()
 		{
-			return chc;
+			return parserInstance;
 		}
 
 		static Array()
@@ -97,14 +97,14 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			// The default instance is created before the parser, so it exists by the time any
 			// parse can reach newBuilder.
 			DEFAULT_INSTANCE = new Array();
-			chc = new ArrayParser();
+			parserInstance = new ArrayParser();
 		}
 
 		public static Parser PARSER
 		{
 			get
 			{
-				return chc;
+				return parserInstance;
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace com.mysql.cj.x.protobuf
 
 			private static Array DEFAULT_INSTANCE;
 
-			internal static Parser chc;
+			internal static Parser parserInstance;
 
 			private Array(GeneratedMessageV3.Builder builder)
 				: base(builder)
@@ -156,42 +156,42 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Array parseFrom(java.nio.ByteBuffer data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Array parseFrom(ByteString data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Array parseFrom(byte[] data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgu();
+				return MysqlxExpr.getArrayDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgv().ensureFieldAccessorsInitialized(ClassLiteral<Array>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Array>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public static Builder newBuilder()

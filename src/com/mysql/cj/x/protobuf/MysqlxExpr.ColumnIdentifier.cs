@@ -617,7 +617,7 @@ namespace com.mysql.cj.x.protobuf
 									break;
 								case 10:
 									ensureDocumentPathIsMutable();
-									documentPath_.add(input.readMessage(DocumentPathItem.chv, extensionRegistry));
+									documentPath_.add(input.readMessage(DocumentPathItem.parserInstance, extensionRegistry));
 									break;
 								case 18:
 									name_ = input.readBytes();

@@ -133,12 +133,12 @@ namespace com.mysql.cj.x.protobuf
 			return identifierFieldAccessorTable;
 		}
 
-		internal static Descriptors.Descriptor cgq()
+		internal static Descriptors.Descriptor getDocumentPathItemDescriptor()
 		{
 			return documentPathItemDescriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable cgr()
+		internal static GeneratedMessageV3.FieldAccessorTable getDocumentPathItemFieldAccessorTable()
 		{
 			return documentPathItemFieldAccessorTable;
 		}
@@ -163,12 +163,12 @@ namespace com.mysql.cj.x.protobuf
 			return functionCallFieldAccessorTable;
 		}
 
-		internal static Descriptors.Descriptor cgy()
+		internal static Descriptors.Descriptor getOperatorDescriptor()
 		{
 			return operatorDescriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable cgz()
+		internal static GeneratedMessageV3.FieldAccessorTable getOperatorFieldAccessorTable()
 		{
 			return operatorFieldAccessorTable;
 		}
@@ -193,12 +193,12 @@ namespace com.mysql.cj.x.protobuf
 			return objectFieldFieldAccessorTable;
 		}
 
-		internal static Descriptors.Descriptor cgu()
+		internal static Descriptors.Descriptor getArrayDescriptor()
 		{
 			return arrayDescriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable cgv()
+		internal static GeneratedMessageV3.FieldAccessorTable getArrayFieldAccessorTable()
 		{
 			return arrayFieldAccessorTable;
 		}

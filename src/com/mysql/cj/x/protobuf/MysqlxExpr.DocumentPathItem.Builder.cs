@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf
             {
                 get
                 {
-                    return chv;
+                    return parserInstance;
                 }
             }
 
@@ -371,17 +371,17 @@ namespace com.mysql.cj.x.protobuf
 
                 public static Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxExpr.cgq();
+                    return MysqlxExpr.getDocumentPathItemDescriptor();
                 }
 
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.cgr().ensureFieldAccessorsInitialized((global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, (global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
+                    return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, (global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
                 }
 
                 public override Descriptors.Descriptor getDescriptorForType()
                 {
-                    return MysqlxExpr.cgq();
+                    return MysqlxExpr.getDocumentPathItemDescriptor();
                 }
 
                 // Type is the only required field; value and index may be absent.

@@ -30,7 +30,7 @@ namespace com.mysql.cj.x.protobuf
 
 			private static DocumentPathItem DEFAULT_INSTANCE;
 
-			internal static Parser chv;
+			internal static Parser parserInstance;
 
 			private DocumentPathItem(GeneratedMessageV3.Builder builder)
 				: base(builder)
@@ -56,7 +56,7 @@ namespace com.mysql.cj.x.protobuf
 			static DocumentPathItem()
 			{
 				DEFAULT_INSTANCE = new DocumentPathItem();
-				chv = new DocumentPathItemParser();
+				parserInstance = new DocumentPathItemParser();
 			}
 
 			// Field setters and the value reader that Builder.buildPartial and mergeFrom use.
@@ -290,72 +290,72 @@ namespace com.mysql.cj.x.protobuf
 
 			public static DocumentPathItem parseFrom(java.nio.ByteBuffer data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(ByteString data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(byte[] data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(java.io.InputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseDelimitedFrom(java.io.InputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseDelimitedFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(CodedInputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgq();
+				return MysqlxExpr.getDocumentPathItemDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgr().ensureFieldAccessorsInitialized(ClassLiteral<DocumentPathItem>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<DocumentPathItem>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public static Builder newBuilder()
@@ -400,12 +400,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Parser parser()
 			{
-				return chv;
+				return parserInstance;
 			}
 
 			public override Parser getParserForType()
 			{
-				return chv;
+				return parserInstance;
 			}
 		}
 	}

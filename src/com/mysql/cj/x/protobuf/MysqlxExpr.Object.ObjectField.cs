@@ -57,7 +57,7 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// All parseFrom overloads go through the shared parser ckh and check required
+                /// All parseFrom overloads go through the shared parser and check required
                 /// fields. A message that is missing one raises InvalidProtocolBufferException
                 /// rather than coming back partly built.
                 /// </summary>
@@ -65,7 +65,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8502)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::java.nio.ByteBuffer data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (java.nio.ByteBuffer)data);
                 }
 
@@ -74,7 +74,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.nio.ByteBuffer data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (java.nio.ByteBuffer)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -82,7 +82,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8513)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::com.google.protobuf.ByteString data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (com.google.protobuf.ByteString)data);
                 }
 
@@ -91,7 +91,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (com.google.protobuf.ByteString)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -99,7 +99,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8523)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(byte[] data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (byte[])data);
                 }
 
@@ -108,7 +108,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
                         (byte[])data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -122,7 +122,7 @@ namespace com.mysql.cj.x.protobuf
                     global::java.io.InputStream input)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
-                        ckh, (java.io.InputStream)input);
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -130,7 +130,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(ckh,
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
                         (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -144,7 +144,7 @@ namespace com.mysql.cj.x.protobuf
                     global::java.io.InputStream input)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(
-                        ckh, (java.io.InputStream)input);
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -152,7 +152,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseDelimitedFrom(
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(ckh,
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(parserInstance,
                         (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -162,7 +162,7 @@ namespace com.mysql.cj.x.protobuf
                     global::com.google.protobuf.CodedInputStream input)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
-                        ckh, (com.google.protobuf.CodedInputStream)input);
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -170,7 +170,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(ckh,
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
                         (com.google.protobuf.CodedInputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
                 }
 
@@ -192,13 +192,13 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectField;>;")]
                 public static global::com.google.protobuf.Parser parser()
                 {
-                    return ckh;
+                    return parserInstance;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectField;>;")]
                 public override global::com.google.protobuf.Parser getParserForType()
                 {
-                    return ckh;
+                    return parserInstance;
                 }
 
                 global::com.google.protobuf.MessageLite
@@ -272,7 +272,7 @@ namespace com.mysql.cj.x.protobuf
                 static ObjectField()
                 {
                     DEFAULT_INSTANCE = new global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField();
-                    ckh = new ObjectField.ObjectFieldParser();
+                    parserInstance = new ObjectField.ObjectFieldParser();
                 }
 
                 bool com.google.protobuf.MessageOrBuilder.hasField(
@@ -365,7 +365,7 @@ namespace com.mysql.cj.x.protobuf
                 public static com.google.protobuf.Parser PARSER
                 {
                     [global::IKVM.Attributes.HideFromJavaAttribute]
-                    get { return (global::com.google.protobuf.Parser)ckh; }
+                    get { return parserInstance; }
                 }
 
                 [global::System.Runtime.CompilerServices.SpecialName]

@@ -415,7 +415,7 @@ namespace com.mysql.cj.x.protobuf
 									break;
 								case 10:
 									ensureFldIsMutable();
-									fld_.add(input.readMessage(ObjectField.ckh, extensionRegistry));
+									fld_.add(input.readMessage(ObjectField.parserInstance, extensionRegistry));
 									break;
 								default:
 									if (!parseUnknownField(input, extensionRegistry, tag))
@@ -561,7 +561,7 @@ namespace com.mysql.cj.x.protobuf
 
 				private static ObjectField DEFAULT_INSTANCE;
 
-				internal static Parser ckh;
+				internal static Parser parserInstance;
 
 				private ObjectField(GeneratedMessageV3.Builder builder)
 					: base(builder)

@@ -384,17 +384,17 @@ public sealed partial class MysqlxExpr : java.lang.Object
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgy();
+				return MysqlxExpr.getOperatorDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgz().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getOperatorFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public override Descriptors.Descriptor getDescriptorForType()
 			{
-				return MysqlxExpr.cgy();
+				return MysqlxExpr.getOperatorDescriptor();
 			}
 
 			/// <summary>

@@ -290,12 +290,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgy();
+				return MysqlxExpr.getOperatorDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgz().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getOperatorFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public static Builder newBuilder()

@@ -5,31 +5,31 @@ namespace com.mysql.cj.x.protobuf {
 
     public sealed partial class ServerHello : pb::GeneratedMessageV3, MysqlxNotice.ServerHelloOrBuilder {
       public static ServerHello parseFrom(byte[] data, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) cmq.parseFrom(data, extensionRegistry);
+        return (ServerHello) parserInstance.parseFrom(data, extensionRegistry);
       }
 
       public static ServerHello parseFrom(java.io.InputStream input) {
-        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(cmq, input);
+        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(parserInstance, input);
       }
 
       public static ServerHello parseFrom(java.io.InputStream input, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(cmq, input, extensionRegistry);
+        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
       }
 
       public static ServerHello parseDelimitedFrom(java.io.InputStream input) {
-        return (ServerHello) pb::GeneratedMessageV3.parseDelimitedWithIOException(cmq, input);
+        return (ServerHello) pb::GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
       }
 
       public static ServerHello parseDelimitedFrom(java.io.InputStream input, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) pb::GeneratedMessageV3.parseDelimitedWithIOException(cmq, input, extensionRegistry);
+        return (ServerHello) pb::GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
       }
 
       public static ServerHello parseFrom(pb::CodedInputStream input) {
-        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(cmq, input);
+        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(parserInstance, input);
       }
 
       public static ServerHello parseFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(cmq, input, extensionRegistry);
+        return (ServerHello) pb::GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
       }
 
       /// <summary>Creates a new ServerHello Builder from the given prototype</summary>
@@ -40,15 +40,15 @@ namespace com.mysql.cj.x.protobuf {
       }
 
       public static pb::Parser parser() {
-        return cmq;
+        return parserInstance;
       }
 
       public override pb::Parser getParserForType() {
-        return cmq;
+        return parserInstance;
       }
 
       public static pb::Parser PARSER {
-        get { return cmq; }
+        get { return parserInstance; }
       }
 
       /// <summary>
@@ -57,7 +57,7 @@ namespace com.mysql.cj.x.protobuf {
       /// </summary>
       static ServerHello() {
         DEFAULT_INSTANCE = new ServerHello();
-        cmq = new ServerHelloParser();
+        parserInstance = new ServerHelloParser();
       }
 
       internal sealed class ServerHelloParser : pb::AbstractParser {

@@ -42,7 +42,7 @@ namespace com.mysql.cj.x.protobuf {
     public sealed partial class ServerHello {
       private static ServerHello DEFAULT_INSTANCE;
 
-      private static pb::Parser cmq;
+      private static pb::Parser parserInstance;
 
       private ServerHello(pb::GeneratedMessageV3.Builder builder) : base(builder) {
       }
@@ -75,23 +75,23 @@ namespace com.mysql.cj.x.protobuf {
       }
 
       public static ServerHello parseFrom(java.nio.ByteBuffer data) {
-        return (ServerHello) cmq.parseFrom(data);
+        return (ServerHello) parserInstance.parseFrom(data);
       }
 
       public static ServerHello parseFrom(java.nio.ByteBuffer data, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) cmq.parseFrom(data, extensionRegistry);
+        return (ServerHello) parserInstance.parseFrom(data, extensionRegistry);
       }
 
       public static ServerHello parseFrom(pb::ByteString data) {
-        return (ServerHello) cmq.parseFrom(data);
+        return (ServerHello) parserInstance.parseFrom(data);
       }
 
       public static ServerHello parseFrom(pb::ByteString data, pb::ExtensionRegistryLite extensionRegistry) {
-        return (ServerHello) cmq.parseFrom(data, extensionRegistry);
+        return (ServerHello) parserInstance.parseFrom(data, extensionRegistry);
       }
 
       public static ServerHello parseFrom(byte[] data) {
-        return (ServerHello) cmq.parseFrom(data);
+        return (ServerHello) parserInstance.parseFrom(data);
       }
 
       public Builder newBuilderForType() {

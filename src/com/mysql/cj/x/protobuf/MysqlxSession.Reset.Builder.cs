@@ -239,17 +239,17 @@ namespace com.mysql.cj.x.protobuf
 
 				public new static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 				}
 
 				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.cte().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
 				}
 
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 				}
 
 				public sealed override bool isInitialized()

@@ -22,13 +22,13 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>The descriptor of Reset.</summary>
-		internal static global::com.google.protobuf.Descriptors.Descriptor ctd()
+		internal static global::com.google.protobuf.Descriptors.Descriptor getResetDescriptor()
 		{
 			return internal_static_Mysqlx_Session_Reset_descriptor;
 		}
 
 		/// <summary>The accessor table of Reset.</summary>
-		internal static global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable cte()
+		internal static global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getResetFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Session_Reset_fieldAccessorTable;
 		}
@@ -106,12 +106,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 			{
-				return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+				return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 			}
 
 			protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return global::com.mysql.cj.x.protobuf.MysqlxSession.cte().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
+				return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
 			}
 
 			protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
