@@ -90,15 +90,15 @@ namespace com.mysql.cj.x.protobuf
                         {
                             num2 |= 1;
                         }
-                        Scalar.Octets.ced(octets, value_);
+                        Scalar.Octets.assignValue(octets, value_);
                         if ((num & 2) != 0)
                         {
-                            Scalar.Octets.cee(octets, contentType_);
+                            Scalar.Octets.assignContentType(octets, contentType_);
                             num2 |= 2;
                         }
                         // The message's presence word holds only bits 1 (value) and 2 (content
                         // type), and only when they are set in the builder.
-                        Scalar.Octets.cef(octets, num2);
+                        Scalar.Octets.assignBitField(octets, num2);
                         onBuilt();
                         return octets;
                     }

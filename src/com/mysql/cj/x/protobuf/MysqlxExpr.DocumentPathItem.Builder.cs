@@ -198,18 +198,18 @@ namespace com.mysql.cj.x.protobuf
                     // type_ and value_ are copied even when unset, so the message carries the
                     // defaults (type 1, empty value); only index is copied solely when its bit is
                     // set. The presence bits are passed separately.
-                    DocumentPathItem.chx(documentPathItem, type_);
+                    DocumentPathItem.assignType(documentPathItem, type_);
                     if ((num & 2) != 0)
                     {
                         bits |= 2;
                     }
-                    DocumentPathItem.chy(documentPathItem, value_);
+                    DocumentPathItem.assignValue(documentPathItem, value_);
                     if ((num & 4) != 0)
                     {
-                        DocumentPathItem.chz(documentPathItem, index_);
+                        DocumentPathItem.assignIndex(documentPathItem, index_);
                         bits |= 4;
                     }
-                    DocumentPathItem.cia(documentPathItem, bits);
+                    DocumentPathItem.assignBitField(documentPathItem, bits);
                     base.onBuilt();
                     return documentPathItem;
                 }
@@ -245,7 +245,7 @@ namespace com.mysql.cj.x.protobuf
                     if (other.hasValue())
                     {
                         bitField0_ |= 2;
-                        value_ = DocumentPathItem.cib(other);
+                        value_ = DocumentPathItem.readValue(other);
                         base.onChanged();
                     }
                     if (other.hasIndex())

@@ -60,31 +60,31 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			// Field setters and the value reader that Builder.buildPartial and mergeFrom use.
-			internal static int chx(DocumentPathItem message, int type)
+			internal static int assignType(DocumentPathItem message, int type)
 			{
 				message.type_ = type;
 				return type;
 			}
 
-			internal static object chy(DocumentPathItem message, object value)
+			internal static object assignValue(DocumentPathItem message, object value)
 			{
 				message.value_ = value;
 				return value;
 			}
 
-			internal static int chz(DocumentPathItem message, int index)
+			internal static int assignIndex(DocumentPathItem message, int index)
 			{
 				message.index_ = index;
 				return index;
 			}
 
-			internal static int cia(DocumentPathItem message, int bits)
+			internal static int assignBitField(DocumentPathItem message, int bits)
 			{
 				message.bitField0_ = bits;
 				return bits;
 			}
 
-			internal static object cib(DocumentPathItem message)
+			internal static object readValue(DocumentPathItem message)
 			{
 				return message.value_;
 			}
