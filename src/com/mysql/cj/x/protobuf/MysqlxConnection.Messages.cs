@@ -70,9 +70,9 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>Selects the constructors the builders and messages reach each other through; never created.</summary>
-		internal sealed class dn : java.lang.Object
+		internal sealed class ConstructorMarker : java.lang.Object
 		{
-			private dn()
+			private ConstructorMarker()
 			{
 			}
 		}
@@ -522,7 +522,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dn)null) : new Builder((dn)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((ConstructorMarker)null) : new Builder((ConstructorMarker)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)

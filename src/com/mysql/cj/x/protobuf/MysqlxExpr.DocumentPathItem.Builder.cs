@@ -188,7 +188,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Bit 1 = type, bit 2 = value, bit 4 = index. The same bit numbers are used in
                     // the built message.
-                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (fs)null);
+                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (ConstructorMarker)null);
                     int num = bitField0_;
                     int bits = 0;
                     if ((num & 1) != 0)

@@ -127,7 +127,7 @@ namespace com.mysql.cj.x.protobuf {
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Synthetic)]
-				internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+				internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
 					: this()
 				{
 				}
@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf {
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Synthetic)]
-				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -275,7 +275,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::System.Runtime.CompilerServices.SpecialName]
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Object;Lcom/google/protobuf/Internal$EnumLiteMap<Lcom/mysql/cj/x/protobuf/MysqlxExpr$DocumentPathItem$Type;>;")]
 				[global::IKVM.Attributes.EnclosingMethodAttribute(null, null, null)]
-				internal sealed class fw : global::java.lang.Object, global::com.google.protobuf.Internal.EnumLiteMap {
+				internal sealed class TypeValueMap : global::java.lang.Object, global::com.google.protobuf.Internal.EnumLiteMap {
 					[global::IKVM.Attributes.LineNumberTableAttribute(3348)]
 					public global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type findValueByNumber(global::System.Int32 number)
 					{
@@ -284,7 +284,7 @@ namespace com.mysql.cj.x.protobuf {
 					}
 					
 					[global::IKVM.Attributes.LineNumberTableAttribute(3346)]
-					internal fw()
+					internal TypeValueMap()
 					{
 					}
 					
@@ -480,7 +480,7 @@ namespace com.mysql.cj.x.protobuf {
 					arrayIndexAsterisk = new global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type("ARRAY_INDEX_ASTERISK", 3, 4);
 					doubleAsterisk = new global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type("DOUBLE_ASTERISK", 4, 5);
 					allValues = new global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type[] { member, memberAsterisk, arrayIndex, arrayIndexAsterisk, doubleAsterisk };
-					internalValueMap = new global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.fw();
+					internalValueMap = new global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.TypeValueMap();
 					// VALUES is a private clone of allValues. valueOf(EnumValueDescriptor) indexes
 					// it by descriptor index, so the instance order here must match the order of
 					// values in the enum descriptor.

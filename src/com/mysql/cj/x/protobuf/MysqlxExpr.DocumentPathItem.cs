@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf
 			/// <summary>
 			/// The marker only selects the overload used by Builder.buildPartial; it is always null.
 			/// </summary>
-			internal DocumentPathItem(GeneratedMessageV3.Builder builder, fs marker)
+			internal DocumentPathItem(GeneratedMessageV3.Builder builder, ConstructorMarker marker)
 				: this(builder)
 			{
 			}
@@ -370,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()

@@ -225,7 +225,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// For every message except the default instance, the builder starts as a copy of
 				// this message, so changes to the builder do not touch this message.
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			protected internal Builder newBuilderForType(BuilderParent parent)
@@ -499,7 +499,7 @@ namespace com.mysql.cj.x.protobuf
 			static Expr()
 			{
 				DEFAULT_INSTANCE = new Expr();
-				parserInstance = new fx();
+				parserInstance = new ExprParser();
 			}
 
 			Message MessageOrBuilder.getDefaultInstanceForType()

@@ -180,12 +180,12 @@ namespace com.mysql.cj.x.protobuf
 				/// <summary>
 				/// The marker only selects the overload; it is always null.
 				/// </summary>
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -468,9 +468,9 @@ namespace com.mysql.cj.x.protobuf
 		/// Parser of Expr: reads into a fresh builder and attaches what was read so far to any
 		/// failure.
 		/// </summary>
-		internal sealed class fx : AbstractParser
+		internal sealed class ExprParser : AbstractParser
 		{
-			internal fx()
+			internal ExprParser()
 			{
 			}
 
@@ -501,9 +501,9 @@ namespace com.mysql.cj.x.protobuf
 		/// Marker type whose only use is to select the builders' and messages' package-level
 		/// constructors; it is always passed as null.
 		/// </summary>
-		internal sealed class fs : java.lang.Object
+		internal sealed class ConstructorMarker : java.lang.Object
 		{
-			private fs()
+			private ConstructorMarker()
 			{
 			}
 		}

@@ -325,7 +325,7 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -413,12 +413,12 @@ namespace com.mysql.cj.x.protobuf
 					schemaName_ = "";
 				}
 
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}

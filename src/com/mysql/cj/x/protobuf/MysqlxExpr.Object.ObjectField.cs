@@ -334,12 +334,12 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// The fs marker only picks out this overload from callers in the same file. It is
+                /// The marker only picks out this overload from callers in the same file. It is
                 /// always passed as null.
                 /// </summary>
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
-                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
                     : this((com.google.protobuf.GeneratedMessageV3.Builder)builder)
                 {
                 }
@@ -492,14 +492,14 @@ namespace com.mysql.cj.x.protobuf
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
                         : this()
                     {
                     }
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
                         : this(parent)
                     {
                     }
@@ -562,7 +562,7 @@ namespace com.mysql.cj.x.protobuf
                         132, 104, 102 })]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField buildPartial()
                     {
-                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (fs)null);
+                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (ConstructorMarker)null);
                         int fromBits = bitField0_;
                         int toBits = 0;
                         // Only bits 1 and 2 are carried over. For example, fromBits 3 gives toBits

@@ -629,9 +629,9 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			}
 		}
 
-		internal sealed class gd : AbstractParser
+		internal sealed class OperatorParser : AbstractParser
 		{
-			internal gd()
+			internal OperatorParser()
 			{
 			}
 

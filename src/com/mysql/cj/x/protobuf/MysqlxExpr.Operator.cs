@@ -45,7 +45,7 @@ namespace com.mysql.cj.x.protobuf
 			static Operator()
 			{
 				DEFAULT_INSTANCE = new Operator();
-				PARSER = new gd();
+				PARSER = new OperatorParser();
 			}
 
 			public bool hasName()
@@ -310,7 +310,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()

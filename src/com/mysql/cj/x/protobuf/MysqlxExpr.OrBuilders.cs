@@ -183,7 +183,7 @@ namespace com.mysql.cj.x.protobuf
                 // parameterless constructor does.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(j.MysqlxExpr.fs marker)
+                internal Builder(j.MysqlxExpr.ConstructorMarker marker)
                     : this()
                 {
                 }
@@ -192,7 +192,7 @@ namespace com.mysql.cj.x.protobuf
                 // changes to this builder can be reported to the builder that contains it.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(GeneratedMessageV3.BuilderParent parent, j.MysqlxExpr.fs marker)
+                internal Builder(GeneratedMessageV3.BuilderParent parent, j.MysqlxExpr.ConstructorMarker marker)
                     : this(parent)
                 {
                 }

@@ -9,7 +9,7 @@ namespace com.mysql.cj.x.protobuf
 		public sealed partial class Reset : global::com.google.protobuf.GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxSession.ResetOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
 
-			internal sealed partial class hn : global::com.google.protobuf.AbstractParser
+			internal sealed partial class ResetParser : global::com.google.protobuf.AbstractParser
 			{
 
 				public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream codedInputStream, global::com.google.protobuf.ExtensionRegistryLite extensionRegistryLite)

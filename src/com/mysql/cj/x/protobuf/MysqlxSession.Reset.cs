@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf
 			static Reset()
 			{
 				DEFAULT_INSTANCE = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset();
-				PARSER = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.hn();
+				PARSER = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.ResetParser();
 			}
 
 			private Reset(global::com.google.protobuf.GeneratedMessageV3.Builder builder)
@@ -316,9 +316,9 @@ namespace com.mysql.cj.x.protobuf
 				return DEFAULT_INSTANCE;
 			}
 
-			internal sealed partial class hn
+			internal sealed partial class ResetParser
 			{
-				internal hn()
+				internal ResetParser()
 				{
 				}
 			}
