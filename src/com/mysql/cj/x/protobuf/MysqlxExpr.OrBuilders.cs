@@ -3,7 +3,6 @@ using System.ComponentModel;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.google.protobuf;
-using j = com.mysql.cj.x.protobuf;
 using java.util;
 namespace com.mysql.cj.x.protobuf
 {
@@ -11,11 +10,11 @@ namespace com.mysql.cj.x.protobuf
     {
         [Serializable]
         [Implements(new string[]{"com.mysql.cj.x.protobuf.MysqlxExpr$OperatorOrBuilder"})]
-        public sealed partial class Operator : GeneratedMessageV3, j.MysqlxExpr.OperatorOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+        public sealed partial class Operator : GeneratedMessageV3, MysqlxExpr.OperatorOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
         {
             [Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Operator$Builder;>;Lcom/mysql/cj/x/protobuf/MysqlxExpr$OperatorOrBuilder;")]
             [Implements(new string[]{"com.mysql.cj.x.protobuf.MysqlxExpr$OperatorOrBuilder"})]
-            public sealed partial class Builder : GeneratedMessageV3.Builder, j.MysqlxExpr.OperatorOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+            public sealed partial class Builder : GeneratedMessageV3.Builder, MysqlxExpr.OperatorOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
             {
                 // Appends a new, empty parameter expression and returns its builder so the caller
                 // can fill it in place. The parameter is not a separate copy: whatever is later
@@ -183,7 +182,7 @@ namespace com.mysql.cj.x.protobuf
                 // parameterless constructor does.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(j.MysqlxExpr.ConstructorMarker marker)
+                internal Builder(MysqlxExpr.ConstructorMarker marker)
                     : this()
                 {
                 }
@@ -192,7 +191,7 @@ namespace com.mysql.cj.x.protobuf
                 // changes to this builder can be reported to the builder that contains it.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(GeneratedMessageV3.BuilderParent parent, j.MysqlxExpr.ConstructorMarker marker)
+                internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxExpr.ConstructorMarker marker)
                     : this(parent)
                 {
                 }
@@ -466,14 +465,14 @@ namespace com.mysql.cj.x.protobuf
             [Signature("()Ljava/util/List<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectField;>;")]
             List getFldList();
 
-            j.MysqlxExpr.Object.ObjectField getFld(int i);
+            MysqlxExpr.Object.ObjectField getFld(int i);
 
             int getFldCount();
 
             [Signature("()Ljava/util/List<+Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectFieldOrBuilder;>;")]
             List getFldOrBuilderList();
 
-            j.MysqlxExpr.Object.ObjectFieldOrBuilder getFldOrBuilder(int i);
+            MysqlxExpr.Object.ObjectFieldOrBuilder getFldOrBuilder(int i);
         }
 
         /// <summary>
