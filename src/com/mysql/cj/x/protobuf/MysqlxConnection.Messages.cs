@@ -387,7 +387,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < capabilities_.size(); i++)
 				{
-					output.writeMessage(1, (Capability)capabilities_.get(i));
+					output.writeMessage(CAPABILITIES_FIELD_NUMBER, (Capability)capabilities_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -402,7 +402,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < capabilities_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (Capability)capabilities_.get(i));
+					size += CodedOutputStream.computeMessageSize(CAPABILITIES_FIELD_NUMBER, (Capability)capabilities_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

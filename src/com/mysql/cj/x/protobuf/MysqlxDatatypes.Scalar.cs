@@ -399,11 +399,11 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if ((bitField0_ & 1) != 0)
                     {
-                        output.writeBytes(1, value_);
+                        output.writeBytes(VALUE_FIELD_NUMBER, value_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        output.writeUInt32(2, contentType_);
+                        output.writeUInt32(CONTENT_TYPE_FIELD_NUMBER, contentType_);
                     }
                     getUnknownFields().writeTo(output);
                 }
@@ -418,11 +418,11 @@ namespace com.mysql.cj.x.protobuf
                     size = 0;
                     if ((bitField0_ & 1) != 0)
                     {
-                        size += CodedOutputStream.computeBytesSize(1, value_);
+                        size += CodedOutputStream.computeBytesSize(VALUE_FIELD_NUMBER, value_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        size += CodedOutputStream.computeUInt32Size(2, contentType_);
+                        size += CodedOutputStream.computeUInt32Size(CONTENT_TYPE_FIELD_NUMBER, contentType_);
                     }
                     size += getUnknownFields().getSerializedSize();
                     memoizedSize = size;

@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < value_.size(); i++)
 				{
-					output.writeMessage(1, (Expr)value_.get(i));
+					output.writeMessage(VALUE_FIELD_NUMBER, (Expr)value_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -108,7 +108,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < value_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (Expr)value_.get(i));
+					size += CodedOutputStream.computeMessageSize(VALUE_FIELD_NUMBER, (Expr)value_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

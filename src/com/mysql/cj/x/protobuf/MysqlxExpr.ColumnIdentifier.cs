@@ -218,19 +218,19 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < documentPath_.size(); i++)
 				{
-					output.writeMessage(1, (DocumentPathItem)documentPath_.get(i));
+					output.writeMessage(DOCUMENT_PATH_FIELD_NUMBER, (DocumentPathItem)documentPath_.get(i));
 				}
 				if ((bitField0_ & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, name_);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 3, tableName_);
+					GeneratedMessageV3.writeString(output, TABLE_NAME_FIELD_NUMBER, tableName_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 4, schemaName_);
+					GeneratedMessageV3.writeString(output, SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -245,19 +245,19 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < documentPath_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (DocumentPathItem)documentPath_.get(i));
+					size += CodedOutputStream.computeMessageSize(DOCUMENT_PATH_FIELD_NUMBER, (DocumentPathItem)documentPath_.get(i));
 				}
 				if ((bitField0_ & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, name_);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(3, tableName_);
+					size += GeneratedMessageV3.computeStringSize(TABLE_NAME_FIELD_NUMBER, tableName_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(4, schemaName_);
+					size += GeneratedMessageV3.computeStringSize(SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

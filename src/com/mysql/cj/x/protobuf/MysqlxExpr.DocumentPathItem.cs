@@ -184,15 +184,15 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeEnum(1, type_);
+					output.writeEnum(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, value_);
+					GeneratedMessageV3.writeString(output, VALUE_FIELD_NUMBER, value_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeUInt32(3, index_);
+					output.writeUInt32(INDEX_FIELD_NUMBER, index_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -207,15 +207,15 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeEnumSize(1, type_);
+					size += CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, value_);
+					size += GeneratedMessageV3.computeStringSize(VALUE_FIELD_NUMBER, value_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(3, index_);
+					size += CodedOutputStream.computeUInt32Size(INDEX_FIELD_NUMBER, index_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

@@ -324,44 +324,42 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeEnum(1, type_);
+					output.writeEnum(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeMessage(2, getIdentifier());
+					output.writeMessage(IDENTIFIER_FIELD_NUMBER, getIdentifier());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					CodedOutputStream output2 = output;
-					int fieldNumber = 3;
 					Thread.MemoryBarrier();
-					GeneratedMessageV3.writeString(output2, fieldNumber, variable_);
+					GeneratedMessageV3.writeString(output, VARIABLE_FIELD_NUMBER, variable_);
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					output.writeMessage(4, getLiteral());
+					output.writeMessage(LITERAL_FIELD_NUMBER, getLiteral());
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					output.writeMessage(5, getFunctionCall());
+					output.writeMessage(FUNCTION_CALL_FIELD_NUMBER, getFunctionCall());
 				}
 				if ((bitField0_ & 0x20) != 0)
 				{
-					output.writeMessage(6, getOperator());
+					output.writeMessage(OPERATOR_FIELD_NUMBER, getOperator());
 				}
 				// The field is written as uint32, so a negative position goes out as its unsigned
 				// 32-bit value.
 				if ((bitField0_ & 0x40) != 0)
 				{
-					output.writeUInt32(7, position_);
+					output.writeUInt32(POSITION_FIELD_NUMBER, position_);
 				}
 				if ((bitField0_ & 0x80) != 0)
 				{
-					output.writeMessage(8, getObject());
+					output.writeMessage(OBJECT_FIELD_NUMBER, getObject());
 				}
 				if ((bitField0_ & 0x100) != 0)
 				{
-					output.writeMessage(9, getArray());
+					output.writeMessage(ARRAY_FIELD_NUMBER, getArray());
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -380,42 +378,40 @@ namespace com.mysql.cj.x.protobuf
 				num = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					num += CodedOutputStream.computeEnumSize(1, type_);
+					num += CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(2, getIdentifier());
+					num += CodedOutputStream.computeMessageSize(IDENTIFIER_FIELD_NUMBER, getIdentifier());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					int num2 = num;
-					int fieldNumber = 3;
 					Thread.MemoryBarrier();
-					num = num2 + GeneratedMessageV3.computeStringSize(fieldNumber, variable_);
+					num += GeneratedMessageV3.computeStringSize(VARIABLE_FIELD_NUMBER, variable_);
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(4, getLiteral());
+					num += CodedOutputStream.computeMessageSize(LITERAL_FIELD_NUMBER, getLiteral());
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(5, getFunctionCall());
+					num += CodedOutputStream.computeMessageSize(FUNCTION_CALL_FIELD_NUMBER, getFunctionCall());
 				}
 				if ((bitField0_ & 0x20) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(6, getOperator());
+					num += CodedOutputStream.computeMessageSize(OPERATOR_FIELD_NUMBER, getOperator());
 				}
 				if ((bitField0_ & 0x40) != 0)
 				{
-					num += CodedOutputStream.computeUInt32Size(7, position_);
+					num += CodedOutputStream.computeUInt32Size(POSITION_FIELD_NUMBER, position_);
 				}
 				if ((bitField0_ & 0x80) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(8, getObject());
+					num += CodedOutputStream.computeMessageSize(OBJECT_FIELD_NUMBER, getObject());
 				}
 				if ((bitField0_ & 0x100) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(9, getArray());
+					num += CodedOutputStream.computeMessageSize(ARRAY_FIELD_NUMBER, getArray());
 				}
 				num += getUnknownFields().getSerializedSize();
 				memoizedSize = num;

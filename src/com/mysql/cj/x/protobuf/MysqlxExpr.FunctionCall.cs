@@ -130,11 +130,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeMessage(1, getName());
+					output.writeMessage(NAME_FIELD_NUMBER, getName());
 				}
 				for (int i = 0; i < param_.size(); i++)
 				{
-					output.writeMessage(2, (Expr)param_.get(i));
+					output.writeMessage(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -149,11 +149,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getName());
+					size += CodedOutputStream.computeMessageSize(NAME_FIELD_NUMBER, getName());
 				}
 				for (int i = 0; i < param_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(2, (Expr)param_.get(i));
+					size += CodedOutputStream.computeMessageSize(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

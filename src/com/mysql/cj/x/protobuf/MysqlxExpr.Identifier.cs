@@ -150,11 +150,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 1, name_);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, schemaName_);
+					GeneratedMessageV3.writeString(output, SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -172,11 +172,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(1, name_);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, schemaName_);
+					size += GeneratedMessageV3.computeStringSize(SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

@@ -99,7 +99,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < fld_.size(); i++)
 				{
-					output.writeMessage(1, (ObjectField)fld_.get(i));
+					output.writeMessage(FLD_FIELD_NUMBER, (ObjectField)fld_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -114,7 +114,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < fld_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (ObjectField)fld_.get(i));
+					size += CodedOutputStream.computeMessageSize(FLD_FIELD_NUMBER, (ObjectField)fld_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -658,11 +658,11 @@ namespace com.mysql.cj.x.protobuf
 				{
 					if ((bitField0_ & 1) != 0)
 					{
-						GeneratedMessageV3.writeString(output, 1, key_);
+						GeneratedMessageV3.writeString(output, KEY_FIELD_NUMBER, key_);
 					}
 					if ((bitField0_ & 2) != 0)
 					{
-						output.writeMessage(2, getValue());
+						output.writeMessage(VALUE_FIELD_NUMBER, getValue());
 					}
 					getUnknownFields().writeTo(output);
 				}
@@ -677,11 +677,11 @@ namespace com.mysql.cj.x.protobuf
 					size = 0;
 					if ((bitField0_ & 1) != 0)
 					{
-						size += GeneratedMessageV3.computeStringSize(1, key_);
+						size += GeneratedMessageV3.computeStringSize(KEY_FIELD_NUMBER, key_);
 					}
 					if ((bitField0_ & 2) != 0)
 					{
-						size += CodedOutputStream.computeMessageSize(2, getValue());
+						size += CodedOutputStream.computeMessageSize(VALUE_FIELD_NUMBER, getValue());
 					}
 					size += getUnknownFields().getSerializedSize();
 					memoizedSize = size;

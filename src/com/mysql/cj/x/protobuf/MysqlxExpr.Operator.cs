@@ -149,11 +149,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0X & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 1, nameX);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, nameX);
 				}
 				for (int i = 0; i < paramX.size(); i++)
 				{
-					output.writeMessage(2, (Expr)paramX.get(i));
+					output.writeMessage(PARAM_FIELD_NUMBER, (Expr)paramX.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -168,11 +168,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0X & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(1, nameX);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, nameX);
 				}
 				for (int i = 0; i < paramX.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(2, (Expr)paramX.get(i));
+					size += CodedOutputStream.computeMessageSize(PARAM_FIELD_NUMBER, (Expr)paramX.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;

@@ -148,7 +148,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeBool(1, keepOpen_);
+					output.writeBool(KEEP_OPEN_FIELD_NUMBER, keepOpen_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -163,7 +163,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += global::com.google.protobuf.CodedOutputStream.computeBoolSize(1, keepOpen_);
+					size += global::com.google.protobuf.CodedOutputStream.computeBoolSize(KEEP_OPEN_FIELD_NUMBER, keepOpen_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
