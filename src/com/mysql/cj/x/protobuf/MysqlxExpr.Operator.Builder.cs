@@ -106,7 +106,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					toBitField0 |= 1;
 				}
-				result.nameX = name_;
+				result.name_ = name_;
 				if (paramBuilder_ == null)
 				{
 					if ((bitField0_ & 2) != 0)
@@ -117,13 +117,13 @@ public sealed partial class MysqlxExpr : java.lang.Object
 						param_ = Collections.unmodifiableList(param_);
 						bitField0_ &= -3;
 					}
-					result.paramX = param_;
+					result.param_ = param_;
 				}
 				else
 				{
-					result.paramX = paramBuilder_.build();
+					result.param_ = paramBuilder_.build();
 				}
-				result.bitField0X = toBitField0;
+				result.bitField0_ = toBitField0;
 				base.onBuilt();
 				return result;
 			}
@@ -196,30 +196,30 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				if (other.hasName())
 				{
 					bitField0_ = (int)((uint)bitField0_ | 1u);
-					name_ = other.nameX;
+					name_ = other.name_;
 					base.onChanged();
 				}
 				if (paramBuilder_ == null)
 				{
-					if (!other.paramX.isEmpty())
+					if (!other.param_.isEmpty())
 					{
 						// When this builder has no arguments, the other message's immutable list
 						// is shared rather than copied; bit 2 is cleared so a later add copies it
 						// first.
 						if (param_.isEmpty())
 						{
-							param_ = other.paramX;
+							param_ = other.param_;
 							bitField0_ &= -3;
 						}
 						else
 						{
 							ensureParamIsMutable();
-							param_.addAll(other.paramX);
+							param_.addAll(other.param_);
 						}
 						this.onChanged();
 					}
 				}
-				else if (!other.paramX.isEmpty())
+				else if (!other.param_.isEmpty())
 				{
 					// An empty field builder is dropped so the other list can be shared the same
 					// way, then recreated only when field builders are always used.
@@ -227,13 +227,13 @@ public sealed partial class MysqlxExpr : java.lang.Object
 					{
 						paramBuilder_.dispose();
 						paramBuilder_ = null;
-						param_ = other.paramX;
+						param_ = other.param_;
 						bitField0_ &= -3;
 						paramBuilder_ = ((!Operator.alwaysUseFieldBuilders) ? null : this.getParamFieldBuilder());
 					}
 					else
 					{
-						paramBuilder_.addAllMessages(other.paramX);
+						paramBuilder_.addAllMessages(other.param_);
 					}
 				}
 				this.mergeUnknownFields(other.getUnknownFields());

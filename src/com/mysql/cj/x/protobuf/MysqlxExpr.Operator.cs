@@ -11,17 +11,17 @@ namespace com.mysql.cj.x.protobuf
 		public sealed partial class Operator : GeneratedMessageV3, OperatorOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
 			// Presence bit 1: name.
-			private int bitField0X;
+			private int bitField0_;
 
 			public const int NAME_FIELD_NUMBER = 1;
 
 			// Holds a string or the raw ByteString read from the wire.
-			private object nameX;
+			private object name_;
 
 			public const int PARAM_FIELD_NUMBER = 2;
 
 			// Never null: an empty list when there are no parameters.
-			private java.util.List paramX;
+			private java.util.List param_;
 
 			private byte memoizedIsInitialized;
 
@@ -38,8 +38,8 @@ namespace com.mysql.cj.x.protobuf
 			private Operator()
 			{
 				memoizedIsInitialized = unchecked((byte)-1);
-				nameX = "";
-				paramX = java.util.Collections.emptyList();
+				name_ = "";
+				param_ = java.util.Collections.emptyList();
 			}
 
 			static Operator()
@@ -50,7 +50,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public bool hasName()
 			{
-				return (bitField0X & 1) != 0;
+				return (bitField0_ & 1) != 0;
 			}
 
 			/// <summary>
@@ -58,7 +58,7 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public string getName()
 			{
-				object obj = nameX;
+				object obj = name_;
 				if (obj is string)
 				{
 					return (string)obj;
@@ -67,18 +67,18 @@ namespace com.mysql.cj.x.protobuf
 				string text = byteString.toStringUtf8();
 				if (byteString.isValidUtf8())
 				{
-					nameX = text;
+					name_ = text;
 				}
 				return text;
 			}
 
 			public ByteString getNameBytes()
 			{
-				object obj = nameX;
+				object obj = name_;
 				if (obj is string)
 				{
 					ByteString byteString = ByteString.copyFromUtf8((string)obj);
-					nameX = byteString;
+					name_ = byteString;
 					return byteString;
 				}
 				return (ByteString)obj;
@@ -86,27 +86,27 @@ namespace com.mysql.cj.x.protobuf
 
 			public java.util.List getParamList()
 			{
-				return paramX;
+				return param_;
 			}
 
 			public java.util.List getParamOrBuilderList()
 			{
-				return paramX;
+				return param_;
 			}
 
 			public int getParamCount()
 			{
-				return paramX.size();
+				return param_.size();
 			}
 
 			public Expr getParam(int index)
 			{
-				return (Expr)paramX.get(index);
+				return (Expr)param_.get(index);
 			}
 
 			public ExprOrBuilder getParamOrBuilder(int index)
 			{
-				return (ExprOrBuilder)paramX.get(index);
+				return (ExprOrBuilder)param_.get(index);
 			}
 
 			public sealed override UnknownFieldSet getUnknownFields()
@@ -147,13 +147,13 @@ namespace com.mysql.cj.x.protobuf
 
 			public override void writeTo(CodedOutputStream output)
 			{
-				if ((bitField0X & 1) != 0)
+				if ((bitField0_ & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, nameX);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, name_);
 				}
-				for (int i = 0; i < paramX.size(); i++)
+				for (int i = 0; i < param_.size(); i++)
 				{
-					output.writeMessage(PARAM_FIELD_NUMBER, (Expr)paramX.get(i));
+					output.writeMessage(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -166,13 +166,13 @@ namespace com.mysql.cj.x.protobuf
 					return size;
 				}
 				size = 0;
-				if ((bitField0X & 1) != 0)
+				if ((bitField0_ & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, nameX);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, name_);
 				}
-				for (int i = 0; i < paramX.size(); i++)
+				for (int i = 0; i < param_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(PARAM_FIELD_NUMBER, (Expr)paramX.get(i));
+					size += CodedOutputStream.computeMessageSize(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
