@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf
 				[HideFromJava]
 				get
 				{
-					return MysqlxConnection.Capabilities.parserInstance;
+					return parserInstance;
 				}
 			}
 

@@ -30,7 +30,7 @@ namespace com.mysql.cj.x.protobuf
                     // Mixing in the descriptor keeps two message types with the same field values
                     // from colliding. Its identity hash is used, so the value is only stable
                     // within one process.
-                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode((object)getDescriptor());
+                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
                     if (hasKey())
                     {
                         // The field number is folded in before the value. A key and a value that
@@ -38,7 +38,7 @@ namespace com.mysql.cj.x.protobuf
                         hash = 37 * hash + 1;
                         // key_ may hold either a String or a ByteString. getKey is used, not key_
                         // directly, so the hash always comes from the decoded text.
-                        hash = 53 * hash + java.lang.String.instancehelper_hashCode((string)getKey());
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(getKey());
                     }
 
                     if (hasValue())
@@ -66,7 +66,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::java.nio.ByteBuffer data)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (java.nio.ByteBuffer)data);
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -75,7 +75,7 @@ namespace com.mysql.cj.x.protobuf
                     global::java.nio.ByteBuffer data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (java.nio.ByteBuffer)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -83,7 +83,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::com.google.protobuf.ByteString data)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (com.google.protobuf.ByteString)data);
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -92,7 +92,7 @@ namespace com.mysql.cj.x.protobuf
                     global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (com.google.protobuf.ByteString)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -100,7 +100,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(byte[] data)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (byte[])data);
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -109,7 +109,7 @@ namespace com.mysql.cj.x.protobuf
                     byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
-                        (byte[])data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        data, extensionRegistry);
                 }
 
                 /// <summary>
@@ -121,7 +121,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.io.InputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
                         parserInstance, input);
                 }
 
@@ -131,7 +131,7 @@ namespace com.mysql.cj.x.protobuf
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
-                        (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        input, extensionRegistry);
                 }
 
                 /// <summary>
@@ -143,7 +143,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseDelimitedFrom(
                     global::java.io.InputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(
                         parserInstance, input);
                 }
 
@@ -153,7 +153,7 @@ namespace com.mysql.cj.x.protobuf
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(parserInstance,
-                        (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -161,7 +161,7 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.CodedInputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
                         parserInstance, input);
                 }
 
@@ -171,7 +171,7 @@ namespace com.mysql.cj.x.protobuf
                     global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
                     return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
-                        (com.google.protobuf.CodedInputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                        input, extensionRegistry);
                 }
 
                 /// <summary>
@@ -340,7 +340,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
                 internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
-                    : this((com.google.protobuf.GeneratedMessageV3.Builder)builder)
+                    : this(builder)
                 {
                 }
 
@@ -399,21 +399,21 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // buildPartial skips the required-field check, so it cannot itself
                             // throw while a parse error is being reported.
-                            throw e.setUnfinishedMessage((com.google.protobuf.MessageLite)builder.buildPartial());
+                            throw e.setUnfinishedMessage(builder.buildPartial());
                         }
                         catch (com.google.protobuf.UninitializedMessageException e)
                         {
                             // A missing required field becomes a protocol error, so callers need
                             // only one exception type.
                             throw e.asInvalidProtocolBufferException().setUnfinishedMessage(
-                                (com.google.protobuf.MessageLite)builder.buildPartial());
+                                builder.buildPartial());
                         }
                         catch (global::java.io.IOException e)
                         {
                             // Plain I/O errors are wrapped too, so every failure carries the
                             // unfinished message.
                             throw new com.google.protobuf.InvalidProtocolBufferException(e).setUnfinishedMessage(
-                                (com.google.protobuf.MessageLite)builder.buildPartial());
+                                builder.buildPartial());
                         }
 
                         // Required fields are not checked here. The parse methods that call this
@@ -465,7 +465,7 @@ namespace com.mysql.cj.x.protobuf
                         // Merging the default instance is a no-op. The check is by reference, so
                         // an empty entry that is not the shared default still goes through the
                         // merge steps below.
-                        if ((object)other == (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.getDefaultInstance())
+                        if (other == global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.getDefaultInstance())
                         {
                             return this;
                         }
@@ -482,10 +482,10 @@ namespace com.mysql.cj.x.protobuf
                         // The value is merged field by field, not replaced. See mergeValue.
                         if (other.hasValue())
                         {
-                            mergeValue((global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)other.getValue());
+                            mergeValue(other.getValue());
                         }
 
-                        mergeUnknownFields((com.google.protobuf.UnknownFieldSet)other.getUnknownFields());
+                        mergeUnknownFields(other.getUnknownFields());
                         base.onChanged();
                         return this;
                     }
@@ -509,9 +509,9 @@ namespace com.mysql.cj.x.protobuf
                     [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 208, 33,
                         54, 233, 160, 181, 235, 159, 76, 104 })]
                     private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
-                        : base((com.google.protobuf.GeneratedMessageV3.BuilderParent)parent)
+                        : base(parent)
                     {
-                        key_ = (global::System.Object)"";
+                        key_ = "";
 
                         maybeForceBuilderInitialization();
                     }
@@ -520,7 +520,7 @@ namespace com.mysql.cj.x.protobuf
                         48, 232, 160, 187, 235, 159, 70, 104 })]
                     private Builder()
                     {
-                        key_ = (global::System.Object)"";
+                        key_ = "";
                         maybeForceBuilderInitialization();
                     }
 
@@ -543,12 +543,12 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // Created once. The current value becomes its seed and value_ is cleared,
                         // handing ownership over to valueBuilder_.
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
                             // isClean tells the child builder whether its parent still has to be
                             // told about later changes.
-                            valueBuilder_ = new global::com.google.protobuf.SingleFieldBuilderV3((com.google.protobuf.AbstractMessage)getValue(),
-                                (com.google.protobuf.AbstractMessage.BuilderParent)base.getParentForChildren(), base.isClean());
+                            valueBuilder_ = new global::com.google.protobuf.SingleFieldBuilderV3(getValue(),
+                                base.getParentForChildren(), base.isClean());
                             value_ = null;
                         }
 
@@ -578,7 +578,7 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // Whichever of value_ and valueBuilder_ owns the value supplies it.
                             // Exactly one of them does once the value builder exists.
-                            if ((object)valueBuilder_ == null)
+                            if (valueBuilder_ == null)
                             {
                                 global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignValue(result, value_);
                             }
@@ -606,11 +606,11 @@ namespace com.mysql.cj.x.protobuf
                         162, 104, 152, 103, 103, 151, 135, 136, 141, 110 })]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder mergeValue(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
                     {
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
                             // Merging into the shared default instance would be wasted work, so
                             // that case, and the unset case, just replace the value.
-                            if ((bitField0_ & 2) != 0 && (object)value_ != null && (object)value_ != (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
+                            if ((bitField0_ & 2) != 0 && value_ != null && value_ != global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
                             {
                                 value_ = global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder(value_).mergeFrom(value).buildPartial();
                             }
@@ -625,7 +625,7 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // Once a nested builder exists it owns the value, so the merge has to
                             // go through it.
-                            valueBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+                            valueBuilder_.mergeFrom(value);
                         }
 
                         bitField0_ |= 2;
@@ -636,7 +636,7 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder mergeUnknownFields(
                         global::com.google.protobuf.UnknownFieldSet unknownFields)
                     {
-                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.mergeUnknownFields((com.google.protobuf.UnknownFieldSet)unknownFields);
+                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.mergeUnknownFields(unknownFields);
                     }
 
                     public bool hasKey()
@@ -655,9 +655,9 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr getValue()
                     {
 
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
-                            return (object)value_ != null ? value_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+                            return value_ != null ? value_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
                         }
                         else
                         {
@@ -668,7 +668,7 @@ namespace com.mysql.cj.x.protobuf
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)9063)]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder setUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                     {
-                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.setUnknownFields((com.google.protobuf.UnknownFieldSet)unknownFields);
+                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.setUnknownFields(unknownFields);
                     }
 
                     // Null is rejected with NullPointerException on the direct path. With a nested
@@ -678,9 +678,9 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder setValue(
                       global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
                     {
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 throw new java.lang.NullPointerException();
                             }
@@ -690,7 +690,7 @@ namespace com.mysql.cj.x.protobuf
                         }
                         else
                         {
-                            valueBuilder_.setMessage((com.google.protobuf.AbstractMessage)value);
+                            valueBuilder_.setMessage(value);
                         }
 
                         bitField0_ |= 2;
@@ -709,7 +709,7 @@ namespace com.mysql.cj.x.protobuf
                         }
 
                         bitField0_ |= 1;
-                        key_ = (global::System.Object)value;
+                        key_ = value;
                         base.onChanged();
                         return this;
                     }
