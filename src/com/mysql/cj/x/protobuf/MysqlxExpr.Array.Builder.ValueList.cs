@@ -40,7 +40,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 39, 177, 111, 39 })]
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized((Class)(object)global::IKVM.Runtime.ClassLiteral<Array>.Value, (Class)(object)global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
+                    return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<Array>.Value, global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
                 }
 
                 /// <summary>
@@ -100,13 +100,13 @@ namespace com.mysql.cj.x.protobuf
                         this.ensureValueIsMutable();
                         // The index must lie within 0 to count minus one; set replaces and never
                         // grows the list.
-                        this.value_.set(index, (object)value);
+                        this.value_.set(index, value);
                         // onChanged lets a parent builder holding this one learn that its nested
                         // value changed.
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.setMessage(index, (AbstractMessage)value);
+                        this.valueBuilder_.setMessage(index, value);
                     return this;
                 }
 
@@ -118,11 +118,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.set(index, (object)builderForValue.build());
+                        this.value_.set(index, builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.setMessage(index, (AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.setMessage(index, builderForValue.build());
                     return this;
                 }
 
@@ -142,11 +142,11 @@ namespace com.mysql.cj.x.protobuf
                             throw new NullPointerException();
                         }
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (object)value);
+                        this.value_.add(index, value);
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage(index, (AbstractMessage)value);
+                        this.valueBuilder_.addMessage(index, value);
                     return this;
                 }
 
@@ -159,11 +159,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add((object)builderForValue.build());
+                        this.value_.add(builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage((AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.addMessage(builderForValue.build());
                     return this;
                 }
 
@@ -177,11 +177,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (object)builderForValue.build());
+                        this.value_.add(index, builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage(index, (AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.addMessage(index, builderForValue.build());
                     return this;
                 }
 
@@ -268,7 +268,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 41, 132, 102, 37 })]
                 public Expr.Builder addValueBuilder()
                 {
-                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder((AbstractMessage)Expr.getDefaultInstance());
+                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(Expr.getDefaultInstance());
                 }
 
                 /// <summary>
@@ -277,7 +277,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 41, 144, 103, 37 })]
                 public Expr.Builder addValueBuilder(int index)
                 {
-                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(index, (AbstractMessage)Expr.getDefaultInstance());
+                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(index, Expr.getDefaultInstance());
                 }
 
                 /// <summary>
@@ -316,7 +316,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 public GeneratedMessageV3.Builder addRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.addRepeatedField(dfd, obj);
+                    return this.addRepeatedField(dfd, obj);
                 }
 
                 [LineNumberTable(10263)]
@@ -324,7 +324,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public GeneratedMessageV3.Builder setRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, int i, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.setRepeatedField(dfd, i, obj);
+                    return this.setRepeatedField(dfd, i, obj);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -332,7 +332,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 public GeneratedMessageV3.Builder clearOneofBridge(Descriptors .OneofDescriptor dod)
                 {
-                    return (GeneratedMessageV3.Builder)this.clearOneof(dod);
+                    return this.clearOneof(dod);
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -340,7 +340,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public GeneratedMessageV3.Builder clearFieldBridge(Descriptors .FieldDescriptor dfd)
                 {
-                    return (GeneratedMessageV3.Builder)this.clearField(dfd);
+                    return this.clearField(dfd);
                 }
 
                 [LineNumberTable(10263)]
@@ -348,7 +348,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public GeneratedMessageV3.Builder setFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.setField(dfd, obj);
+                    return this.setField(dfd, obj);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -356,7 +356,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 public GeneratedMessageV3.Builder clearBridge()
                 {
-                    return (GeneratedMessageV3.Builder)this.clear();
+                    return this.clear();
                 }
 
                 [LineNumberTable(10263)]
@@ -364,7 +364,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public GeneratedMessageV3.Builder cloneBridge()
                 {
-                    return (GeneratedMessageV3.Builder)this.clone();
+                    return this.clone();
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -373,7 +373,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 public AbstractMessage.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
                 {
-                    return (AbstractMessage.Builder)this.mergeFrom(cis, erl);
+                    return this.mergeFrom(cis, erl);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -381,7 +381,7 @@ namespace com.mysql.cj.x.protobuf
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 public AbstractMessage.Builder mergeFromBridge(Message m)
                 {
-                    return (AbstractMessage.Builder)this.mergeFrom(m);
+                    return this.mergeFrom(m);
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]

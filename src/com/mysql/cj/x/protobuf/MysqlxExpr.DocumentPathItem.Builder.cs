@@ -376,7 +376,7 @@ namespace com.mysql.cj.x.protobuf
 
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, (global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
+                    return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
                 }
 
                 public override Descriptors.Descriptor getDescriptorForType()

@@ -459,7 +459,7 @@ namespace com.mysql.cj.x.protobuf {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 172, 183, 109, 176 })]
 				public static global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type valueOf(global::com.google.protobuf.Descriptors.EnumValueDescriptor desc)
 				{
-					if ((object)desc.getType() != (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.getDescriptor())
+					if (desc.getType() != global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.getDescriptor())
 					{
 						throw new global::java.lang.IllegalArgumentException("EnumValueDescriptor is not for this type.");
 					}

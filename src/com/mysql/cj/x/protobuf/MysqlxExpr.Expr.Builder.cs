@@ -38,7 +38,7 @@ namespace com.mysql.cj.x.protobuf
                         // Once a nested builder exists it owns the literal, and literal_ is no
                         // longer read. So the merge must go through the builder, or the change
                         // would be lost.
-                        literalBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)@value);
+                        literalBuilder_.mergeFrom(@value);
                     }
                     // The presence bit is set even when the merged value is itself empty.
                     // hasLiteral then reports true after any merge.
@@ -68,7 +68,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        functionCallBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)@value);
+                        functionCallBuilder_.mergeFrom(@value);
                     }
                     bitField0_ |= 16;
                     return this;
@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        operatorBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)@value);
+                        operatorBuilder_.mergeFrom(@value);
                     }
                     bitField0_ |= 32;
                     return this;
@@ -118,7 +118,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        objectBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)@value);
+                        objectBuilder_.mergeFrom(@value);
                     }
                     bitField0_ |= 128;
                     return this;
@@ -143,7 +143,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        arrayBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)@value);
+                        arrayBuilder_.mergeFrom(@value);
                     }
                     bitField0_ |= 256;
                     return this;
@@ -610,7 +610,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        identifierBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+                        identifierBuilder_.setMessage(builderForValue.build());
                     }
                     bitField0_ |= 2;
                     return this;
@@ -762,7 +762,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        literalBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+                        literalBuilder_.setMessage(builderForValue.build());
                     }
                     bitField0_ |= 8;
                     return this;
@@ -819,7 +819,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        functionCallBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+                        functionCallBuilder_.setMessage(builderForValue.build());
                     }
                     bitField0_ |= 16;
                     return this;
@@ -868,7 +868,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        operatorBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+                        operatorBuilder_.setMessage(builderForValue.build());
                     }
                     bitField0_ |= 32;
                     return this;

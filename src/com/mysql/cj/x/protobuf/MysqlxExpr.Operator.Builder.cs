@@ -305,9 +305,9 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			{
 				if (paramBuilder_ != null)
 				{
-					return (Expr)(object)paramBuilder_.getMessage(index);
+					return (Expr)paramBuilder_.getMessage(index);
 				}
-				return (Expr)(object)param_.get(index);
+				return (Expr)param_.get(index);
 			}
 
 			public Builder setUnknownFields(UnknownFieldSet unknownFields)
@@ -607,7 +607,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			/// </summary>
 			public Expr.Builder getParamBuilder(int index)
 			{
-				return (Expr.Builder)(object)getParamFieldBuilder().getBuilder(index);
+				return (Expr.Builder)getParamFieldBuilder().getBuilder(index);
 			}
 
 			public ExprOrBuilder getParamOrBuilder(int index)
