@@ -134,7 +134,7 @@ namespace com.mysql.cj.x.protobuf
                                         MysqlxExpr.DocumentPathItem.Type type = MysqlxExpr.DocumentPathItem.Type.forNumber(rawValue);
                                         if (type == null)
                                         {
-                                            base.mergeUnknownVarintField(1, rawValue);
+                                            base.mergeUnknownVarintField(TYPE_FIELD_NUMBER, rawValue);
                                         }
                                         else
                                         {

@@ -425,7 +425,7 @@ namespace com.mysql.cj.x.protobuf
                                         global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Type type = global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Type.forNumber(rawValue);
                                         if (type == null)
                                         {
-                                            mergeUnknownVarintField(1, rawValue);
+                                            mergeUnknownVarintField(TYPE_FIELD_NUMBER, rawValue);
                                         }
                                         else
                                         {

@@ -96,7 +96,7 @@ namespace com.mysql.cj.x.protobuf
 
 				public static Type valueOf(Descriptors.EnumValueDescriptor desc)
 				{
-					if ((object)desc.getType() != (object)getDescriptor())
+					if (desc.getType() != getDescriptor())
 					{
 						throw new java.lang.IllegalArgumentException("EnumValueDescriptor is not for this type.");
 					}
