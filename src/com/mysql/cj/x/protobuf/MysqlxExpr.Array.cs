@@ -146,7 +146,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getValueCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + VALUE_FIELD_NUMBER;
 					hash = 53 * hash + getValueList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

@@ -304,22 +304,22 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getDocumentPathCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + DOCUMENT_PATH_FIELD_NUMBER;
 					hash = 53 * hash + getDocumentPathList().hashCode();
 				}
 				if (hasName())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getName());
 				}
 				if (hasTableName())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + TABLE_NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getTableName());
 				}
 				if (hasSchemaName())
 				{
-					hash = 37 * hash + 4;
+					hash = 37 * hash + SCHEMA_NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getSchemaName());
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

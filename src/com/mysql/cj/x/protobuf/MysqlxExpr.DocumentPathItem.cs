@@ -270,17 +270,17 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasType())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + TYPE_FIELD_NUMBER;
 					hash = 53 * hash + type_;
 				}
 				if (hasValue())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + VALUE_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getValue());
 				}
 				if (hasIndex())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + INDEX_FIELD_NUMBER;
 					hash = 53 * hash + getIndex();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

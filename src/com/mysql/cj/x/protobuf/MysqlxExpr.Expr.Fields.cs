@@ -26,39 +26,39 @@ namespace com.mysql.cj.x.protobuf
 				int num = (41 * 19) + getDescriptor().GetHashCode();
 				if (hasType())
 				{
-					num = (53 * (num * 37 + 1)) + type_;
+					num = (53 * (num * 37 + TYPE_FIELD_NUMBER)) + type_;
 				}
 				if (hasIdentifier())
 				{
-					num = (53 * (num * 37 + 2)) + getIdentifier().hashCode();
+					num = (53 * (num * 37 + IDENTIFIER_FIELD_NUMBER)) + getIdentifier().hashCode();
 				}
 				if (hasVariable())
 				{
-					num = (53 * (num * 37 + 3)) + java.lang.String.instancehelper_hashCode(getVariable());
+					num = (53 * (num * 37 + VARIABLE_FIELD_NUMBER)) + java.lang.String.instancehelper_hashCode(getVariable());
 				}
 				if (hasLiteral())
 				{
-					num = (53 * (num * 37 + 4)) + getLiteral().hashCode();
+					num = (53 * (num * 37 + LITERAL_FIELD_NUMBER)) + getLiteral().hashCode();
 				}
 				if (hasFunctionCall())
 				{
-					num = (53 * (num * 37 + 5)) + getFunctionCall().hashCode();
+					num = (53 * (num * 37 + FUNCTION_CALL_FIELD_NUMBER)) + getFunctionCall().hashCode();
 				}
 				if (hasOperator())
 				{
-					num = (53 * (num * 37 + 6)) + getOperator().hashCode();
+					num = (53 * (num * 37 + OPERATOR_FIELD_NUMBER)) + getOperator().hashCode();
 				}
 				if (hasPosition())
 				{
-					num = (53 * (num * 37 + 7)) + getPosition();
+					num = (53 * (num * 37 + POSITION_FIELD_NUMBER)) + getPosition();
 				}
 				if (hasObject())
 				{
-					num = (53 * (num * 37 + 8)) + getObject().hashCode();
+					num = (53 * (num * 37 + OBJECT_FIELD_NUMBER)) + getObject().hashCode();
 				}
 				if (hasArray())
 				{
-					num = (53 * (num * 37 + 9)) + getArray().hashCode();
+					num = (53 * (num * 37 + ARRAY_FIELD_NUMBER)) + getArray().hashCode();
 				}
 				// Unknown fields kept from parsing take part in the hash, so two messages that
 				// differ only in unknown fields hash differently.

@@ -35,7 +35,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // The field number is folded in before the value. A key and a value that
                         // happen to hash alike then still land at different positions in the hash.
-                        hash = 37 * hash + 1;
+                        hash = 37 * hash + KEY_FIELD_NUMBER;
                         // key_ may hold either a String or a ByteString. getKey is used, not key_
                         // directly, so the hash always comes from the decoded text.
                         hash = 53 * hash + java.lang.String.instancehelper_hashCode(getKey());
@@ -43,7 +43,7 @@ namespace com.mysql.cj.x.protobuf
 
                     if (hasValue())
                     {
-                        hash = 37 * hash + 2;
+                        hash = 37 * hash + VALUE_FIELD_NUMBER;
                         hash = 53 * hash + getValue().hashCode();
                     }
 

@@ -149,7 +149,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getFldCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + FLD_FIELD_NUMBER;
 					hash = 53 * hash + getFldList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

@@ -215,12 +215,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasName())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getName());
 				}
 				if (getParamCount() > 0)
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + PARAM_FIELD_NUMBER;
 					hash = 53 * hash + getParamList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
