@@ -145,7 +145,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					throw new NullPointerException();
 				}
-				bitField0_ = (int)((uint)bitField0_ | 1u);
+				bitField0_ |= 1;
 				name_ = value;
 				base.onChanged();
 				return this;
@@ -195,7 +195,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				}
 				if (other.hasName())
 				{
-					bitField0_ = (int)((uint)bitField0_ | 1u);
+					bitField0_ |= 1;
 					name_ = other.name_;
 					base.onChanged();
 				}
@@ -262,7 +262,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				if ((bitField0_ & 2) == 0)
 				{
 					param_ = new ArrayList(param_);
-					bitField0_ = (int)((uint)bitField0_ | 2u);
+					bitField0_ |= 2;
 				}
 			}
 
@@ -467,7 +467,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					throw new NullPointerException();
 				}
-				bitField0_ = (int)((uint)bitField0_ | 1u);
+				bitField0_ |= 1;
 				name_ = value;
 				base.onChanged();
 				return this;
