@@ -84,21 +84,21 @@ namespace com.mysql.cj.x.protobuf
                         // is copied even when its bit is clear, so an unset value still carries
                         // the builder's current bytes (empty by default).
                         Scalar.Octets octets = new Scalar.Octets(this, null);
-                        int num = bitField0_;
-                        int num2 = 0;
-                        if ((num & 1) != 0)
+                        int fromBits = bitField0_;
+                        int toBits = 0;
+                        if ((fromBits & 1) != 0)
                         {
-                            num2 |= 1;
+                            toBits |= 1;
                         }
                         Scalar.Octets.assignValue(octets, value_);
-                        if ((num & 2) != 0)
+                        if ((fromBits & 2) != 0)
                         {
                             Scalar.Octets.assignContentType(octets, contentType_);
-                            num2 |= 2;
+                            toBits |= 2;
                         }
                         // The message's presence word holds only bits 1 (value) and 2 (content
                         // type), and only when they are set in the builder.
-                        Scalar.Octets.assignBitField(octets, num2);
+                        Scalar.Octets.assignBitField(octets, toBits);
                         onBuilt();
                         return octets;
                     }

@@ -189,9 +189,9 @@ namespace com.mysql.cj.x.protobuf
                     // Bit 1 = type, bit 2 = value, bit 4 = index. The same bit numbers are used in
                     // the built message.
                     DocumentPathItem documentPathItem = new DocumentPathItem(this, (ConstructorMarker)null);
-                    int num = bitField0_;
+                    int fromBits = bitField0_;
                     int bits = 0;
-                    if ((num & 1) != 0)
+                    if ((fromBits & 1) != 0)
                     {
                         bits |= 1;
                     }
@@ -199,12 +199,12 @@ namespace com.mysql.cj.x.protobuf
                     // defaults (type 1, empty value); only index is copied solely when its bit is
                     // set. The presence bits are passed separately.
                     DocumentPathItem.assignType(documentPathItem, type_);
-                    if ((num & 2) != 0)
+                    if ((fromBits & 2) != 0)
                     {
                         bits |= 2;
                     }
                     DocumentPathItem.assignValue(documentPathItem, value_);
-                    if ((num & 4) != 0)
+                    if ((fromBits & 4) != 0)
                     {
                         DocumentPathItem.assignIndex(documentPathItem, index_);
                         bits |= 4;

@@ -21,21 +21,21 @@ public sealed partial class Builder : GeneratedMessageV3.Builder, IdentifierOrBu
 public Identifier buildPartial()
 {
 Identifier identifier = new Identifier(this);
-int num = bitField0_;
-int num2 = 0;
+int fromBits = bitField0_;
+int toBits = 0;
 // Bit 1 marks name as set and bit 2 marks schema name; only these bits carry over to the message.
-if ((num & 1) != 0)
+if ((fromBits & 1) != 0)
 {
-num2 |= 1;
+toBits |= 1;
 }
 // Values are copied regardless of the presence bits, so an unset field carries its default.
 identifier.name_ = name_;
-if ((num & 2) != 0)
+if ((fromBits & 2) != 0)
 {
-num2 |= 2;
+toBits |= 2;
 }
 identifier.schemaName_ = schemaName_;
-identifier.bitField0_ = num2;
+identifier.bitField0_ = toBits;
 onBuilt();
 return identifier;
 }
