@@ -360,15 +360,15 @@ namespace com.mysql.cj.x.protobuf {
 				{
 				    switch (value)
 				    {
-				    case 1:
+				    case MEMBER_VALUE:
 				        return global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.member;
-				    case 2:
+				    case MEMBER_ASTERISK_VALUE:
 				        return global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.memberAsterisk;
-				    case 3:
+				    case ARRAY_INDEX_VALUE:
 				        return global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.arrayIndex;
-				    case 4:
+				    case ARRAY_INDEX_ASTERISK_VALUE:
 				        return global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.arrayIndexAsterisk;
-				    case 5:
+				    case DOUBLE_ASTERISK_VALUE:
 				        return global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type.doubleAsterisk;
 				    default:
 				        return default(global::com.mysql.cj.x.protobuf.MysqlxExpr.DocumentPathItem.Type);

@@ -15,7 +15,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				public const int IDENT_VALUE = 1;
 
-				private static readonly Type identConstant = new Type("IDENT", 0, 1);
+				private static readonly Type identConstant = new Type("IDENT", 0, IDENT_VALUE);
 
 				// Indexed by descriptor position, which is the declaration order.
 				private static readonly Type[] VALUES = { identConstant };
@@ -53,7 +53,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					switch (value)
 					{
-						case 1:
+						case IDENT_VALUE:
 							return identConstant;
 						default:
 							return null;
