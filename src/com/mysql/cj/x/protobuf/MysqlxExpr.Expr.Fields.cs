@@ -266,7 +266,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public ColumnIdentifierOrBuilder getIdentifierOrBuilder()
 			{
-				return (identifier_ != null) ? ((ColumnIdentifierOrBuilder)identifier_) : ColumnIdentifier.getDefaultInstance();
+				return (identifier_ != null) ? identifier_ : ColumnIdentifier.getDefaultInstance();
 			}
 
 			/// <summary>
@@ -295,22 +295,22 @@ namespace com.mysql.cj.x.protobuf
 
 			public FunctionCallOrBuilder getFunctionCallOrBuilder()
 			{
-				return (functionCall_ != null) ? ((FunctionCallOrBuilder)functionCall_) : FunctionCall.getDefaultInstance();
+				return (functionCall_ != null) ? functionCall_ : FunctionCall.getDefaultInstance();
 			}
 
 			public OperatorOrBuilder getOperatorOrBuilder()
 			{
-				return (@operator_ != null) ? ((OperatorOrBuilder)@operator_) : MysqlxExpr.Operator.getDefaultInstance();
+				return (@operator_ != null) ? @operator_ : MysqlxExpr.Operator.getDefaultInstance();
 			}
 
 			public ObjectOrBuilder getObjectOrBuilder()
 			{
-				return (object_ != null) ? ((ObjectOrBuilder)object_) : MysqlxExpr.Object.getDefaultInstance();
+				return (object_ != null) ? object_ : MysqlxExpr.Object.getDefaultInstance();
 			}
 
 			public ArrayOrBuilder getArrayOrBuilder()
 			{
-				return (array_ != null) ? ((ArrayOrBuilder)array_) : MysqlxExpr.Array.getDefaultInstance();
+				return (array_ != null) ? array_ : MysqlxExpr.Array.getDefaultInstance();
 			}
 
 			/// <summary>
