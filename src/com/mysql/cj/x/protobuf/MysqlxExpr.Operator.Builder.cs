@@ -106,7 +106,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					toBitField0 |= 1;
 				}
-				result.nameX = name_;
+				result.name_ = name_;
 				if (paramBuilder_ == null)
 				{
 					if ((bitField0_ & 2) != 0)
@@ -117,13 +117,13 @@ public sealed partial class MysqlxExpr : java.lang.Object
 						param_ = Collections.unmodifiableList(param_);
 						bitField0_ &= -3;
 					}
-					result.paramX = param_;
+					result.param_ = param_;
 				}
 				else
 				{
-					result.paramX = paramBuilder_.build();
+					result.param_ = paramBuilder_.build();
 				}
-				result.bitField0X = toBitField0;
+				result.bitField0_ = toBitField0;
 				base.onBuilt();
 				return result;
 			}
@@ -145,7 +145,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					throw new NullPointerException();
 				}
-				bitField0_ = (int)((uint)bitField0_ | 1u);
+				bitField0_ |= 1;
 				name_ = value;
 				base.onChanged();
 				return this;
@@ -195,31 +195,31 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				}
 				if (other.hasName())
 				{
-					bitField0_ = (int)((uint)bitField0_ | 1u);
-					name_ = other.nameX;
+					bitField0_ |= 1;
+					name_ = other.name_;
 					base.onChanged();
 				}
 				if (paramBuilder_ == null)
 				{
-					if (!other.paramX.isEmpty())
+					if (!other.param_.isEmpty())
 					{
 						// When this builder has no arguments, the other message's immutable list
 						// is shared rather than copied; bit 2 is cleared so a later add copies it
 						// first.
 						if (param_.isEmpty())
 						{
-							param_ = other.paramX;
+							param_ = other.param_;
 							bitField0_ &= -3;
 						}
 						else
 						{
 							ensureParamIsMutable();
-							param_.addAll(other.paramX);
+							param_.addAll(other.param_);
 						}
 						this.onChanged();
 					}
 				}
-				else if (!other.paramX.isEmpty())
+				else if (!other.param_.isEmpty())
 				{
 					// An empty field builder is dropped so the other list can be shared the same
 					// way, then recreated only when field builders are always used.
@@ -227,13 +227,13 @@ public sealed partial class MysqlxExpr : java.lang.Object
 					{
 						paramBuilder_.dispose();
 						paramBuilder_ = null;
-						param_ = other.paramX;
+						param_ = other.param_;
 						bitField0_ &= -3;
 						paramBuilder_ = ((!Operator.alwaysUseFieldBuilders) ? null : this.getParamFieldBuilder());
 					}
 					else
 					{
-						paramBuilder_.addAllMessages(other.paramX);
+						paramBuilder_.addAllMessages(other.param_);
 					}
 				}
 				this.mergeUnknownFields(other.getUnknownFields());
@@ -262,7 +262,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				if ((bitField0_ & 2) == 0)
 				{
 					param_ = new ArrayList(param_);
-					bitField0_ = (int)((uint)bitField0_ | 2u);
+					bitField0_ |= 2;
 				}
 			}
 
@@ -305,9 +305,9 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			{
 				if (paramBuilder_ != null)
 				{
-					return (Expr)(object)paramBuilder_.getMessage(index);
+					return (Expr)paramBuilder_.getMessage(index);
 				}
-				return (Expr)(object)param_.get(index);
+				return (Expr)param_.get(index);
 			}
 
 			public Builder setUnknownFields(UnknownFieldSet unknownFields)
@@ -384,17 +384,17 @@ public sealed partial class MysqlxExpr : java.lang.Object
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgy();
+				return MysqlxExpr.getOperatorDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgz().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getOperatorFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Operator>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public override Descriptors.Descriptor getDescriptorForType()
 			{
-				return MysqlxExpr.cgy();
+				return MysqlxExpr.getOperatorDescriptor();
 			}
 
 			/// <summary>
@@ -467,7 +467,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 				{
 					throw new NullPointerException();
 				}
-				bitField0_ = (int)((uint)bitField0_ | 1u);
+				bitField0_ |= 1;
 				name_ = value;
 				base.onChanged();
 				return this;
@@ -607,7 +607,7 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			/// </summary>
 			public Expr.Builder getParamBuilder(int index)
 			{
-				return (Expr.Builder)(object)getParamFieldBuilder().getBuilder(index);
+				return (Expr.Builder)getParamFieldBuilder().getBuilder(index);
 			}
 
 			public ExprOrBuilder getParamOrBuilder(int index)
@@ -629,9 +629,9 @@ public sealed partial class MysqlxExpr : java.lang.Object
 			}
 		}
 
-		internal sealed class gd : AbstractParser
+		internal sealed class OperatorParser : AbstractParser
 		{
-			internal gd()
+			internal OperatorParser()
 			{
 			}
 

@@ -218,19 +218,19 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < documentPath_.size(); i++)
 				{
-					output.writeMessage(1, (DocumentPathItem)documentPath_.get(i));
+					output.writeMessage(DOCUMENT_PATH_FIELD_NUMBER, (DocumentPathItem)documentPath_.get(i));
 				}
 				if ((bitField0_ & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, name_);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 3, tableName_);
+					GeneratedMessageV3.writeString(output, TABLE_NAME_FIELD_NUMBER, tableName_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 4, schemaName_);
+					GeneratedMessageV3.writeString(output, SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -245,19 +245,19 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < documentPath_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (DocumentPathItem)documentPath_.get(i));
+					size += CodedOutputStream.computeMessageSize(DOCUMENT_PATH_FIELD_NUMBER, (DocumentPathItem)documentPath_.get(i));
 				}
 				if ((bitField0_ & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, name_);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(3, tableName_);
+					size += GeneratedMessageV3.computeStringSize(TABLE_NAME_FIELD_NUMBER, tableName_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(4, schemaName_);
+					size += GeneratedMessageV3.computeStringSize(SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -304,22 +304,22 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getDocumentPathCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + DOCUMENT_PATH_FIELD_NUMBER;
 					hash = 53 * hash + getDocumentPathList().hashCode();
 				}
 				if (hasName())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getName());
 				}
 				if (hasTableName())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + TABLE_NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getTableName());
 				}
 				if (hasSchemaName())
 				{
-					hash = 37 * hash + 4;
+					hash = 37 * hash + SCHEMA_NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getSchemaName());
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -409,7 +409,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -508,12 +508,12 @@ namespace com.mysql.cj.x.protobuf
 					schemaName_ = "";
 				}
 
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -617,7 +617,7 @@ namespace com.mysql.cj.x.protobuf
 									break;
 								case 10:
 									ensureDocumentPathIsMutable();
-									documentPath_.add(input.readMessage(DocumentPathItem.chv, extensionRegistry));
+									documentPath_.add(input.readMessage(DocumentPathItem.parserInstance, extensionRegistry));
 									break;
 								case 18:
 									name_ = input.readBytes();

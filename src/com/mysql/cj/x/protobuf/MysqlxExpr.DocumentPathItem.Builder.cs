@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf
             {
                 get
                 {
-                    return chv;
+                    return parserInstance;
                 }
             }
 
@@ -134,7 +134,7 @@ namespace com.mysql.cj.x.protobuf
                                         MysqlxExpr.DocumentPathItem.Type type = MysqlxExpr.DocumentPathItem.Type.forNumber(rawValue);
                                         if (type == null)
                                         {
-                                            base.mergeUnknownVarintField(1, rawValue);
+                                            base.mergeUnknownVarintField(TYPE_FIELD_NUMBER, rawValue);
                                         }
                                         else
                                         {
@@ -188,28 +188,28 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Bit 1 = type, bit 2 = value, bit 4 = index. The same bit numbers are used in
                     // the built message.
-                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (fs)null);
-                    int num = bitField0_;
+                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (ConstructorMarker)null);
+                    int fromBits = bitField0_;
                     int bits = 0;
-                    if ((num & 1) != 0)
+                    if ((fromBits & 1) != 0)
                     {
                         bits |= 1;
                     }
                     // type_ and value_ are copied even when unset, so the message carries the
                     // defaults (type 1, empty value); only index is copied solely when its bit is
                     // set. The presence bits are passed separately.
-                    DocumentPathItem.chx(documentPathItem, type_);
-                    if ((num & 2) != 0)
+                    DocumentPathItem.assignType(documentPathItem, type_);
+                    if ((fromBits & 2) != 0)
                     {
                         bits |= 2;
                     }
-                    DocumentPathItem.chy(documentPathItem, value_);
-                    if ((num & 4) != 0)
+                    DocumentPathItem.assignValue(documentPathItem, value_);
+                    if ((fromBits & 4) != 0)
                     {
-                        DocumentPathItem.chz(documentPathItem, index_);
+                        DocumentPathItem.assignIndex(documentPathItem, index_);
                         bits |= 4;
                     }
-                    DocumentPathItem.cia(documentPathItem, bits);
+                    DocumentPathItem.assignBitField(documentPathItem, bits);
                     base.onBuilt();
                     return documentPathItem;
                 }
@@ -245,7 +245,7 @@ namespace com.mysql.cj.x.protobuf
                     if (other.hasValue())
                     {
                         bitField0_ |= 2;
-                        value_ = DocumentPathItem.cib(other);
+                        value_ = DocumentPathItem.readValue(other);
                         base.onChanged();
                     }
                     if (other.hasIndex())
@@ -371,17 +371,17 @@ namespace com.mysql.cj.x.protobuf
 
                 public static Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxExpr.cgq();
+                    return MysqlxExpr.getDocumentPathItemDescriptor();
                 }
 
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.cgr().ensureFieldAccessorsInitialized((global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, (global::java.lang.Class)ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
+                    return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxExpr.DocumentPathItem>.Value, ClassLiteral<MysqlxExpr.DocumentPathItem.Builder>.Value);
                 }
 
                 public override Descriptors.Descriptor getDescriptorForType()
                 {
-                    return MysqlxExpr.cgq();
+                    return MysqlxExpr.getDocumentPathItemDescriptor();
                 }
 
                 // Type is the only required field; value and index may be absent.

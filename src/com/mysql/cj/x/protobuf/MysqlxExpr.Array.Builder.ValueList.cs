@@ -30,7 +30,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10269)]
                 public static Descriptors .Descriptor getDescriptor()
                 {
-                    return MysqlxExpr.cgu();
+                    return MysqlxExpr.getArrayDescriptor();
                 }
 
                 /// <summary>
@@ -40,7 +40,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 39, 177, 111, 39 })]
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxExpr.cgv().ensureFieldAccessorsInitialized((Class)(object)global::IKVM.Runtime.ClassLiteral<Array>.Value, (Class)(object)global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
+                    return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<Array>.Value, global::IKVM.Runtime.ClassLiteral<Array.Builder>.Value);
                 }
 
                 /// <summary>
@@ -49,7 +49,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10306)]
                 public override Descriptors .Descriptor getDescriptorForType()
                 {
-                    return MysqlxExpr.cgu();
+                    return MysqlxExpr.getArrayDescriptor();
                 }
 
                 /// <summary>
@@ -100,13 +100,13 @@ namespace com.mysql.cj.x.protobuf
                         this.ensureValueIsMutable();
                         // The index must lie within 0 to count minus one; set replaces and never
                         // grows the list.
-                        this.value_.set(index, (object)value);
+                        this.value_.set(index, value);
                         // onChanged lets a parent builder holding this one learn that its nested
                         // value changed.
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.setMessage(index, (AbstractMessage)value);
+                        this.valueBuilder_.setMessage(index, value);
                     return this;
                 }
 
@@ -118,11 +118,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.set(index, (object)builderForValue.build());
+                        this.value_.set(index, builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.setMessage(index, (AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.setMessage(index, builderForValue.build());
                     return this;
                 }
 
@@ -142,11 +142,11 @@ namespace com.mysql.cj.x.protobuf
                             throw new NullPointerException();
                         }
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (object)value);
+                        this.value_.add(index, value);
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage(index, (AbstractMessage)value);
+                        this.valueBuilder_.addMessage(index, value);
                     return this;
                 }
 
@@ -159,11 +159,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add((object)builderForValue.build());
+                        this.value_.add(builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage((AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.addMessage(builderForValue.build());
                     return this;
                 }
 
@@ -177,11 +177,11 @@ namespace com.mysql.cj.x.protobuf
                     if (this.valueBuilder_ == null)
                     {
                         this.ensureValueIsMutable();
-                        this.value_.add(index, (object)builderForValue.build());
+                        this.value_.add(index, builderForValue.build());
                         this.onChanged();
                     }
                     else
-                        this.valueBuilder_.addMessage(index, (AbstractMessage)builderForValue.build());
+                        this.valueBuilder_.addMessage(index, builderForValue.build());
                     return this;
                 }
 
@@ -268,7 +268,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 41, 132, 102, 37 })]
                 public Expr.Builder addValueBuilder()
                 {
-                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder((AbstractMessage)Expr.getDefaultInstance());
+                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(Expr.getDefaultInstance());
                 }
 
                 /// <summary>
@@ -277,7 +277,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(new byte[] { 208, 41, 144, 103, 37 })]
                 public Expr.Builder addValueBuilder(int index)
                 {
-                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(index, (AbstractMessage)Expr.getDefaultInstance());
+                    return (Expr.Builder)this.getValueFieldBuilder().addBuilder(index, Expr.getDefaultInstance());
                 }
 
                 /// <summary>
@@ -298,7 +298,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder mergeUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.mergeUnknownFields(ufs);
                 }
@@ -306,7 +306,7 @@ namespace com.mysql.cj.x.protobuf
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
+                public GeneratedMessageV3.Builder setUnknownFieldsBridge(UnknownFieldSet ufs)
                 {
                     return this.setUnknownFields(ufs);
                 }
@@ -314,80 +314,80 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __nf55e394bae931816e175a318(Descriptors .FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder addRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.addRepeatedField(dfd, obj);
+                    return this.addRepeatedField(dfd, obj);
                 }
 
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(Descriptors .FieldDescriptor dfd, int i, object obj)
+                public GeneratedMessageV3.Builder setRepeatedFieldBridge(Descriptors .FieldDescriptor dfd, int i, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.setRepeatedField(dfd, i, obj);
+                    return this.setRepeatedField(dfd, i, obj);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors .OneofDescriptor dod)
+                public GeneratedMessageV3.Builder clearOneofBridge(Descriptors .OneofDescriptor dod)
                 {
-                    return (GeneratedMessageV3.Builder)this.clearOneof(dod);
+                    return this.clearOneof(dod);
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors .FieldDescriptor dfd)
+                public GeneratedMessageV3.Builder clearFieldBridge(Descriptors .FieldDescriptor dfd)
                 {
-                    return (GeneratedMessageV3.Builder)this.clearField(dfd);
+                    return this.clearField(dfd);
                 }
 
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(Descriptors .FieldDescriptor dfd, object obj)
+                public GeneratedMessageV3.Builder setFieldBridge(Descriptors .FieldDescriptor dfd, object obj)
                 {
-                    return (GeneratedMessageV3.Builder)this.setField(dfd, obj);
+                    return this.setField(dfd, obj);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
+                public GeneratedMessageV3.Builder clearBridge()
                 {
-                    return (GeneratedMessageV3.Builder)this.clear();
+                    return this.clear();
                 }
 
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
+                public GeneratedMessageV3.Builder cloneBridge()
                 {
-                    return (GeneratedMessageV3.Builder)this.clone();
+                    return this.clone();
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Throws(new string[] { "java.io.IOException" })]
                 [LineNumberTable(10263)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+                public AbstractMessage.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
                 {
-                    return (AbstractMessage.Builder)this.mergeFrom(cis, erl);
+                    return this.mergeFrom(cis, erl);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(10263)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
+                public AbstractMessage.Builder mergeFromBridge(Message m)
                 {
-                    return (AbstractMessage.Builder)this.mergeFrom(m);
+                    return this.mergeFrom(m);
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public Message __ne4c47f9d09c996befe36e085()
+                public Message buildPartialBridge()
                 {
                     return this.buildPartial();
                 }
@@ -395,7 +395,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
-                public Message __n54dadc30d9a157bc2a2072c3()
+                public Message buildBridge()
                 {
                     return this.build();
                 }
@@ -403,7 +403,7 @@ namespace com.mysql.cj.x.protobuf
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTable(10263)]
-                public Message __n9c734c7d9ca7f4af762bec1e()
+                public Message getDefaultInstanceForTypeBridge()
                 {
                     return this.getDefaultInstanceForType();
                 }
@@ -414,7 +414,7 @@ namespace com.mysql.cj.x.protobuf
                 /// </summary>
                 Message MessageOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
 
                 List MessageOrBuilder.findInitializationErrors()
@@ -469,7 +469,7 @@ namespace com.mysql.cj.x.protobuf
 
                 MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
                 {
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
             }
         }

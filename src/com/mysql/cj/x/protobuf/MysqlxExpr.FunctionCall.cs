@@ -130,11 +130,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeMessage(1, getName());
+					output.writeMessage(NAME_FIELD_NUMBER, getName());
 				}
 				for (int i = 0; i < param_.size(); i++)
 				{
-					output.writeMessage(2, (Expr)param_.get(i));
+					output.writeMessage(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -149,11 +149,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getName());
+					size += CodedOutputStream.computeMessageSize(NAME_FIELD_NUMBER, getName());
 				}
 				for (int i = 0; i < param_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(2, (Expr)param_.get(i));
+					size += CodedOutputStream.computeMessageSize(PARAM_FIELD_NUMBER, (Expr)param_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -196,12 +196,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasName())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + NAME_FIELD_NUMBER;
 					hash = 53 * hash + getName().hashCode();
 				}
 				if (getParamCount() > 0)
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + PARAM_FIELD_NUMBER;
 					hash = 53 * hash + getParamList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -291,7 +291,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -379,12 +379,12 @@ namespace com.mysql.cj.x.protobuf
 					param_ = java.util.Collections.emptyList();
 				}
 
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}

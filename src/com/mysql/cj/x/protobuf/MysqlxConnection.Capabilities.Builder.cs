@@ -87,7 +87,7 @@ namespace com.mysql.cj.x.protobuf
 
 			[Modifiers(Modifiers.Synthetic)]
 			[LineNumberTable(909)]
-			internal Capabilities(GeneratedMessageV3.Builder builder, MysqlxConnection.dn marker) : this(builder)
+			internal Capabilities(GeneratedMessageV3.Builder builder, MysqlxConnection.ConstructorMarker marker) : this(builder)
 			{
 			}
 
@@ -124,7 +124,7 @@ namespace com.mysql.cj.x.protobuf
 				// The default instance is created before the parser. Both are shared by every
 				// caller and never replaced.
 				DEFAULT_INSTANCE = new Capabilities();
-				bpk = new CapabilitiesParser();
+				parserInstance = new CapabilitiesParser();
 			}
 
 			[HideFromJava]
@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf
 				[HideFromJava]
 				get
 				{
-					return MysqlxConnection.Capabilities.bpk;
+					return parserInstance;
 				}
 			}
 
@@ -307,13 +307,13 @@ namespace com.mysql.cj.x.protobuf
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(1159)]
-				internal Builder(MysqlxConnection.dn marker) : this()
+				internal Builder(MysqlxConnection.ConstructorMarker marker) : this()
 				{
 				}
 
 				[LineNumberTable(1159)]
 				[Modifiers(Modifiers.Synthetic)]
-				internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxConnection.dn marker) : this(parent)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxConnection.ConstructorMarker marker) : this(parent)
 				{
 				}
 
@@ -371,7 +371,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					// The marker argument only selects the internal constructor. Its value is not
 					// used.
-					Capabilities result = new Capabilities(this, (MysqlxConnection.dn)null);
+					Capabilities result = new Capabilities(this, (MysqlxConnection.ConstructorMarker)null);
 					// Exactly one of capabilities_ and capabilitiesBuilder_ holds the entries at a
 					// time. Every accessor below branches on capabilitiesBuilder_ == null.
 					if (capabilitiesBuilder_ == null)
@@ -612,7 +612,7 @@ namespace com.mysql.cj.x.protobuf
 								// length-delimited Capability entry. Repeated occurrences append
 								// in stream order.
 								case 10:
-									Capability capability = (Capability)input.readMessage(Capability.bpz, extensionRegistry);
+									Capability capability = (Capability)input.readMessage(Capability.parserInstance, extensionRegistry);
 									if (capabilitiesBuilder_ == null)
 									{
 										ensureCapabilitiesIsMutable();
@@ -699,7 +699,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(1165)]
 				public static Descriptors.Descriptor getDescriptor()
 				{
-					return MysqlxConnection.boy();
+					return MysqlxConnection.getCapabilitiesDescriptor();
 				}
 
 				[LineNumberTable(new byte[]
@@ -711,13 +711,13 @@ namespace com.mysql.cj.x.protobuf
 				})]
 				protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return MysqlxConnection.boz().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
+					return MysqlxConnection.getCapabilitiesFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Capabilities>.Value, ClassLiteral<Capabilities.Builder>.Value);
 				}
 
 				[LineNumberTable(1202)]
 				public override Descriptors.Descriptor getDescriptorForType()
 				{
-					return MysqlxConnection.boy();
+					return MysqlxConnection.getCapabilitiesDescriptor();
 				}
 
 				[LineNumberTable(new byte[]

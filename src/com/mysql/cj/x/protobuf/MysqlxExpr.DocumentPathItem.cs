@@ -30,7 +30,7 @@ namespace com.mysql.cj.x.protobuf
 
 			private static DocumentPathItem DEFAULT_INSTANCE;
 
-			internal static Parser chv;
+			internal static Parser parserInstance;
 
 			private DocumentPathItem(GeneratedMessageV3.Builder builder)
 				: base(builder)
@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf
 			/// <summary>
 			/// The marker only selects the overload used by Builder.buildPartial; it is always null.
 			/// </summary>
-			internal DocumentPathItem(GeneratedMessageV3.Builder builder, fs marker)
+			internal DocumentPathItem(GeneratedMessageV3.Builder builder, ConstructorMarker marker)
 				: this(builder)
 			{
 			}
@@ -56,35 +56,35 @@ namespace com.mysql.cj.x.protobuf
 			static DocumentPathItem()
 			{
 				DEFAULT_INSTANCE = new DocumentPathItem();
-				chv = new DocumentPathItemParser();
+				parserInstance = new DocumentPathItemParser();
 			}
 
 			// Field setters and the value reader that Builder.buildPartial and mergeFrom use.
-			internal static int chx(DocumentPathItem message, int type)
+			internal static int assignType(DocumentPathItem message, int type)
 			{
 				message.type_ = type;
 				return type;
 			}
 
-			internal static object chy(DocumentPathItem message, object value)
+			internal static object assignValue(DocumentPathItem message, object value)
 			{
 				message.value_ = value;
 				return value;
 			}
 
-			internal static int chz(DocumentPathItem message, int index)
+			internal static int assignIndex(DocumentPathItem message, int index)
 			{
 				message.index_ = index;
 				return index;
 			}
 
-			internal static int cia(DocumentPathItem message, int bits)
+			internal static int assignBitField(DocumentPathItem message, int bits)
 			{
 				message.bitField0_ = bits;
 				return bits;
 			}
 
-			internal static object cib(DocumentPathItem message)
+			internal static object readValue(DocumentPathItem message)
 			{
 				return message.value_;
 			}
@@ -184,15 +184,15 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeEnum(1, type_);
+					output.writeEnum(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, value_);
+					GeneratedMessageV3.writeString(output, VALUE_FIELD_NUMBER, value_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeUInt32(3, index_);
+					output.writeUInt32(INDEX_FIELD_NUMBER, index_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -207,15 +207,15 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeEnumSize(1, type_);
+					size += CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, value_);
+					size += GeneratedMessageV3.computeStringSize(VALUE_FIELD_NUMBER, value_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(3, index_);
+					size += CodedOutputStream.computeUInt32Size(INDEX_FIELD_NUMBER, index_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -270,17 +270,17 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasType())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + TYPE_FIELD_NUMBER;
 					hash = 53 * hash + type_;
 				}
 				if (hasValue())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + VALUE_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getValue());
 				}
 				if (hasIndex())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + INDEX_FIELD_NUMBER;
 					hash = 53 * hash + getIndex();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -290,72 +290,72 @@ namespace com.mysql.cj.x.protobuf
 
 			public static DocumentPathItem parseFrom(java.nio.ByteBuffer data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(ByteString data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(byte[] data)
 			{
-				return (DocumentPathItem)chv.parseFrom(data);
+				return (DocumentPathItem)parserInstance.parseFrom(data);
 			}
 
 			public static DocumentPathItem parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)chv.parseFrom(data, extensionRegistry);
+				return (DocumentPathItem)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(java.io.InputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseDelimitedFrom(java.io.InputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseDelimitedFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseDelimitedWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static DocumentPathItem parseFrom(CodedInputStream input)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input);
 			}
 
 			public static DocumentPathItem parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(chv, input, extensionRegistry);
+				return (DocumentPathItem)GeneratedMessageV3.parseWithIOException(parserInstance, input, extensionRegistry);
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgq();
+				return MysqlxExpr.getDocumentPathItemDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgr().ensureFieldAccessorsInitialized(ClassLiteral<DocumentPathItem>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getDocumentPathItemFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<DocumentPathItem>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public static Builder newBuilder()
@@ -370,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -400,12 +400,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Parser parser()
 			{
-				return chv;
+				return parserInstance;
 			}
 
 			public override Parser getParserForType()
 			{
-				return chv;
+				return parserInstance;
 			}
 		}
 	}

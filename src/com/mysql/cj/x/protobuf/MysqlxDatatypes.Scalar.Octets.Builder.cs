@@ -84,21 +84,21 @@ namespace com.mysql.cj.x.protobuf
                         // is copied even when its bit is clear, so an unset value still carries
                         // the builder's current bytes (empty by default).
                         Scalar.Octets octets = new Scalar.Octets(this, null);
-                        int num = bitField0_;
-                        int num2 = 0;
-                        if ((num & 1) != 0)
+                        int fromBits = bitField0_;
+                        int toBits = 0;
+                        if ((fromBits & 1) != 0)
                         {
-                            num2 |= 1;
+                            toBits |= 1;
                         }
-                        Scalar.Octets.ced(octets, value_);
-                        if ((num & 2) != 0)
+                        Scalar.Octets.assignValue(octets, value_);
+                        if ((fromBits & 2) != 0)
                         {
-                            Scalar.Octets.cee(octets, contentType_);
-                            num2 |= 2;
+                            Scalar.Octets.assignContentType(octets, contentType_);
+                            toBits |= 2;
                         }
                         // The message's presence word holds only bits 1 (value) and 2 (content
                         // type), and only when they are set in the builder.
-                        Scalar.Octets.cef(octets, num2);
+                        Scalar.Octets.assignBitField(octets, toBits);
                         onBuilt();
                         return octets;
                     }
@@ -270,13 +270,13 @@ namespace com.mysql.cj.x.protobuf
                     [LineNumberTable(1281)]
                     public static Descriptors.Descriptor getDescriptor()
                     {
-                        return MysqlxDatatypes.cca();
+                        return MysqlxDatatypes.getScalarOctetsDescriptor();
                     }
 
                     [LineNumberTable(new byte[] { 164, 149, 111, 39 })]
                     protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                     {
-                        return MysqlxDatatypes.ccb().ensureFieldAccessorsInitialized(
+                        return MysqlxDatatypes.getScalarOctetsFieldAccessorTable().ensureFieldAccessorsInitialized(
                             ClassLiteral<Scalar.Octets>.Value, 
                             ClassLiteral<Scalar.Octets.Builder>.Value);
                     }
@@ -284,7 +284,7 @@ namespace com.mysql.cj.x.protobuf
                     [LineNumberTable(1315)]
                     public override Descriptors.Descriptor getDescriptorForType()
                     {
-                        return MysqlxDatatypes.cca();
+                        return MysqlxDatatypes.getScalarOctetsDescriptor();
                     }
 
                     [LineNumberTable(new byte[] { 165, 13, 104, 130 })]

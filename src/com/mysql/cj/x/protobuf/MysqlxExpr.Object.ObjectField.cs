@@ -30,20 +30,20 @@ namespace com.mysql.cj.x.protobuf
                     // Mixing in the descriptor keeps two message types with the same field values
                     // from colliding. Its identity hash is used, so the value is only stable
                     // within one process.
-                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode((object)getDescriptor());
+                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
                     if (hasKey())
                     {
                         // The field number is folded in before the value. A key and a value that
                         // happen to hash alike then still land at different positions in the hash.
-                        hash = 37 * hash + 1;
+                        hash = 37 * hash + KEY_FIELD_NUMBER;
                         // key_ may hold either a String or a ByteString. getKey is used, not key_
                         // directly, so the hash always comes from the decoded text.
-                        hash = 53 * hash + java.lang.String.instancehelper_hashCode((string)getKey());
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(getKey());
                     }
 
                     if (hasValue())
                     {
-                        hash = 37 * hash + 2;
+                        hash = 37 * hash + VALUE_FIELD_NUMBER;
                         hash = 53 * hash + getValue().hashCode();
                     }
 
@@ -57,7 +57,7 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// All parseFrom overloads go through the shared parser ckh and check required
+                /// All parseFrom overloads go through the shared parser and check required
                 /// fields. A message that is missing one raises InvalidProtocolBufferException
                 /// rather than coming back partly built.
                 /// </summary>
@@ -65,8 +65,8 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8502)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::java.nio.ByteBuffer data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (java.nio.ByteBuffer)data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -74,16 +74,16 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.nio.ByteBuffer data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (java.nio.ByteBuffer)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8513)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(global::com.google.protobuf.ByteString data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (com.google.protobuf.ByteString)data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -91,16 +91,16 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (com.google.protobuf.ByteString)data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8523)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(byte[] data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (byte[])data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -108,8 +108,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)ckh.parseFrom(
-                        (byte[])data, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)parserInstance.parseFrom(
+                        data, extensionRegistry);
                 }
 
                 /// <summary>
@@ -121,8 +121,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.io.InputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
-                        ckh, (java.io.InputStream)input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -130,8 +130,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(ckh,
-                        (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
+                        input, extensionRegistry);
                 }
 
                 /// <summary>
@@ -143,8 +143,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseDelimitedFrom(
                     global::java.io.InputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(
-                        ckh, (java.io.InputStream)input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -152,8 +152,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseDelimitedFrom(
                     global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(ckh,
-                        (java.io.InputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(parserInstance,
+                        input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -161,8 +161,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.CodedInputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
-                        ckh, (com.google.protobuf.CodedInputStream)input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(
+                        parserInstance, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -170,8 +170,8 @@ namespace com.mysql.cj.x.protobuf
                 public static global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField parseFrom(
                     global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(ckh,
-                        (com.google.protobuf.CodedInputStream)input, (com.google.protobuf.ExtensionRegistryLite)extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(parserInstance,
+                        input, extensionRegistry);
                 }
 
                 /// <summary>
@@ -192,13 +192,13 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectField;>;")]
                 public static global::com.google.protobuf.Parser parser()
                 {
-                    return ckh;
+                    return parserInstance;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxExpr$Object$ObjectField;>;")]
                 public override global::com.google.protobuf.Parser getParserForType()
                 {
-                    return ckh;
+                    return parserInstance;
                 }
 
                 global::com.google.protobuf.MessageLite
@@ -272,7 +272,7 @@ namespace com.mysql.cj.x.protobuf
                 static ObjectField()
                 {
                     DEFAULT_INSTANCE = new global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField();
-                    ckh = new ObjectField.ObjectFieldParser();
+                    parserInstance = new ObjectField.ObjectFieldParser();
                 }
 
                 bool com.google.protobuf.MessageOrBuilder.hasField(
@@ -334,13 +334,13 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// The fs marker only picks out this overload from callers in the same file. It is
+                /// The marker only picks out this overload from callers in the same file. It is
                 /// always passed as null.
                 /// </summary>
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
-                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
-                    : this((com.google.protobuf.GeneratedMessageV3.Builder)builder)
+                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+                    : this(builder)
                 {
                 }
 
@@ -365,7 +365,7 @@ namespace com.mysql.cj.x.protobuf
                 public static com.google.protobuf.Parser PARSER
                 {
                     [global::IKVM.Attributes.HideFromJavaAttribute]
-                    get { return (global::com.google.protobuf.Parser)ckh; }
+                    get { return parserInstance; }
                 }
 
                 [global::System.Runtime.CompilerServices.SpecialName]
@@ -399,21 +399,21 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // buildPartial skips the required-field check, so it cannot itself
                             // throw while a parse error is being reported.
-                            throw e.setUnfinishedMessage((com.google.protobuf.MessageLite)builder.buildPartial());
+                            throw e.setUnfinishedMessage(builder.buildPartial());
                         }
                         catch (com.google.protobuf.UninitializedMessageException e)
                         {
                             // A missing required field becomes a protocol error, so callers need
                             // only one exception type.
                             throw e.asInvalidProtocolBufferException().setUnfinishedMessage(
-                                (com.google.protobuf.MessageLite)builder.buildPartial());
+                                builder.buildPartial());
                         }
                         catch (global::java.io.IOException e)
                         {
                             // Plain I/O errors are wrapped too, so every failure carries the
                             // unfinished message.
                             throw new com.google.protobuf.InvalidProtocolBufferException(e).setUnfinishedMessage(
-                                (com.google.protobuf.MessageLite)builder.buildPartial());
+                                builder.buildPartial());
                         }
 
                         // Required fields are not checked here. The parse methods that call this
@@ -465,7 +465,7 @@ namespace com.mysql.cj.x.protobuf
                         // Merging the default instance is a no-op. The check is by reference, so
                         // an empty entry that is not the shared default still goes through the
                         // merge steps below.
-                        if ((object)other == (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.getDefaultInstance())
+                        if (other == global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.getDefaultInstance())
                         {
                             return this;
                         }
@@ -482,24 +482,24 @@ namespace com.mysql.cj.x.protobuf
                         // The value is merged field by field, not replaced. See mergeValue.
                         if (other.hasValue())
                         {
-                            mergeValue((global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)other.getValue());
+                            mergeValue(other.getValue());
                         }
 
-                        mergeUnknownFields((com.google.protobuf.UnknownFieldSet)other.getUnknownFields());
+                        mergeUnknownFields(other.getUnknownFields());
                         base.onChanged();
                         return this;
                     }
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
                         : this()
                     {
                     }
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.fs marker)
+                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
                         : this(parent)
                     {
                     }
@@ -509,9 +509,9 @@ namespace com.mysql.cj.x.protobuf
                     [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 208, 33,
                         54, 233, 160, 181, 235, 159, 76, 104 })]
                     private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
-                        : base((com.google.protobuf.GeneratedMessageV3.BuilderParent)parent)
+                        : base(parent)
                     {
-                        key_ = (global::System.Object)"";
+                        key_ = "";
 
                         maybeForceBuilderInitialization();
                     }
@@ -520,7 +520,7 @@ namespace com.mysql.cj.x.protobuf
                         48, 232, 160, 187, 235, 159, 70, 104 })]
                     private Builder()
                     {
-                        key_ = (global::System.Object)"";
+                        key_ = "";
                         maybeForceBuilderInitialization();
                     }
 
@@ -543,12 +543,12 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // Created once. The current value becomes its seed and value_ is cleared,
                         // handing ownership over to valueBuilder_.
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
                             // isClean tells the child builder whether its parent still has to be
                             // told about later changes.
-                            valueBuilder_ = new global::com.google.protobuf.SingleFieldBuilderV3((com.google.protobuf.AbstractMessage)getValue(),
-                                (com.google.protobuf.AbstractMessage.BuilderParent)base.getParentForChildren(), base.isClean());
+                            valueBuilder_ = new global::com.google.protobuf.SingleFieldBuilderV3(getValue(),
+                                base.getParentForChildren(), base.isClean());
                             value_ = null;
                         }
 
@@ -562,7 +562,7 @@ namespace com.mysql.cj.x.protobuf
                         132, 104, 102 })]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField buildPartial()
                     {
-                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (fs)null);
+                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (ConstructorMarker)null);
                         int fromBits = bitField0_;
                         int toBits = 0;
                         // Only bits 1 and 2 are carried over. For example, fromBits 3 gives toBits
@@ -578,7 +578,7 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // Whichever of value_ and valueBuilder_ owns the value supplies it.
                             // Exactly one of them does once the value builder exists.
-                            if ((object)valueBuilder_ == null)
+                            if (valueBuilder_ == null)
                             {
                                 global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignValue(result, value_);
                             }
@@ -606,11 +606,11 @@ namespace com.mysql.cj.x.protobuf
                         162, 104, 152, 103, 103, 151, 135, 136, 141, 110 })]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder mergeValue(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
                     {
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
                             // Merging into the shared default instance would be wasted work, so
                             // that case, and the unset case, just replace the value.
-                            if ((bitField0_ & 2) != 0 && (object)value_ != null && (object)value_ != (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
+                            if ((bitField0_ & 2) != 0 && value_ != null && value_ != global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
                             {
                                 value_ = global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder(value_).mergeFrom(value).buildPartial();
                             }
@@ -625,7 +625,7 @@ namespace com.mysql.cj.x.protobuf
                         {
                             // Once a nested builder exists it owns the value, so the merge has to
                             // go through it.
-                            valueBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+                            valueBuilder_.mergeFrom(value);
                         }
 
                         bitField0_ |= 2;
@@ -636,7 +636,7 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder mergeUnknownFields(
                         global::com.google.protobuf.UnknownFieldSet unknownFields)
                     {
-                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.mergeUnknownFields((com.google.protobuf.UnknownFieldSet)unknownFields);
+                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.mergeUnknownFields(unknownFields);
                     }
 
                     public bool hasKey()
@@ -655,9 +655,9 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr getValue()
                     {
 
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
-                            return (object)value_ != null ? value_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+                            return value_ != null ? value_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
                         }
                         else
                         {
@@ -668,7 +668,7 @@ namespace com.mysql.cj.x.protobuf
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)9063)]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder setUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                     {
-                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.setUnknownFields((com.google.protobuf.UnknownFieldSet)unknownFields);
+                        return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder)base.setUnknownFields(unknownFields);
                     }
 
                     // Null is rejected with NullPointerException on the direct path. With a nested
@@ -678,9 +678,9 @@ namespace com.mysql.cj.x.protobuf
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.Builder setValue(
                       global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
                     {
-                        if ((object)valueBuilder_ == null)
+                        if (valueBuilder_ == null)
                         {
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 throw new java.lang.NullPointerException();
                             }
@@ -690,7 +690,7 @@ namespace com.mysql.cj.x.protobuf
                         }
                         else
                         {
-                            valueBuilder_.setMessage((com.google.protobuf.AbstractMessage)value);
+                            valueBuilder_.setMessage(value);
                         }
 
                         bitField0_ |= 2;
@@ -709,7 +709,7 @@ namespace com.mysql.cj.x.protobuf
                         }
 
                         bitField0_ |= 1;
-                        key_ = (global::System.Object)value;
+                        key_ = value;
                         base.onChanged();
                         return this;
                     }

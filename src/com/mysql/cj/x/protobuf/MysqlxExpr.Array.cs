@@ -19,7 +19,7 @@ namespace com.mysql.cj.x.protobuf
 
 			private static Array DEFAULT_INSTANCE;
 
-			internal static Parser chc;
+			internal static Parser parserInstance;
 
 			private Array(GeneratedMessageV3.Builder builder)
 				: base(builder)
@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < value_.size(); i++)
 				{
-					output.writeMessage(1, (Expr)value_.get(i));
+					output.writeMessage(VALUE_FIELD_NUMBER, (Expr)value_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -108,7 +108,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < value_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (Expr)value_.get(i));
+					size += CodedOutputStream.computeMessageSize(VALUE_FIELD_NUMBER, (Expr)value_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -146,7 +146,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getValueCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + VALUE_FIELD_NUMBER;
 					hash = 53 * hash + getValueList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -156,42 +156,42 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Array parseFrom(java.nio.ByteBuffer data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(java.nio.ByteBuffer data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Array parseFrom(ByteString data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(ByteString data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Array parseFrom(byte[] data)
 			{
-				return (Array)chc.parseFrom(data);
+				return (Array)parserInstance.parseFrom(data);
 			}
 
 			public static Array parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
 			{
-				return (Array)chc.parseFrom(data, extensionRegistry);
+				return (Array)parserInstance.parseFrom(data, extensionRegistry);
 			}
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxExpr.cgu();
+				return MysqlxExpr.getArrayDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxExpr.cgv().ensureFieldAccessorsInitialized(ClassLiteral<Array>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxExpr.getArrayFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Array>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public static Builder newBuilder()

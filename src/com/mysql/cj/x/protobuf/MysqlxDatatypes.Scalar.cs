@@ -39,13 +39,13 @@ namespace com.mysql.cj.x.protobuf
         }
 
         /// <summary>The descriptor of Scalar.Octets.</summary>
-        internal static Descriptors.Descriptor cca()
+        internal static Descriptors.Descriptor getScalarOctetsDescriptor()
         {
             return internal_static_Mysqlx_Datatypes_Scalar_Octets_descriptor;
         }
 
         /// <summary>The accessor table of Scalar.Octets.</summary>
-        internal static GeneratedMessageV3.FieldAccessorTable ccb()
+        internal static GeneratedMessageV3.FieldAccessorTable getScalarOctetsFieldAccessorTable()
         {
             return internal_static_Mysqlx_Datatypes_Scalar_Octets_fieldAccessorTable;
         }
@@ -320,19 +320,19 @@ namespace com.mysql.cj.x.protobuf
                     value_ = ByteString.EMPTY;
                 }
 
-                internal static ByteString ced(Octets message, ByteString value)
+                internal static ByteString assignValue(Octets message, ByteString value)
                 {
                     message.value_ = value;
                     return value;
                 }
 
-                internal static int cee(Octets message, int value)
+                internal static int assignContentType(Octets message, int value)
                 {
                     message.contentType_ = value;
                     return value;
                 }
 
-                internal static int cef(Octets message, int value)
+                internal static int assignBitField(Octets message, int value)
                 {
                     message.bitField0_ = value;
                     return value;
@@ -340,12 +340,12 @@ namespace com.mysql.cj.x.protobuf
 
                 public static Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxDatatypes.cca();
+                    return MysqlxDatatypes.getScalarOctetsDescriptor();
                 }
 
                 protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxDatatypes.ccb().ensureFieldAccessorsInitialized(typeof(Octets), typeof(Builder));
+                    return MysqlxDatatypes.getScalarOctetsFieldAccessorTable().ensureFieldAccessorsInitialized(typeof(Octets), typeof(Builder));
                 }
 
                 protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -399,11 +399,11 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if ((bitField0_ & 1) != 0)
                     {
-                        output.writeBytes(1, value_);
+                        output.writeBytes(VALUE_FIELD_NUMBER, value_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        output.writeUInt32(2, contentType_);
+                        output.writeUInt32(CONTENT_TYPE_FIELD_NUMBER, contentType_);
                     }
                     getUnknownFields().writeTo(output);
                 }
@@ -418,11 +418,11 @@ namespace com.mysql.cj.x.protobuf
                     size = 0;
                     if ((bitField0_ & 1) != 0)
                     {
-                        size += CodedOutputStream.computeBytesSize(1, value_);
+                        size += CodedOutputStream.computeBytesSize(VALUE_FIELD_NUMBER, value_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        size += CodedOutputStream.computeUInt32Size(2, contentType_);
+                        size += CodedOutputStream.computeUInt32Size(CONTENT_TYPE_FIELD_NUMBER, contentType_);
                     }
                     size += getUnknownFields().getSerializedSize();
                     memoizedSize = size;

@@ -99,7 +99,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				for (int i = 0; i < fld_.size(); i++)
 				{
-					output.writeMessage(1, (ObjectField)fld_.get(i));
+					output.writeMessage(FLD_FIELD_NUMBER, (ObjectField)fld_.get(i));
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -114,7 +114,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				for (int i = 0; i < fld_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(1, (ObjectField)fld_.get(i));
+					size += CodedOutputStream.computeMessageSize(FLD_FIELD_NUMBER, (ObjectField)fld_.get(i));
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -149,7 +149,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (getFldCount() > 0)
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + FLD_FIELD_NUMBER;
 					hash = 53 * hash + getFldList().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -239,7 +239,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -325,12 +325,12 @@ namespace com.mysql.cj.x.protobuf
 					fld_ = java.util.Collections.emptyList();
 				}
 
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -415,7 +415,7 @@ namespace com.mysql.cj.x.protobuf
 									break;
 								case 10:
 									ensureFldIsMutable();
-									fld_.add(input.readMessage(ObjectField.ckh, extensionRegistry));
+									fld_.add(input.readMessage(ObjectField.parserInstance, extensionRegistry));
 									break;
 								default:
 									if (!parseUnknownField(input, extensionRegistry, tag))
@@ -561,7 +561,7 @@ namespace com.mysql.cj.x.protobuf
 
 				private static ObjectField DEFAULT_INSTANCE;
 
-				internal static Parser ckh;
+				internal static Parser parserInstance;
 
 				private ObjectField(GeneratedMessageV3.Builder builder)
 					: base(builder)
@@ -658,11 +658,11 @@ namespace com.mysql.cj.x.protobuf
 				{
 					if ((bitField0_ & 1) != 0)
 					{
-						GeneratedMessageV3.writeString(output, 1, key_);
+						GeneratedMessageV3.writeString(output, KEY_FIELD_NUMBER, key_);
 					}
 					if ((bitField0_ & 2) != 0)
 					{
-						output.writeMessage(2, getValue());
+						output.writeMessage(VALUE_FIELD_NUMBER, getValue());
 					}
 					getUnknownFields().writeTo(output);
 				}
@@ -677,11 +677,11 @@ namespace com.mysql.cj.x.protobuf
 					size = 0;
 					if ((bitField0_ & 1) != 0)
 					{
-						size += GeneratedMessageV3.computeStringSize(1, key_);
+						size += GeneratedMessageV3.computeStringSize(KEY_FIELD_NUMBER, key_);
 					}
 					if ((bitField0_ & 2) != 0)
 					{
-						size += CodedOutputStream.computeMessageSize(2, getValue());
+						size += CodedOutputStream.computeMessageSize(VALUE_FIELD_NUMBER, getValue());
 					}
 					size += getUnknownFields().getSerializedSize();
 					memoizedSize = size;
@@ -735,7 +735,7 @@ namespace com.mysql.cj.x.protobuf
 
 				public Builder toBuilder()
 				{
-					return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+					return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 				}
 
 				public Builder newBuilderForType()

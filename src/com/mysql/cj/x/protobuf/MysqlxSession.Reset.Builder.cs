@@ -9,7 +9,7 @@ namespace com.mysql.cj.x.protobuf
 		public sealed partial class Reset : global::com.google.protobuf.GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxSession.ResetOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
 
-			internal sealed partial class hn : global::com.google.protobuf.AbstractParser
+			internal sealed partial class ResetParser : global::com.google.protobuf.AbstractParser
 			{
 
 				public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream codedInputStream, global::com.google.protobuf.ExtensionRegistryLite extensionRegistryLite)
@@ -69,10 +69,10 @@ namespace com.mysql.cj.x.protobuf
 					int toBits = 0;
 					if ((fromBits & 1) != 0)
 					{
-						global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.cuh(reset, keepOpen_);
+						global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.assignKeepOpen(reset, keepOpen_);
 						toBits |= 1;
 					}
-					global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.cui(reset, toBits);
+					global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.assignBitField(reset, toBits);
 					onBuilt();
 					return reset;
 				}
@@ -239,17 +239,17 @@ namespace com.mysql.cj.x.protobuf
 
 				public new static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 				}
 
 				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.cte().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
 				}
 
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+					return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 				}
 
 				public sealed override bool isInitialized()

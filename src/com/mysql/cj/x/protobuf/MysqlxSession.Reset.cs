@@ -22,13 +22,13 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>The descriptor of Reset.</summary>
-		internal static global::com.google.protobuf.Descriptors.Descriptor ctd()
+		internal static global::com.google.protobuf.Descriptors.Descriptor getResetDescriptor()
 		{
 			return internal_static_Mysqlx_Session_Reset_descriptor;
 		}
 
 		/// <summary>The accessor table of Reset.</summary>
-		internal static global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable cte()
+		internal static global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getResetFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Session_Reset_fieldAccessorTable;
 		}
@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf
 			static Reset()
 			{
 				DEFAULT_INSTANCE = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset();
-				PARSER = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.hn();
+				PARSER = new global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.ResetParser();
 			}
 
 			private Reset(global::com.google.protobuf.GeneratedMessageV3.Builder builder)
@@ -92,13 +92,13 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static bool cuh(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, bool value)
+			internal static bool assignKeepOpen(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, bool value)
 			{
 				message.keepOpen_ = value;
 				return value;
 			}
 
-			internal static int cui(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, int value)
+			internal static int assignBitField(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
@@ -106,12 +106,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 			{
-				return global::com.mysql.cj.x.protobuf.MysqlxSession.ctd();
+				return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetDescriptor();
 			}
 
 			protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return global::com.mysql.cj.x.protobuf.MysqlxSession.cte().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
+				return global::com.mysql.cj.x.protobuf.MysqlxSession.getResetFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.Builder>.Value);
 			}
 
 			protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
@@ -148,7 +148,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeBool(1, keepOpen_);
+					output.writeBool(KEEP_OPEN_FIELD_NUMBER, keepOpen_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -163,7 +163,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += global::com.google.protobuf.CodedOutputStream.computeBoolSize(1, keepOpen_);
+					size += global::com.google.protobuf.CodedOutputStream.computeBoolSize(KEEP_OPEN_FIELD_NUMBER, keepOpen_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -316,9 +316,9 @@ namespace com.mysql.cj.x.protobuf
 				return DEFAULT_INSTANCE;
 			}
 
-			internal sealed partial class hn
+			internal sealed partial class ResetParser
 			{
-				internal hn()
+				internal ResetParser()
 				{
 				}
 			}

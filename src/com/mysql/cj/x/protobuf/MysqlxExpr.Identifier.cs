@@ -150,11 +150,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 1, name_);
+					GeneratedMessageV3.writeString(output, NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					GeneratedMessageV3.writeString(output, 2, schemaName_);
+					GeneratedMessageV3.writeString(output, SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -172,11 +172,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(1, name_);
+					size += GeneratedMessageV3.computeStringSize(NAME_FIELD_NUMBER, name_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += GeneratedMessageV3.computeStringSize(2, schemaName_);
+					size += GeneratedMessageV3.computeStringSize(SCHEMA_NAME_FIELD_NUMBER, schemaName_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -227,12 +227,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasName())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getName());
 				}
 				if (hasSchemaName())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + SCHEMA_NAME_FIELD_NUMBER;
 					hash = 53 * hash + java.lang.String.instancehelper_hashCode(getSchemaName());
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -325,7 +325,7 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			public Builder newBuilderForType()
@@ -413,12 +413,12 @@ namespace com.mysql.cj.x.protobuf
 					schemaName_ = "";
 				}
 
-				internal Builder(fs marker)
+				internal Builder(ConstructorMarker marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, fs marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
 					: this(parent)
 				{
 				}

@@ -26,39 +26,39 @@ namespace com.mysql.cj.x.protobuf
 				int num = (41 * 19) + getDescriptor().GetHashCode();
 				if (hasType())
 				{
-					num = (53 * (num * 37 + 1)) + type_;
+					num = (53 * (num * 37 + TYPE_FIELD_NUMBER)) + type_;
 				}
 				if (hasIdentifier())
 				{
-					num = (53 * (num * 37 + 2)) + getIdentifier().hashCode();
+					num = (53 * (num * 37 + IDENTIFIER_FIELD_NUMBER)) + getIdentifier().hashCode();
 				}
 				if (hasVariable())
 				{
-					num = (53 * (num * 37 + 3)) + java.lang.String.instancehelper_hashCode(getVariable());
+					num = (53 * (num * 37 + VARIABLE_FIELD_NUMBER)) + java.lang.String.instancehelper_hashCode(getVariable());
 				}
 				if (hasLiteral())
 				{
-					num = (53 * (num * 37 + 4)) + getLiteral().hashCode();
+					num = (53 * (num * 37 + LITERAL_FIELD_NUMBER)) + getLiteral().hashCode();
 				}
 				if (hasFunctionCall())
 				{
-					num = (53 * (num * 37 + 5)) + getFunctionCall().hashCode();
+					num = (53 * (num * 37 + FUNCTION_CALL_FIELD_NUMBER)) + getFunctionCall().hashCode();
 				}
 				if (hasOperator())
 				{
-					num = (53 * (num * 37 + 6)) + getOperator().hashCode();
+					num = (53 * (num * 37 + OPERATOR_FIELD_NUMBER)) + getOperator().hashCode();
 				}
 				if (hasPosition())
 				{
-					num = (53 * (num * 37 + 7)) + getPosition();
+					num = (53 * (num * 37 + POSITION_FIELD_NUMBER)) + getPosition();
 				}
 				if (hasObject())
 				{
-					num = (53 * (num * 37 + 8)) + getObject().hashCode();
+					num = (53 * (num * 37 + OBJECT_FIELD_NUMBER)) + getObject().hashCode();
 				}
 				if (hasArray())
 				{
-					num = (53 * (num * 37 + 9)) + getArray().hashCode();
+					num = (53 * (num * 37 + ARRAY_FIELD_NUMBER)) + getArray().hashCode();
 				}
 				// Unknown fields kept from parsing take part in the hash, so two messages that
 				// differ only in unknown fields hash differently.
@@ -225,7 +225,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// For every message except the default instance, the builder starts as a copy of
 				// this message, so changes to the builder do not touch this message.
-				return (this != DEFAULT_INSTANCE) ? new Builder((fs)null).mergeFrom(this) : new Builder((fs)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
 			}
 
 			protected internal Builder newBuilderForType(BuilderParent parent)
@@ -266,7 +266,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public ColumnIdentifierOrBuilder getIdentifierOrBuilder()
 			{
-				return (identifier_ != null) ? ((ColumnIdentifierOrBuilder)identifier_) : ColumnIdentifier.getDefaultInstance();
+				return (identifier_ != null) ? identifier_ : ColumnIdentifier.getDefaultInstance();
 			}
 
 			/// <summary>
@@ -295,22 +295,22 @@ namespace com.mysql.cj.x.protobuf
 
 			public FunctionCallOrBuilder getFunctionCallOrBuilder()
 			{
-				return (functionCall_ != null) ? ((FunctionCallOrBuilder)functionCall_) : FunctionCall.getDefaultInstance();
+				return (functionCall_ != null) ? functionCall_ : FunctionCall.getDefaultInstance();
 			}
 
 			public OperatorOrBuilder getOperatorOrBuilder()
 			{
-				return (@operator_ != null) ? ((OperatorOrBuilder)@operator_) : MysqlxExpr.Operator.getDefaultInstance();
+				return (@operator_ != null) ? @operator_ : MysqlxExpr.Operator.getDefaultInstance();
 			}
 
 			public ObjectOrBuilder getObjectOrBuilder()
 			{
-				return (object_ != null) ? ((ObjectOrBuilder)object_) : MysqlxExpr.Object.getDefaultInstance();
+				return (object_ != null) ? object_ : MysqlxExpr.Object.getDefaultInstance();
 			}
 
 			public ArrayOrBuilder getArrayOrBuilder()
 			{
-				return (array_ != null) ? ((ArrayOrBuilder)array_) : MysqlxExpr.Array.getDefaultInstance();
+				return (array_ != null) ? array_ : MysqlxExpr.Array.getDefaultInstance();
 			}
 
 			/// <summary>
@@ -324,44 +324,42 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeEnum(1, type_);
+					output.writeEnum(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeMessage(2, getIdentifier());
+					output.writeMessage(IDENTIFIER_FIELD_NUMBER, getIdentifier());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					CodedOutputStream output2 = output;
-					int fieldNumber = 3;
 					Thread.MemoryBarrier();
-					GeneratedMessageV3.writeString(output2, fieldNumber, variable_);
+					GeneratedMessageV3.writeString(output, VARIABLE_FIELD_NUMBER, variable_);
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					output.writeMessage(4, getLiteral());
+					output.writeMessage(LITERAL_FIELD_NUMBER, getLiteral());
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					output.writeMessage(5, getFunctionCall());
+					output.writeMessage(FUNCTION_CALL_FIELD_NUMBER, getFunctionCall());
 				}
 				if ((bitField0_ & 0x20) != 0)
 				{
-					output.writeMessage(6, getOperator());
+					output.writeMessage(OPERATOR_FIELD_NUMBER, getOperator());
 				}
 				// The field is written as uint32, so a negative position goes out as its unsigned
 				// 32-bit value.
 				if ((bitField0_ & 0x40) != 0)
 				{
-					output.writeUInt32(7, position_);
+					output.writeUInt32(POSITION_FIELD_NUMBER, position_);
 				}
 				if ((bitField0_ & 0x80) != 0)
 				{
-					output.writeMessage(8, getObject());
+					output.writeMessage(OBJECT_FIELD_NUMBER, getObject());
 				}
 				if ((bitField0_ & 0x100) != 0)
 				{
-					output.writeMessage(9, getArray());
+					output.writeMessage(ARRAY_FIELD_NUMBER, getArray());
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -380,42 +378,40 @@ namespace com.mysql.cj.x.protobuf
 				num = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					num += CodedOutputStream.computeEnumSize(1, type_);
+					num += CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(2, getIdentifier());
+					num += CodedOutputStream.computeMessageSize(IDENTIFIER_FIELD_NUMBER, getIdentifier());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					int num2 = num;
-					int fieldNumber = 3;
 					Thread.MemoryBarrier();
-					num = num2 + GeneratedMessageV3.computeStringSize(fieldNumber, variable_);
+					num += GeneratedMessageV3.computeStringSize(VARIABLE_FIELD_NUMBER, variable_);
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(4, getLiteral());
+					num += CodedOutputStream.computeMessageSize(LITERAL_FIELD_NUMBER, getLiteral());
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(5, getFunctionCall());
+					num += CodedOutputStream.computeMessageSize(FUNCTION_CALL_FIELD_NUMBER, getFunctionCall());
 				}
 				if ((bitField0_ & 0x20) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(6, getOperator());
+					num += CodedOutputStream.computeMessageSize(OPERATOR_FIELD_NUMBER, getOperator());
 				}
 				if ((bitField0_ & 0x40) != 0)
 				{
-					num += CodedOutputStream.computeUInt32Size(7, position_);
+					num += CodedOutputStream.computeUInt32Size(POSITION_FIELD_NUMBER, position_);
 				}
 				if ((bitField0_ & 0x80) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(8, getObject());
+					num += CodedOutputStream.computeMessageSize(OBJECT_FIELD_NUMBER, getObject());
 				}
 				if ((bitField0_ & 0x100) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(9, getArray());
+					num += CodedOutputStream.computeMessageSize(ARRAY_FIELD_NUMBER, getArray());
 				}
 				num += getUnknownFields().getSerializedSize();
 				memoizedSize = num;
@@ -499,7 +495,7 @@ namespace com.mysql.cj.x.protobuf
 			static Expr()
 			{
 				DEFAULT_INSTANCE = new Expr();
-				parserInstance = new fx();
+				parserInstance = new ExprParser();
 			}
 
 			Message MessageOrBuilder.getDefaultInstanceForType()
