@@ -1178,7 +1178,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 
 				/// <summary>
-				/// The bridge the explicit interface members in MysqlxCrud.6.cs return through.
+				/// The bridge the explicit interface members in MysqlxCrud.Enums.cs return through.
 				/// </summary>
 				public Message __n9c734c7d9ca7f4af762bec1e()
 				{
