@@ -24,7 +24,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public object __n5a29863c39811c002e3c2751()
+				public object cloneBridge()
 				{
 					return clone();
 				}
@@ -49,7 +49,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				Message MessageOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 
 				java.util.List MessageOrBuilder.findInitializationErrors()
@@ -107,7 +107,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 			}
 

@@ -1180,7 +1180,7 @@ namespace com.mysql.cj.x.protobuf
 				/// <summary>
 				/// The bridge the explicit interface members in MysqlxCrud.Enums.cs return through.
 				/// </summary>
-				public Message __n9c734c7d9ca7f4af762bec1e()
+				public Message getDefaultInstanceForTypeBridge()
 				{
 					return getDefaultInstanceForType();
 				}

@@ -778,7 +778,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
+				public com.google.protobuf.GeneratedMessageV3.Builder mergeUnknownFieldsBridge(com.google.protobuf.UnknownFieldSet ufs)
 				{
 					return mergeUnknownFields(ufs);
 				}
@@ -786,7 +786,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
+				public com.google.protobuf.GeneratedMessageV3.Builder setUnknownFieldsBridge(com.google.protobuf.UnknownFieldSet ufs)
 				{
 					return setUnknownFields(ufs);
 				}
@@ -794,7 +794,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder addRepeatedFieldBridge(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return addRepeatedField(dfd, obj);
 				}
@@ -802,7 +802,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder setRepeatedFieldBridge(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
 				{
 					return setRepeatedField(dfd, i, obj);
 				}
@@ -810,7 +810,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
+				public com.google.protobuf.GeneratedMessageV3.Builder clearOneofBridge(com.google.protobuf.Descriptors.OneofDescriptor dod)
 				{
 					return clearOneof(dod);
 				}
@@ -818,7 +818,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
+				public com.google.protobuf.GeneratedMessageV3.Builder clearFieldBridge(com.google.protobuf.Descriptors.FieldDescriptor dfd)
 				{
 					return clearField(dfd);
 				}
@@ -826,7 +826,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder setFieldBridge(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -834,7 +834,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public com.google.protobuf.GeneratedMessageV3.Builder clearBridge()
 				{
 					return clear();
 				}
@@ -842,7 +842,7 @@ namespace com.mysql.cj.x.protobuf
 				[LineNumberTable(16066)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
+				public com.google.protobuf.GeneratedMessageV3.Builder cloneBridge()
 				{
 					return clone();
 				}

@@ -582,7 +582,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
+				public Message.Builder setFieldBridge(Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -591,7 +591,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+				public Message.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -599,7 +599,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n5a29863c39811c002e3c2751()
+				public Message.Builder cloneBridge()
 				{
 					return clone();
 				}
@@ -607,7 +607,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __ne4c47f9d09c996befe36e085()
+				public Message buildPartialBridge()
 				{
 					return buildPartial();
 				}
@@ -615,7 +615,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __n54dadc30d9a157bc2a2072c3()
+				public Message buildBridge()
 				{
 					return build();
 				}
@@ -623,7 +623,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
+				public Message.Builder mergeFromBridge(Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -631,7 +631,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public Message.Builder clearBridge()
 				{
 					return clear();
 				}
@@ -639,7 +639,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __n9c734c7d9ca7f4af762bec1e()
+				public Message getDefaultInstanceForTypeBridge()
 				{
 					return getDefaultInstanceForType();
 				}
@@ -650,7 +650,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				Message MessageOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 
 				java.util.List MessageOrBuilder.findInitializationErrors()
@@ -705,7 +705,7 @@ namespace com.mysql.cj.x.protobuf
 
 				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 			}
 		}

@@ -24,7 +24,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(
+            public com.google.protobuf.AbstractMessage.Builder mergeFromBridge(
               com.google.protobuf.CodedInputStream cis,
               com.google.protobuf.ExtensionRegistryLite erl)
             {
@@ -34,7 +34,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(
+            public com.google.protobuf.AbstractMessage.Builder mergeFromBridge(
               com.google.protobuf.Message m)
             {
                 return (com.google.protobuf.AbstractMessage.Builder) this.mergeFrom(m);
@@ -43,12 +43,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
+            public com.google.protobuf.AbstractMessage.Builder clearBridge() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(
+            public com.google.protobuf.AbstractMessage.Builder clearOneofBridge(
               com.google.protobuf.Descriptors.OneofDescriptor dod)
             {
                 return (com.google.protobuf.AbstractMessage.Builder) this.clearOneof(dod);
@@ -57,12 +57,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
+            public com.google.protobuf.AbstractMessage.Builder cloneBridge() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
 
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(
+            public com.google.protobuf.Message.Builder mergeUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
                 return (com.google.protobuf.Message.Builder) this.mergeUnknownFields(ufs);
@@ -71,7 +71,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(
+            public com.google.protobuf.Message.Builder setUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
                 return (com.google.protobuf.Message.Builder) this.setUnknownFields(ufs);
@@ -80,7 +80,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(
+            public com.google.protobuf.Message.Builder addRepeatedFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
@@ -90,7 +90,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(
+            public com.google.protobuf.Message.Builder setRepeatedFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               int i,
               object obj)
@@ -101,7 +101,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(
+            public com.google.protobuf.Message.Builder clearFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd)
             {
                 return (com.google.protobuf.Message.Builder) this.clearField(dfd);
@@ -110,7 +110,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(
+            public com.google.protobuf.Message.Builder setFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
@@ -120,17 +120,17 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message __ne4c47f9d09c996befe36e085() => (com.google.protobuf.Message) this.buildPartial();
+            public com.google.protobuf.Message buildPartialBridge() => (com.google.protobuf.Message) this.buildPartial();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3() => (com.google.protobuf.Message) this.build();
+            public com.google.protobuf.Message buildBridge() => (com.google.protobuf.Message) this.build();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
+            public com.google.protobuf.Message getDefaultInstanceForTypeBridge() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
 
             /// <summary>
             /// The unused eu parameter only makes this constructor's signature distinct. Callers
@@ -157,7 +157,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             /// MessageLiteOrBuilder to the class's own implementations, so all views return the
             /// same results.
             /// </summary>
-            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType() => this.__n9c734c7d9ca7f4af762bec1e();
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType() => this.getDefaultInstanceForTypeBridge();
 
             java.util.List com.google.protobuf.MessageOrBuilder.findInitializationErrors() => this.findInitializationErrors();
 
@@ -204,7 +204,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
 
             com.google.protobuf.UnknownFieldSet com.google.protobuf.MessageOrBuilder.getUnknownFields() => this.getUnknownFields();
 
-            com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType() => this.__n9c734c7d9ca7f4af762bec1e();
+            com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType() => this.getDefaultInstanceForTypeBridge();
         }
 
         [Serializable]

@@ -58,7 +58,7 @@ namespace com.mysql.cj.x.protobuf
                     // The explicit interface members below forward to the builder's own public
                     // methods, so callers that hold only the interface see the same state. This
                     // call returns the builder's default instance.
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
             }
 

@@ -218,7 +218,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				public Message __n9c734c7d9ca7f4af762bec1e()
+				public Message getDefaultInstanceForTypeBridge()
 				{
 					return getDefaultInstanceForType();
 				}
