@@ -271,8 +271,8 @@ namespace com.mysql.cj.x.protobuf
                     // isInitialized() checks on the builder.
                     if (!@dropView.isInitialized())
                     {
-                        throw Throwable.__nb13fd5996ee5e4f6b5d3ea20((System.Exception)com.google.protobuf.AbstractMessage.Builder
-                            .newUninitializedMessageException((com.google.protobuf.Message)@dropView));
+                        throw Throwable.exceptionToThrow(com.google.protobuf.AbstractMessage.Builder
+                            .newUninitializedMessageException(@dropView));
                     }
 
                     return @dropView;
@@ -313,7 +313,7 @@ namespace com.mysql.cj.x.protobuf
                         // builder, null handling is left to setMessage.
                         if ((object)value == null)
                         {
-                            Throwable.__n350b49d78442d68bfb57f494();
+                            Throwable.suppressFillInStackTrace();
                             throw new NullPointerException();
                         }
 

@@ -335,7 +335,7 @@ namespace com.mysql.cj.x.protobuf
 					if ((object)desc.getType() != (object)getDescriptor())
 					{
 						string message = "EnumValueDescriptor is not for this type.";
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.suppressFillInStackTrace();
 						throw new IllegalArgumentException(message);
 					}
 					// The descriptor index is positional, not the wire number. For example,
@@ -578,7 +578,7 @@ namespace com.mysql.cj.x.protobuf
 				if ((object)desc.getType() != (object)getDescriptor())
 				{
 					string message = "EnumValueDescriptor is not for this type.";
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.suppressFillInStackTrace();
 					throw new IllegalArgumentException(message);
 				}
 				// Indexed by descriptor position, which equals the ordinal, not the wire number.
@@ -786,7 +786,7 @@ namespace com.mysql.cj.x.protobuf
 				if ((object)desc.getType() != (object)getDescriptor())
 				{
 					string message = "EnumValueDescriptor is not for this type.";
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.suppressFillInStackTrace();
 					throw new IllegalArgumentException(message);
 				}
 				// VALUES is indexed by descriptor position. For example, CASCADED has index 1 and
