@@ -7,18 +7,8 @@ namespace com.mysql.cj.x.protobuf
 	public sealed partial class MysqlxCrud : java.lang.Object
 	{
 		/// <summary>
-		/// Marker type that only makes the builders' access constructors distinct; callers pass
-		/// null.
-		/// </summary>
-		internal sealed class dv
-		{
-			private dv()
-			{
-			}
-		}
-
-		/// <summary>
-		/// Marker type that only makes DropView's access constructor distinct; callers pass null.
+		/// Marker type that only makes the messages' and builders' access constructors distinct;
+		/// callers pass null.
 		/// </summary>
 		internal sealed class SyntheticAccessor
 		{

@@ -540,12 +540,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Delete getDefaultInstanceForType()
@@ -648,12 +648,12 @@ namespace com.mysql.cj.x.protobuf
 					maybeForceBuilderInitialization();
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

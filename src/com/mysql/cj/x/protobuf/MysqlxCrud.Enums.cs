@@ -31,14 +31,14 @@ namespace com.mysql.cj.x.protobuf
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
-				internal Builder(BuilderParent parent, dv access)
+				internal Builder(BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

@@ -62,12 +62,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Collection getDefaultInstanceForType()
@@ -106,12 +106,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -237,12 +237,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Order getDefaultInstanceForType()
@@ -281,12 +281,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -412,12 +412,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Limit getDefaultInstanceForType()
@@ -456,12 +456,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -674,12 +674,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Projection getDefaultInstanceForType()
@@ -746,12 +746,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -1006,12 +1006,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public UpdateOperation getDefaultInstanceForType()
@@ -1248,12 +1248,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Find getDefaultInstanceForType()
@@ -1292,12 +1292,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -1423,12 +1423,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Insert getDefaultInstanceForType()
@@ -1467,12 +1467,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -1594,12 +1594,12 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				public Builder toBuilder()
 				{
-					return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+					return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 				}
 
 				protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 				{
-					return new Builder(parent, (dv)null);
+					return new Builder(parent, (SyntheticAccessor)null);
 				}
 
 				public TypedRow getDefaultInstanceForType()
@@ -1638,12 +1638,12 @@ namespace com.mysql.cj.x.protobuf
 					{
 					}
 
-					internal Builder(dv access)
+					internal Builder(SyntheticAccessor access)
 						: this()
 					{
 					}
 
-					internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+					internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 						: this(parent)
 					{
 					}
@@ -1774,12 +1774,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public Column getDefaultInstanceForType()
@@ -1818,12 +1818,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -1949,12 +1949,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public CreateView getDefaultInstanceForType()
@@ -1993,12 +1993,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -2124,12 +2124,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public ModifyView getDefaultInstanceForType()
@@ -2168,12 +2168,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

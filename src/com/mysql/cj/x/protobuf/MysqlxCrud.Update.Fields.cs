@@ -225,7 +225,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// The default instance has nothing to copy, so it gets a plain empty builder and
 				// mergeFrom is skipped.
-				return (this != DEFAULT_INSTANCE) ? new Builder((dv)null).mergeFrom(this) : new Builder((dv)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			[LineNumberTable(new byte[] { 208, 62, 68, 104 })]

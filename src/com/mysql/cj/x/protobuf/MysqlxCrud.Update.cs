@@ -306,12 +306,12 @@ namespace com.mysql.cj.x.protobuf
 					maybeForceBuilderInitialization();
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

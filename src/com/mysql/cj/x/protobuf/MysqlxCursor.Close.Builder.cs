@@ -85,7 +85,7 @@ namespace com.mysql.cj.x.protobuf {
                 // The marker parameter only selects this constructor. Its value is ignored.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTableAttribute((ushort)2856)]
-                internal Builder(MysqlxCursor.eu marker)
+                internal Builder(MysqlxCursor.SyntheticAccessor marker)
                     : this()
                 {
                 }
@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf {
 
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTableAttribute((ushort)2856)]
-                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, MysqlxCursor.eu marker)
+                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, MysqlxCursor.SyntheticAccessor marker)
                     : this(parent)
                 {
                 }
@@ -118,7 +118,7 @@ namespace com.mysql.cj.x.protobuf {
                     // The message is created first and its fields are then filled in through the
                     // static accessors below.
                     MysqlxCursor.Close close = new MysqlxCursor.Close((com.google.protobuf.GeneratedMessageV3.Builder)this, 
-                                                                      (MysqlxCursor.eu)null);
+                                                                      (MysqlxCursor.SyntheticAccessor)null);
                     int field = this.bitField0_;
                     int value = 0;
                     if ((field & 1) != 0)

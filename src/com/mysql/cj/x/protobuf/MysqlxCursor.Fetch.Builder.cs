@@ -60,7 +60,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {168, 113, 104, 103, 98, 101, 109, 132, 101, 109, 132, 104, 102})]
 				public global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch buildPartial()
 				{
-					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch result = new global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch((global::com.google.protobuf.GeneratedMessageV3.Builder) this, (global::com.mysql.cj.x.protobuf.MysqlxCursor.eu) null);
+					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch result = new global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch((global::com.google.protobuf.GeneratedMessageV3.Builder) this, (global::com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
 					int fromBitField0 = this.bitField0_;
 					int toBitField0 = 0;
 					// Bit 1 marks cursor id as set. Presence is tracked apart from the value, so

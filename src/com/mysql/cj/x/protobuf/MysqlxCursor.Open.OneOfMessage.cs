@@ -133,12 +133,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.Message getDefaultInstanceForTypeBridge() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
 
             /// <summary>
-            /// The unused eu parameter only makes this constructor's signature distinct. Callers
+            /// The unused marker parameter only makes this constructor's signature distinct. Callers
             /// always pass null for it.
             /// </summary>
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Synthetic)]
-            internal Builder(MysqlxCursor.eu a)
+            internal Builder(MysqlxCursor.SyntheticAccessor a)
               : this()
             {
             }
@@ -147,7 +147,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             internal Builder(
               com.google.protobuf.GeneratedMessageV3.BuilderParent a,
-              MysqlxCursor.eu b)
+              MysqlxCursor.SyntheticAccessor b)
               : this(a)
             {
             }
@@ -281,10 +281,10 @@ public sealed partial class MysqlxCursor : java.lang.Object
             {
                 if (!object.ReferenceEquals((object) this, (object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
                 {
-                    com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder builder = new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.eu) null);
+                    com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder builder = new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
                     return builder.mergeFrom(this);
                 }
-                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.eu) null);
+                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
             }
 
             // The builder is tied to a parent builder, so that edits made through it can notify
@@ -293,7 +293,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             protected internal MysqlxCursor.Open.OneOfMessage.Builder newBuilderForType(
               com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
             {
-                MysqlxCursor.Open.OneOfMessage.Builder builder = new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.eu) null);
+                MysqlxCursor.Open.OneOfMessage.Builder builder = new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.SyntheticAccessor) null);
                 return builder;
             }
 

@@ -117,9 +117,9 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// Marker type: its only use is to pick the constructors that take it (always null).
 		/// </summary>
-		internal sealed class eu : java.lang.Object
+		internal sealed class SyntheticAccessor : java.lang.Object
 		{
-			private eu()
+			private SyntheticAccessor()
 			{
 			}
 		}
@@ -153,7 +153,7 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal Close(GeneratedMessageV3.Builder builder, eu unused)
+			internal Close(GeneratedMessageV3.Builder builder, SyntheticAccessor unused)
 				: this(builder)
 			{
 			}
@@ -363,12 +363,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Close getDefaultInstance()
@@ -425,7 +425,7 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal Fetch(GeneratedMessageV3.Builder builder, eu unused)
+			internal Fetch(GeneratedMessageV3.Builder builder, SyntheticAccessor unused)
 				: this(builder)
 			{
 			}
@@ -664,12 +664,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Fetch getDefaultInstance()
@@ -694,12 +694,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class Builder
 			{
-				internal Builder(eu unused)
+				internal Builder(SyntheticAccessor unused)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, eu unused)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 					: this(parent)
 				{
 				}
@@ -996,12 +996,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Open getDefaultInstance()
@@ -1438,12 +1438,12 @@ namespace com.mysql.cj.x.protobuf
 
 				public sealed partial class Builder
 				{
-					internal Builder(eu unused)
+					internal Builder(SyntheticAccessor unused)
 						: this()
 					{
 					}
 
-					internal Builder(GeneratedMessageV3.BuilderParent parent, eu unused)
+					internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 						: this(parent)
 					{
 					}

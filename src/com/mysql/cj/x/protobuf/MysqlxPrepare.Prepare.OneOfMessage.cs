@@ -174,7 +174,7 @@ namespace com.mysql.cj.x.protobuf
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-                internal OneOfMessage(global::com.google.protobuf.GeneratedMessageV3.Builder builder, com.mysql.cj.x.protobuf.MysqlxPrepare.gq unused) : this(builder)
+                internal OneOfMessage(global::com.google.protobuf.GeneratedMessageV3.Builder builder, com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor unused) : this(builder)
                 {
                 }
 
@@ -386,7 +386,7 @@ namespace com.mysql.cj.x.protobuf
                     // The default instance has nothing worth copying, so it gets a fresh empty
                     // builder; any other message is merged into the new builder so every set field
                     // carries over.
-                    return this != DEFAULT_INSTANCE ? new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null).mergeFrom(this) : new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null);
+                    return this != DEFAULT_INSTANCE ? new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null).mergeFrom(this) : new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 209, 104 })]
@@ -394,7 +394,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The parent lets a builder nested inside another builder notify it of
                     // changes.
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder result = new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null);
+                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder result = new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
                     return result;
                 }
 

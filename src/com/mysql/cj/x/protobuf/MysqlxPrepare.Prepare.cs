@@ -144,12 +144,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((gq)null).mergeFrom(this) : new Builder((gq)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (gq)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Prepare getDefaultInstance()
@@ -208,12 +208,12 @@ namespace com.mysql.cj.x.protobuf
 				{
 				}
 
-				internal Builder(gq unused)
+				internal Builder(SyntheticAccessor unused)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, gq unused)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 					: this(parent)
 				{
 				}
@@ -519,12 +519,12 @@ namespace com.mysql.cj.x.protobuf
 						type_ = 0;
 					}
 
-					internal Builder(gq unused)
+					internal Builder(SyntheticAccessor unused)
 						: this()
 					{
 					}
 
-					internal Builder(GeneratedMessageV3.BuilderParent parent, gq unused)
+					internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 						: this(parent)
 					{
 					}
@@ -545,7 +545,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						// Each set payload comes from its field builder when one exists, else
 						// from the plain field; the message gets only the bits copied here.
-						OneOfMessage result = new OneOfMessage(this, (gq)null);
+						OneOfMessage result = new OneOfMessage(this, (SyntheticAccessor)null);
 						int from = bitField0_;
 						int to = 0;
 						if ((from & 1) != 0)

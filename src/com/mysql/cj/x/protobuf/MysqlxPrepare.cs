@@ -94,9 +94,9 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// Marker type: its only use is to pick the constructors that take it (always null).
 		/// </summary>
-		internal sealed class gq : java.lang.Object
+		internal sealed class SyntheticAccessor : java.lang.Object
 		{
-			private gq()
+			private SyntheticAccessor()
 			{
 			}
 		}
