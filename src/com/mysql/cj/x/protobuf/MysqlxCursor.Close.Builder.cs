@@ -9,7 +9,7 @@ namespace com.mysql.cj.x.protobuf {
             , com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
 
-            internal sealed partial class ev : com.google.protobuf.AbstractParser
+            internal sealed partial class CloseParser : com.google.protobuf.AbstractParser
             {
 
 
@@ -126,14 +126,14 @@ namespace com.mysql.cj.x.protobuf {
                         // Bit 1 of bitField0_ is copied across only when the id was set, so a
                         // message built from a builder with no id reports hasCursorId() false even
                         // though its stored value is 0.
-                        MysqlxCursor.Close.cap(close, this.cursorId_);
+                        MysqlxCursor.Close.accessSetCursorId(close, this.cursorId_);
                         value |= 1;
                     }
                     
                     // The presence bits are handed to the message last, after the value. A message
                     // built here carries only bit 1, whatever other bits the builder's field
                     // holds.
-                    MysqlxCursor.Close.caq(close, value);
+                    MysqlxCursor.Close.accessSetBitField0(close, value);
                     base.onBuilt();
                     return close;
                 }
@@ -325,14 +325,14 @@ namespace com.mysql.cj.x.protobuf {
                 [LineNumberTableAttribute((ushort)2862)]
                 public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxCursor.cag();
+                    return MysqlxCursor.getCloseDescriptor();
                 }
 
 
                 [LineNumberTableAttribute(new byte[]{170, 194, 111, 39})]
                 protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxCursor.cah().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Close>.Value, 
+                    return MysqlxCursor.getCloseFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Close>.Value, 
                         ClassLiteral<MysqlxCursor.Close.Builder>.Value);
                 }
 
@@ -340,7 +340,7 @@ namespace com.mysql.cj.x.protobuf {
                 [LineNumberTableAttribute((ushort)2894)]
                 public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
                 {
-                    return MysqlxCursor.cag();
+                    return MysqlxCursor.getCloseDescriptor();
                 }
 
 

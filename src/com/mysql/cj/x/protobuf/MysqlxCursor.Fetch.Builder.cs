@@ -6,7 +6,7 @@ namespace com.mysql.cj.x.protobuf
 	{
 		public sealed partial class Fetch : global::com.google.protobuf.GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxCursor.FetchOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
-			internal sealed partial class ew : global::com.google.protobuf.AbstractParser
+			internal sealed partial class FetchParser : global::com.google.protobuf.AbstractParser
 			{
 				[global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.google.protobuf.InvalidProtocolBufferException"})]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {169, 121, 134, 255, 20, 72, 226, 57, 98, 115, 98, 120, 98, 104, 144})]
@@ -67,20 +67,20 @@ namespace com.mysql.cj.x.protobuf
 					// an explicit 0 still counts as set.
 					if ((fromBitField0 & 1) != 0)
 					{
-						global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.cau(result, this.cursorId_);
+						global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.accessSetCursorId(result, this.cursorId_);
 						toBitField0 |= 1;
 					}
 
 					// Bit 2 marks fetch rows as set.
 					if ((fromBitField0 & 2) != 0)
 					{
-						global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.cav(result, this.fetchRows_);
+						global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.accessSetFetchRows(result, this.fetchRows_);
 						toBitField0 |= 2;
 					}
 
 					// The result gets only the bits copied above, so hasX on it matches the
 					// builder at this moment.
-					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.caw(result, toBitField0);
+					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.accessSetBitField0(result, toBitField0);
 					this.onBuilt();
 					return result;
 				}
@@ -311,19 +311,19 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTableAttribute(2222)]
 				public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCursor.cae();
+					return global::com.mysql.cj.x.protobuf.MysqlxCursor.getFetchDescriptor();
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {168, 66, 111, 39})]
 				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCursor.caf().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.Builder>.Value);
+					return global::com.mysql.cj.x.protobuf.MysqlxCursor.getFetchFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch.Builder>.Value);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(2256)]
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCursor.cae();
+					return global::com.mysql.cj.x.protobuf.MysqlxCursor.getFetchDescriptor();
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {168, 186, 104, 130})]

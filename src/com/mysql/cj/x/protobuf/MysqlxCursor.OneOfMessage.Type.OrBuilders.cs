@@ -27,7 +27,7 @@ public sealed partial class MysqlxCursor : java.lang.Object {
                 public static MysqlxCursor.Open.OneOfMessage.Type[] values() {
                     // A clone is handed out so callers cannot overwrite entries of the shared
                     // backing array that valueOf and VALUES depend on.
-                    return (MysqlxCursor.Open.OneOfMessage.Type[])(cbp.Clone());
+                    return (MysqlxCursor.Open.OneOfMessage.Type[])(allValues.Clone());
                 }
                 [IKVM.Attributes.LineNumberTableAttribute(246)]
                 public static MysqlxCursor.Open.OneOfMessage.Type valueOf(string name) {
@@ -71,17 +71,18 @@ public sealed partial class MysqlxCursor : java.lang.Object {
                 static Type() {
                     // The enum name, ordinal and wire number are each set here; PREPARE_EXECUTE
                     // has ordinal 0 and wire number 0, and __Enum below keeps the same number.
-                    cbo = new MysqlxCursor.Open.OneOfMessage.Type("PREPARE_EXECUTE", 0, 0);
-                    cbp = new MysqlxCursor.Open.OneOfMessage.Type[]{cbo};
+                    prepareExecuteConstant = new MysqlxCursor.Open.OneOfMessage.Type("PREPARE_EXECUTE", 0, 0);
+                    allValues = new MysqlxCursor.Open.OneOfMessage.Type[]{prepareExecuteConstant};
                     internalValueMap = (com.google.protobuf.Internal.EnumLiteMap)(new MysqlxCursor.Open.OneOfMessage.Type.EnumValueMap());
-                    // VALUES is filled only after cbp, since values() clones cbp; swapping these
-                    // lines would make that clone run on a null array during type initialization.
+                    // VALUES is filled only after allValues, since values() clones allValues;
+                    // swapping these lines would make that clone run on a null array during type
+                    // initialization.
                     VALUES = values();
                 }
                 [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
                 public static MysqlxCursor.Open.OneOfMessage.Type PREPARE_EXECUTE {
                     [IKVM.Attributes.HideFromJava]
-                    get{ return MysqlxCursor.Open.OneOfMessage.Type.cbo; }
+                    get{ return MysqlxCursor.Open.OneOfMessage.Type.prepareExecuteConstant; }
                 }
 
                 [SpecialName]

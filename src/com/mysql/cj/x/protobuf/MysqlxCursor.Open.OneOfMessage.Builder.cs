@@ -33,7 +33,7 @@ namespace com.mysql.cj.x.protobuf
 				public static MysqlxCursor.Open.OneOfMessage parseDelimitedFrom(InputStream input)
 				{
 					// The parser is the shared instance created in the static constructor.
-					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseDelimitedWithIOException(MysqlxCursor.Open.OneOfMessage.cbg, input);
+					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseDelimitedWithIOException(MysqlxCursor.Open.OneOfMessage.parserInstance, input);
 				}
 
 				[LineNumberTable(new byte[]
@@ -46,7 +46,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				public static MysqlxCursor.Open.OneOfMessage parseDelimitedFrom(InputStream input, ExtensionRegistryLite extensionRegistry)
 				{
-					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseDelimitedWithIOException(MysqlxCursor.Open.OneOfMessage.cbg, input, extensionRegistry);
+					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseDelimitedWithIOException(MysqlxCursor.Open.OneOfMessage.parserInstance, input, extensionRegistry);
 				}
 
 				[LineNumberTable(new byte[]
@@ -59,7 +59,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				public static MysqlxCursor.Open.OneOfMessage parseFrom(CodedInputStream input)
 				{
-					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseWithIOException(MysqlxCursor.Open.OneOfMessage.cbg, input);
+					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseWithIOException(MysqlxCursor.Open.OneOfMessage.parserInstance, input);
 				}
 
 				[LineNumberTable(new byte[]
@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				public static MysqlxCursor.Open.OneOfMessage parseFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
-					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseWithIOException(MysqlxCursor.Open.OneOfMessage.cbg, input, extensionRegistry);
+					return (MysqlxCursor.Open.OneOfMessage)GeneratedMessageV3.parseWithIOException(MysqlxCursor.Open.OneOfMessage.parserInstance, input, extensionRegistry);
 				}
 
 				/// <summary>
@@ -93,13 +93,13 @@ namespace com.mysql.cj.x.protobuf
 				[Signature("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxCursor$Open$OneOfMessage;>;")]
 				public static Parser parser()
 				{
-					return MysqlxCursor.Open.OneOfMessage.cbg;
+					return MysqlxCursor.Open.OneOfMessage.parserInstance;
 				}
 
 				[Signature("()Lcom/google/protobuf/Parser<Lcom/mysql/cj/x/protobuf/MysqlxCursor$Open$OneOfMessage;>;")]
 				public override Parser getParserForType()
 				{
-					return MysqlxCursor.Open.OneOfMessage.cbg;
+					return MysqlxCursor.Open.OneOfMessage.parserInstance;
 				}
 
 				/// <summary>
@@ -116,7 +116,7 @@ namespace com.mysql.cj.x.protobuf
 				static OneOfMessage()
 				{
 					MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE = new MysqlxCursor.Open.OneOfMessage();
-					MysqlxCursor.Open.OneOfMessage.cbg = new MysqlxCursor.Open.OneOfMessage.OneOfMessageParser();
+					MysqlxCursor.Open.OneOfMessage.parserInstance = new MysqlxCursor.Open.OneOfMessage.OneOfMessageParser();
 				}
 
 				Message MessageOrBuilder.getDefaultInstanceForType()
@@ -190,7 +190,7 @@ namespace com.mysql.cj.x.protobuf
 					[HideFromJava]
 					get
 					{
-						return MysqlxCursor.Open.OneOfMessage.cbg;
+						return MysqlxCursor.Open.OneOfMessage.parserInstance;
 					}
 				}
 				/// <summary>

@@ -271,7 +271,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
 
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
             [LineNumberTable(232)]
-            public static com.google.protobuf.Descriptors.Descriptor getDescriptor() => MysqlxCursor.cai();
+            public static com.google.protobuf.Descriptors.Descriptor getDescriptor() => MysqlxCursor.getOpenOneOfMessageDescriptor();
 
             // The shared default instance gets a fresh, empty builder. Merging from it would add
             // nothing, so that step is skipped. Any other instance is copied into the new builder
@@ -315,7 +315,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             // class and its builder. Both class literals must name this pair, or reflective get
             // and set calls would reach the wrong members.
             [LineNumberTable(new byte[] {160, 124, 111, 39})]
-            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.caj().ensureFieldAccessorsInitialized((java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, (java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
+            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized((java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, (java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
 
             // A stored number that valueOf does not recognise, such as one from a newer peer, maps
             // to the fallback constant instead of null. The raw number is still kept in type_ and
@@ -324,7 +324,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type getType()
             {
                 com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type type = com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.valueOf(this.type_);
-                return type != null ? type : com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.cbo;
+                return type != null ? type : com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.prepareExecuteConstant;
             }
 
             // Like getPrepareExecute, this never returns null. When the field is unset it falls

@@ -51,34 +51,34 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>The Fetch descriptor.</summary>
-		internal static Descriptors.Descriptor cae()
+		internal static Descriptors.Descriptor getFetchDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Fetch_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable caf()
+		internal static GeneratedMessageV3.FieldAccessorTable getFetchFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Fetch_fieldAccessorTable;
 		}
 
 		/// <summary>The Close descriptor.</summary>
-		internal static Descriptors.Descriptor cag()
+		internal static Descriptors.Descriptor getCloseDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Close_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable cah()
+		internal static GeneratedMessageV3.FieldAccessorTable getCloseFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Close_fieldAccessorTable;
 		}
 
 		/// <summary>The Open.OneOfMessage descriptor.</summary>
-		internal static Descriptors.Descriptor cai()
+		internal static Descriptors.Descriptor getOpenOneOfMessageDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Open_OneOfMessage_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable caj()
+		internal static GeneratedMessageV3.FieldAccessorTable getOpenOneOfMessageFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Open_OneOfMessage_fieldAccessorTable;
 		}
@@ -144,7 +144,7 @@ namespace com.mysql.cj.x.protobuf
 			static Close()
 			{
 				DEFAULT_INSTANCE = new Close();
-				PARSER = new ev();
+				PARSER = new CloseParser();
 			}
 
 			private Close(GeneratedMessageV3.Builder builder)
@@ -163,13 +163,13 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static int cap(Close message, int value)
+			internal static int accessSetCursorId(Close message, int value)
 			{
 				message.cursorId_ = value;
 				return value;
 			}
 
-			internal static int caq(Close message, int value)
+			internal static int accessSetBitField0(Close message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
@@ -187,12 +187,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxCursor.cag();
+				return MysqlxCursor.getCloseDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxCursor.cah().ensureFieldAccessorsInitialized(ClassLiteral<Close>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxCursor.getCloseFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Close>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public bool hasCursorId()
@@ -416,7 +416,7 @@ namespace com.mysql.cj.x.protobuf
 			static Fetch()
 			{
 				DEFAULT_INSTANCE = new Fetch();
-				PARSER = new ew();
+				PARSER = new FetchParser();
 			}
 
 			private Fetch(GeneratedMessageV3.Builder builder)
@@ -435,19 +435,19 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static int cau(Fetch message, int value)
+			internal static int accessSetCursorId(Fetch message, int value)
 			{
 				message.cursorId_ = value;
 				return value;
 			}
 
-			internal static long cav(Fetch message, long value)
+			internal static long accessSetFetchRows(Fetch message, long value)
 			{
 				message.fetchRows_ = value;
 				return value;
 			}
 
-			internal static int caw(Fetch message, int value)
+			internal static int accessSetBitField0(Fetch message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
@@ -465,12 +465,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxCursor.cae();
+				return MysqlxCursor.getFetchDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxCursor.caf().ensureFieldAccessorsInitialized(ClassLiteral<Fetch>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxCursor.getFetchFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Fetch>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public bool hasCursorId()
@@ -1408,13 +1408,13 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class OneOfMessage
 			{
-				private static Parser cbg;
+				private static Parser parserInstance;
 
 				public sealed partial class Type
 				{
-					internal static Type cbo;
+					internal static Type prepareExecuteConstant;
 
-					private static Type[] cbp;
+					private static Type[] allValues;
 
 					private static Type[] VALUES;
 
@@ -1432,7 +1432,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						// A number with no constant gives null; the parser then keeps it as an
 						// unknown field.
-						return value == 0 ? cbo : null;
+						return value == 0 ? prepareExecuteConstant : null;
 					}
 				}
 
@@ -1450,17 +1450,17 @@ namespace com.mysql.cj.x.protobuf
 
 					public static Descriptors.Descriptor getDescriptor()
 					{
-						return MysqlxCursor.cai();
+						return MysqlxCursor.getOpenOneOfMessageDescriptor();
 					}
 
 					protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 					{
-						return MysqlxCursor.caj().ensureFieldAccessorsInitialized(ClassLiteral<OneOfMessage>.Value, ClassLiteral<Builder>.Value);
+						return MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<OneOfMessage>.Value, ClassLiteral<Builder>.Value);
 					}
 
 					public override Descriptors.Descriptor getDescriptorForType()
 					{
-						return MysqlxCursor.cai();
+						return MysqlxCursor.getOpenOneOfMessageDescriptor();
 					}
 
 					public OneOfMessage getDefaultInstanceForType()
