@@ -161,9 +161,8 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Presence is tracked apart from the value: setting false still sets bit 2, so
                     // hasIfExists() becomes true and false is sent explicitly.
-                    int flag = value ? 1 : 0;
                     this.bitField0_ |= 2;
-                    this.ifExists_ = flag != 0;
+                    this.ifExists_ = value;
                     base.onChanged();
                     return this;
                 }

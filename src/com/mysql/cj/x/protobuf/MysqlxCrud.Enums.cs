@@ -334,9 +334,8 @@ namespace com.mysql.cj.x.protobuf
 					// this type's array.
 					if ((object)desc.getType() != (object)getDescriptor())
 					{
-						string message = "EnumValueDescriptor is not for this type.";
 						Throwable.suppressFillInStackTrace();
-						throw new IllegalArgumentException(message);
+						throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 					}
 					// The descriptor index is positional, not the wire number. For example,
 					// MERGE_PATCH has index 7 and number 8. This relies on VALUES following
@@ -577,9 +576,8 @@ namespace com.mysql.cj.x.protobuf
 				// raises IllegalArgumentException.
 				if ((object)desc.getType() != (object)getDescriptor())
 				{
-					string message = "EnumValueDescriptor is not for this type.";
 					Throwable.suppressFillInStackTrace();
-					throw new IllegalArgumentException(message);
+					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 				}
 				// Indexed by descriptor position, which equals the ordinal, not the wire number.
 				return VALUES[desc.getIndex()];
@@ -785,9 +783,8 @@ namespace com.mysql.cj.x.protobuf
 				// Rejects descriptors that belong to any other enum type, compared by reference.
 				if ((object)desc.getType() != (object)getDescriptor())
 				{
-					string message = "EnumValueDescriptor is not for this type.";
 					Throwable.suppressFillInStackTrace();
-					throw new IllegalArgumentException(message);
+					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 				}
 				// VALUES is indexed by descriptor position. For example, CASCADED has index 1 and
 				// wire number 2.

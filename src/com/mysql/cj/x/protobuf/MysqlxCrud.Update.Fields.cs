@@ -231,8 +231,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(new byte[] { 208, 62, 68, 104 })]
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				Builder builder = new Builder(parent, null);
-				return builder;
+				return new Builder(parent, null);
 			}
 
 			[LineNumberTable(16038)]

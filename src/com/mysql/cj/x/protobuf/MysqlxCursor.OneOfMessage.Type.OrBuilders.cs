@@ -59,8 +59,7 @@ public sealed partial class MysqlxCursor : java.lang.Object {
                     // descriptor, even one with the same names, is refused with
                     // IllegalArgumentException.
                     if (desc.getType() != getDescriptor()) {
-                        string message = "EnumValueDescriptor is not for this type.";
-                        throw new java.lang.IllegalArgumentException(message);
+                        throw new java.lang.IllegalArgumentException("EnumValueDescriptor is not for this type.");
                     }
                     // Descriptor index and ordinal line up one to one here, so the descriptor's
                     // position in the enum picks the constant directly; a descriptor from another

@@ -281,8 +281,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             {
                 if (!object.ReferenceEquals((object) this, (object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
                 {
-                    com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder builder = new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
-                    return builder.mergeFrom(this);
+                    return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null).mergeFrom(this);
                 }
                 return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
             }
@@ -293,8 +292,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             protected internal MysqlxCursor.Open.OneOfMessage.Builder newBuilderForType(
               com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
             {
-                MysqlxCursor.Open.OneOfMessage.Builder builder = new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.SyntheticAccessor) null);
-                return builder;
+                return new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.SyntheticAccessor) null);
             }
 
             [LineNumberTable(542)]

@@ -186,86 +186,58 @@ namespace com.mysql.cj.x.protobuf
                     // bypassing the builder. They leave bitField0_ alone, so a caller must also
                     // set the matching bit through accessSetBitField0 for the value to be
                     // serialized, compared or hashed.
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    int newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    int result = newValue;
-                    target.type_ = newValue;
-                    return result;
+                    message.type_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Find accessSetFind(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Find value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Find newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Find result = newValue;
-                    target.find_ = newValue;
-                    return result;
+                    message.find_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert accessSetInsert(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert result = newValue;
-                    target.insert_ = newValue;
-                    return result;
+                    message.insert_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Update accessSetUpdate(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Update value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Update newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Update result = newValue;
-                    target.update_ = newValue;
-                    return result;
+                    message.update_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete accessSetDelete(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete result = newValue;
-                    target.delete_ = newValue;
-                    return result;
+                    message.delete_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute accessSetStmtExecute(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute result = newValue;
-                    target.stmtExecute_ = newValue;
-                    return result;
+                    message.stmtExecute_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 internal static int accessSetBitField0(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, int value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    int newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    int result = newValue;
                     // This replaces the whole presence mask and does not merge with it. The caller
                     // has to pass every bit that should stay set.
-                    target.bitField0_ = newValue;
-                    return result;
+                    message.bitField0_ = value;
+                    return value;
                 }
 
                 public bool hasType()
@@ -394,8 +366,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The parent lets a builder nested inside another builder notify it of
                     // changes.
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder result = new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
-                    return result;
+                    return new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)819)]
