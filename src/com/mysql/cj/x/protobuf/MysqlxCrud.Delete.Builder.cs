@@ -34,7 +34,7 @@ namespace com.mysql.cj.x.protobuf
                 case 10:
                   // Merges into the existing collection builder rather than replacing it, so a
                   // repeated field 1 on the wire combines with what is already set.
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getCollectionFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getCollectionFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 1;
                   break;
                 case 16:
@@ -53,11 +53,11 @@ namespace com.mysql.cj.x.protobuf
                   }
                   break;
                 case 26:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getCriteriaFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getCriteriaFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 4;
                   break;
                 case 34:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getLimitFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getLimitFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 8;
                   break;
                 case 42:
@@ -72,7 +72,7 @@ namespace com.mysql.cj.x.protobuf
                     this.order_.add((object) order);
                   }
                   else
-                    this.orderBuilder_.addMessage((global::com.google.protobuf.AbstractMessage) order);
+                    this.orderBuilder_.addMessage(order);
                   break;
                 case 50:
                   // Bound arguments are appended in wire order, which the server relies on to
@@ -84,10 +84,10 @@ namespace com.mysql.cj.x.protobuf
                     this.args_.add((object) scalar);
                   }
                   else
-                    this.argsBuilder_.addMessage((global::com.google.protobuf.AbstractMessage) scalar);
+                    this.argsBuilder_.addMessage(scalar);
                   break;
                 case 58:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getLimitExprFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getLimitExprFieldBuilder().getBuilder(), extensionRegistry);
                   // Bit 64 marks limit_expr; bits 16 and 32 are left for the order and args lists,
                   // whose presence is tracked separately.
                   this.bitField0_ |= 64;
@@ -140,7 +140,7 @@ namespace com.mysql.cj.x.protobuf
 
         protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
         {
-          return MysqlxCrud.getDeleteFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class) global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete>.Value, (global::java.lang.Class) global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder>.Value);
+          return MysqlxCrud.getDeleteFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder>.Value);
         }
 
         public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
@@ -191,7 +191,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 1;
           return this;
         }
@@ -209,7 +209,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 1;
           return this;
         }
@@ -287,7 +287,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 4;
           return this;
         }
@@ -301,7 +301,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 4;
           return this;
         }
@@ -355,7 +355,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 8;
           return this;
         }
@@ -369,7 +369,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 8;
           return this;
         }
@@ -435,7 +435,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.setMessage(index, value);
           return this;
         }
 
@@ -449,7 +449,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.setMessage(index, builderForValue.build());
           return this;
         }
 
@@ -468,7 +468,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(value);
           return this;
         }
 
@@ -487,7 +487,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(index, value);
           return this;
         }
 
@@ -501,7 +501,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.addMessage(builderForValue.build());
           return this;
         }
 
@@ -515,7 +515,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.addMessage(index, builderForValue.build());
           return this;
         }
 
@@ -602,12 +602,12 @@ namespace com.mysql.cj.x.protobuf
         /// </summary>
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder addOrderBuilder()
         {
-          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder((global::com.google.protobuf.AbstractMessage) global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
+          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
         }
 
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder addOrderBuilder(int index)
         {
-          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(index, (global::com.google.protobuf.AbstractMessage) global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
+          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(index, global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
         }
 
         public global::java.util.List getOrderBuilderList()
@@ -642,7 +642,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.setMessage(index, value);
           return this;
         }
 
@@ -656,7 +656,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.setMessage(index, builderForValue.build());
           return this;
         }
 
@@ -675,7 +675,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(value);
           return this;
         }
 
@@ -695,7 +695,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(index, value);
           return this;
         }
       }

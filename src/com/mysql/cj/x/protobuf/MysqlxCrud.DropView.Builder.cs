@@ -149,7 +149,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+                        this.collectionBuilder_.mergeFrom(value);
                     }
 
                     // The presence bit is set on both paths, even when value adds no fields.
@@ -289,7 +289,7 @@ namespace com.mysql.cj.x.protobuf
 
                 protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxCrud.getDropViewFieldAccessorTable().ensureFieldAccessorsInitialized((java.lang.Class)(object)ClassLiteral<MysqlxCrud.DropView>.Value, (java.lang.Class)(object)ClassLiteral<MysqlxCrud.DropView.Builder>.Value);
+                    return MysqlxCrud.getDropViewFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCrud.DropView>.Value, ClassLiteral<MysqlxCrud.DropView.Builder>.Value);
                 }
 
                 public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
@@ -321,7 +321,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.setMessage((com.google.protobuf.AbstractMessage)value);
+                        this.collectionBuilder_.setMessage(value);
                     }
 
                     this.bitField0_ |= 1;
@@ -339,7 +339,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.setMessage((com.google.protobuf.AbstractMessage)builderForValue.build());
+                        this.collectionBuilder_.setMessage(builderForValue.build());
                     }
 
                     this.bitField0_ |= 1;

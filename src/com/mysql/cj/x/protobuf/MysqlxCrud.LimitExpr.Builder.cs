@@ -39,7 +39,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						rowCountBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)value);
+						rowCountBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 1;
 					return this;
@@ -64,7 +64,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						offsetBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)value);
+						offsetBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 2;
 					return this;
@@ -206,7 +206,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 176, 252, 111, 39 })]
 				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
-					return global::com.mysql.cj.x.protobuf.MysqlxCrud.getLimitExprFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder>.Value);
+					return global::com.mysql.cj.x.protobuf.MysqlxCrud.getLimitExprFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder>.Value);
 				}
 				[global::IKVM.Attributes.LineNumberTable(4505)]
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
@@ -255,7 +255,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						rowCountBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)value);
+						rowCountBuilder_.setMessage(value);
 					}
 					bitField0_ |= 1;
 					return this;
@@ -274,7 +274,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						rowCountBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+						rowCountBuilder_.setMessage(builderForValue.build());
 					}
 					bitField0_ |= 1;
 					return this;
@@ -342,7 +342,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						offsetBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)value);
+						offsetBuilder_.setMessage(value);
 					}
 					bitField0_ |= 2;
 					return this;
@@ -357,7 +357,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					else
 					{
-						offsetBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)builderForValue.build());
+						offsetBuilder_.setMessage(builderForValue.build());
 					}
 					bitField0_ |= 2;
 					return this;

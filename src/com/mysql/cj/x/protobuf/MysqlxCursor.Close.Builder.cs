@@ -117,7 +117,7 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // The message is created first and its fields are then filled in through the
                     // static accessors below.
-                    MysqlxCursor.Close close = new MysqlxCursor.Close((com.google.protobuf.GeneratedMessageV3.Builder)this, 
+                    MysqlxCursor.Close close = new MysqlxCursor.Close(this, 
                                                                       (MysqlxCursor.SyntheticAccessor)null);
                     int field = this.bitField0_;
                     int value = 0;

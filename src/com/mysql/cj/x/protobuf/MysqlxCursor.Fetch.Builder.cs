@@ -60,7 +60,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {168, 113, 104, 103, 98, 101, 109, 132, 101, 109, 132, 104, 102})]
 				public global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch buildPartial()
 				{
-					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch result = new global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch((global::com.google.protobuf.GeneratedMessageV3.Builder) this, (global::com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
+					global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch result = new global::com.mysql.cj.x.protobuf.MysqlxCursor.Fetch(this, (global::com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
 					int fromBitField0 = this.bitField0_;
 					int toBitField0 = 0;
 					// Bit 1 marks cursor id as set. Presence is tracked apart from the value, so
@@ -293,7 +293,7 @@ namespace com.mysql.cj.x.protobuf
 					if (!result.isInitialized())
 					{
 						// Throws here instead of handing out a message without a cursor id.
-						throw global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException((global::com.google.protobuf.Message) result);
+						throw global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(result);
 					}
 					else
 					{

@@ -17,8 +17,8 @@ public sealed partial class MysqlxCursor : java.lang.Object
         {
             /// <summary>
             /// The overloads below are bridge members for each base builder type. Each forwards to
-            /// the single real implementation and casts the result, so chained calls keep working
-            /// whichever interface type the caller holds.
+            /// the single real implementation and returns its result as the base type, so chained
+            /// calls keep working whichever interface type the caller holds.
             /// </summary>
             [Throws(new string[] {"java.io.IOException"})]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -28,7 +28,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
               com.google.protobuf.CodedInputStream cis,
               com.google.protobuf.ExtensionRegistryLite erl)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.mergeFrom(cis, erl);
+                return this.mergeFrom(cis, erl);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -37,13 +37,13 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.AbstractMessage.Builder mergeFromBridge(
               com.google.protobuf.Message m)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.mergeFrom(m);
+                return this.mergeFrom(m);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder clearBridge() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
+            public com.google.protobuf.AbstractMessage.Builder clearBridge() => this.clear();
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -51,13 +51,13 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.AbstractMessage.Builder clearOneofBridge(
               com.google.protobuf.Descriptors.OneofDescriptor dod)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.clearOneof(dod);
+                return this.clearOneof(dod);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder cloneBridge() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
+            public com.google.protobuf.AbstractMessage.Builder cloneBridge() => this.clone();
 
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -65,7 +65,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.Message.Builder mergeUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
-                return (com.google.protobuf.Message.Builder) this.mergeUnknownFields(ufs);
+                return this.mergeUnknownFields(ufs);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
@@ -74,7 +74,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.Message.Builder setUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
-                return (com.google.protobuf.Message.Builder) this.setUnknownFields(ufs);
+                return this.setUnknownFields(ufs);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -84,7 +84,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.addRepeatedField(dfd, obj);
+                return this.addRepeatedField(dfd, obj);
             }
 
             [LineNumberTable(1317)]
@@ -95,7 +95,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
               int i,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.setRepeatedField(dfd, i, obj);
+                return this.setRepeatedField(dfd, i, obj);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -104,7 +104,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.google.protobuf.Message.Builder clearFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd)
             {
-                return (com.google.protobuf.Message.Builder) this.clearField(dfd);
+                return this.clearField(dfd);
             }
 
             [LineNumberTable(1317)]
@@ -114,23 +114,23 @@ public sealed partial class MysqlxCursor : java.lang.Object
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.setField(dfd, obj);
+                return this.setField(dfd, obj);
             }
 
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message buildPartialBridge() => (com.google.protobuf.Message) this.buildPartial();
+            public com.google.protobuf.Message buildPartialBridge() => this.buildPartial();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message buildBridge() => (com.google.protobuf.Message) this.build();
+            public com.google.protobuf.Message buildBridge() => this.build();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message getDefaultInstanceForTypeBridge() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
+            public com.google.protobuf.Message getDefaultInstanceForTypeBridge() => this.getDefaultInstanceForType();
 
             /// <summary>
             /// The unused marker parameter only makes this constructor's signature distinct. Callers
@@ -313,7 +313,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             // class and its builder. Both class literals must name this pair, or reflective get
             // and set calls would reach the wrong members.
             [LineNumberTable(new byte[] {160, 124, 111, 39})]
-            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized((java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, (java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
+            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
 
             // A stored number that valueOf does not recognise, such as one from a newer peer, maps
             // to the fallback constant instead of null. The raw number is still kept in type_ and

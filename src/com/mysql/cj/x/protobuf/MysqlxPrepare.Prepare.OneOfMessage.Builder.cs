@@ -231,23 +231,23 @@ namespace com.mysql.cj.x.protobuf
 										// readMessage merges into the existing nested builder
 										// rather than replacing it, so a field that repeats in the
 										// stream is combined with what is already there.
-										input.readMessage((com.google.protobuf.MessageLite.Builder)getFindFieldBuilder().getBuilder(), extensionRegistry);
+										input.readMessage(getFindFieldBuilder().getBuilder(), extensionRegistry);
 										bitField0_ |= 2;
 										break;
 									case 26:
-										input.readMessage((com.google.protobuf.MessageLite.Builder)getInsertFieldBuilder().getBuilder(), extensionRegistry);
+										input.readMessage(getInsertFieldBuilder().getBuilder(), extensionRegistry);
 										bitField0_ |= 4;
 										break;
 									case 34:
-										input.readMessage((com.google.protobuf.MessageLite.Builder)getUpdateFieldBuilder().getBuilder(), extensionRegistry);
+										input.readMessage(getUpdateFieldBuilder().getBuilder(), extensionRegistry);
 										bitField0_ |= 8;
 										break;
 									case 42:
-										input.readMessage((com.google.protobuf.MessageLite.Builder)getDeleteFieldBuilder().getBuilder(), extensionRegistry);
+										input.readMessage(getDeleteFieldBuilder().getBuilder(), extensionRegistry);
 										bitField0_ |= 16;
 										break;
 									case 50:
-										input.readMessage((com.google.protobuf.MessageLite.Builder)getStmtExecuteFieldBuilder().getBuilder(), extensionRegistry);
+										input.readMessage(getStmtExecuteFieldBuilder().getBuilder(), extensionRegistry);
 										bitField0_ |= 32;
 										break;
 									default:

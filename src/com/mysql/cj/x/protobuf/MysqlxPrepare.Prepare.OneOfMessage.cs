@@ -389,7 +389,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 168, 111, 39 })]
                 protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
+                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)458)]
