@@ -44,7 +44,7 @@ namespace com.mysql.cj.x.protobuf
                   MysqlxCrud.DataModel dataModel = MysqlxCrud.DataModel.forNumber(value);
                   if ((object) dataModel == null)
                   {
-                    this.mergeUnknownVarintField(2, value);
+                    this.mergeUnknownVarintField(DATA_MODEL_FIELD_NUMBER, value);
                   }
                   else
                   {

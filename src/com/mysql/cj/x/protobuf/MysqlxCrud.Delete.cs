@@ -272,31 +272,31 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 0x1) != 0)
 				{
-					output.writeMessage(1, getCollection());
+					output.writeMessage(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					output.writeEnum(2, dataModel_);
+					output.writeEnum(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 0x4) != 0)
 				{
-					output.writeMessage(3, getCriteria());
+					output.writeMessage(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 0x8) != 0)
 				{
-					output.writeMessage(4, getLimit());
+					output.writeMessage(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				for (int i = 0; i < order_.size(); i++)
 				{
-					output.writeMessage(5, (Order)order_.get(i));
+					output.writeMessage(ORDER_FIELD_NUMBER, (Order)order_.get(i));
 				}
 				for (int i = 0; i < args_.size(); i++)
 				{
-					output.writeMessage(6, (MysqlxDatatypes.Scalar)args_.get(i));
+					output.writeMessage(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(i));
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					output.writeMessage(7, getLimitExpr());
+					output.writeMessage(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -314,31 +314,31 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 0x1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getCollection());
+					size += CodedOutputStream.computeMessageSize(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					size += CodedOutputStream.computeEnumSize(2, dataModel_);
+					size += CodedOutputStream.computeEnumSize(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 0x4) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(3, getCriteria());
+					size += CodedOutputStream.computeMessageSize(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 0x8) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(4, getLimit());
+					size += CodedOutputStream.computeMessageSize(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				for (int i = 0; i < order_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(5, (Order)order_.get(i));
+					size += CodedOutputStream.computeMessageSize(ORDER_FIELD_NUMBER, (Order)order_.get(i));
 				}
 				for (int i = 0; i < args_.size(); i++)
 				{
-					size += CodedOutputStream.computeMessageSize(6, (MysqlxDatatypes.Scalar)args_.get(i));
+					size += CodedOutputStream.computeMessageSize(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(i));
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(7, getLimitExpr());
+					size += CodedOutputStream.computeMessageSize(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -424,37 +424,37 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasCollection())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + COLLECTION_FIELD_NUMBER;
 					hash = 53 * hash + getCollection().hashCode();
 				}
 				if (hasDataModel())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + DATA_MODEL_FIELD_NUMBER;
 					hash = 53 * hash + dataModel_;
 				}
 				if (hasCriteria())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + CRITERIA_FIELD_NUMBER;
 					hash = 53 * hash + getCriteria().hashCode();
 				}
 				if (hasLimit())
 				{
-					hash = 37 * hash + 4;
+					hash = 37 * hash + LIMIT_FIELD_NUMBER;
 					hash = 53 * hash + getLimit().hashCode();
 				}
 				if (getOrderCount() > 0)
 				{
-					hash = 37 * hash + 5;
+					hash = 37 * hash + ORDER_FIELD_NUMBER;
 					hash = 53 * hash + getOrderList().hashCode();
 				}
 				if (getArgsCount() > 0)
 				{
-					hash = 37 * hash + 6;
+					hash = 37 * hash + ARGS_FIELD_NUMBER;
 					hash = 53 * hash + getArgsList().hashCode();
 				}
 				if (hasLimitExpr())
 				{
-					hash = 37 * hash + 7;
+					hash = 37 * hash + LIMIT_EXPR_FIELD_NUMBER;
 					hash = 53 * hash + getLimitExpr().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

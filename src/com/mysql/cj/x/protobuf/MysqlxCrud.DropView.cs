@@ -121,11 +121,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 0x1) != 0)
 				{
-					output.writeMessage(1, getCollection());
+					output.writeMessage(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					output.writeBool(2, ifExists_);
+					output.writeBool(IF_EXISTS_FIELD_NUMBER, ifExists_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -143,11 +143,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 0x1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getCollection());
+					size += CodedOutputStream.computeMessageSize(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					size += CodedOutputStream.computeBoolSize(2, ifExists_);
+					size += CodedOutputStream.computeBoolSize(IF_EXISTS_FIELD_NUMBER, ifExists_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -201,12 +201,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasCollection())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + COLLECTION_FIELD_NUMBER;
 					hash = 53 * hash + getCollection().hashCode();
 				}
 				if (hasIfExists())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + IF_EXISTS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashBoolean(getIfExists());
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

@@ -131,11 +131,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 0x1) != 0)
 				{
-					output.writeMessage(1, getRowCount());
+					output.writeMessage(ROW_COUNT_FIELD_NUMBER, getRowCount());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					output.writeMessage(2, getOffset());
+					output.writeMessage(OFFSET_FIELD_NUMBER, getOffset());
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -153,11 +153,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 0x1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getRowCount());
+					size += CodedOutputStream.computeMessageSize(ROW_COUNT_FIELD_NUMBER, getRowCount());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(2, getOffset());
+					size += CodedOutputStream.computeMessageSize(OFFSET_FIELD_NUMBER, getOffset());
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -211,12 +211,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasRowCount())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + ROW_COUNT_FIELD_NUMBER;
 					hash = 53 * hash + getRowCount().hashCode();
 				}
 				if (hasOffset())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + OFFSET_FIELD_NUMBER;
 					hash = 53 * hash + getOffset().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

@@ -438,21 +438,21 @@ namespace com.mysql.cj.x.protobuf
 				// that size will not match the bytes written.
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeMessage(2, getCollection());
+					output.writeMessage(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 2) != 0)
 				{
 					// The raw dataModel_ number is written even when getDataModel would report
 					// DOCUMENT for it, so an unrecognised value passes through unchanged.
-					output.writeEnum(3, dataModel_);
+					output.writeEnum(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeMessage(4, getCriteria());
+					output.writeMessage(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					output.writeMessage(5, getLimit());
+					output.writeMessage(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				int num = 0;
 				while (true)
@@ -461,7 +461,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(6, (Order)order_.get(num));
+					output.writeMessage(ORDER_FIELD_NUMBER, (Order)order_.get(num));
 					num++;
 				}
 				num = 0;
@@ -471,7 +471,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(7, (UpdateOperation)operation_.get(num));
+					output.writeMessage(OPERATION_FIELD_NUMBER, (UpdateOperation)operation_.get(num));
 					num++;
 				}
 				num = 0;
@@ -481,12 +481,12 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(8, (MysqlxDatatypes.Scalar)args_.get(num));
+					output.writeMessage(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(num));
 					num++;
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					output.writeMessage(9, getLimitExpr());
+					output.writeMessage(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				// Fields that were not recognised during parsing are written last, so they survive
 				// a read and write round trip.
@@ -514,20 +514,20 @@ namespace com.mysql.cj.x.protobuf
 				{
 					// For example, a collection whose encoded body is 10 bytes adds 12: one tag
 					// byte for field 2, one length byte and the 10-byte body.
-					num += CodedOutputStream.computeMessageSize(2, getCollection());
+					num += CodedOutputStream.computeMessageSize(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 2) != 0)
 				{
 					// For example, dataModel_ = 1 adds 2: one tag byte and one varint byte.
-					num += CodedOutputStream.computeEnumSize(3, dataModel_);
+					num += CodedOutputStream.computeEnumSize(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(4, getCriteria());
+					num += CodedOutputStream.computeMessageSize(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(5, getLimit());
+					num += CodedOutputStream.computeMessageSize(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				int num2 = 0;
 				while (true)
@@ -536,7 +536,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(6, (Order)order_.get(num2));
+					num += CodedOutputStream.computeMessageSize(ORDER_FIELD_NUMBER, (Order)order_.get(num2));
 					num2++;
 				}
 				num2 = 0;
@@ -546,7 +546,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(7, (UpdateOperation)operation_.get(num2));
+					num += CodedOutputStream.computeMessageSize(OPERATION_FIELD_NUMBER, (UpdateOperation)operation_.get(num2));
 					num2++;
 				}
 				num2 = 0;
@@ -556,12 +556,12 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(8, (MysqlxDatatypes.Scalar)args_.get(num2));
+					num += CodedOutputStream.computeMessageSize(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(num2));
 					num2++;
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(9, getLimitExpr());
+					num += CodedOutputStream.computeMessageSize(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				// Unknown fields count toward the total because writeTo emits them.
 				num += getUnknownFields().getSerializedSize();

@@ -99,42 +99,42 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasCollection())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + COLLECTION_FIELD_NUMBER;
 					hash = 53 * hash + getCollection().hashCode();
 				}
 				if (hasDataModel())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + DATA_MODEL_FIELD_NUMBER;
 					hash = 53 * hash + dataModel_;
 				}
 				if (hasCriteria())
 				{
-					hash = 37 * hash + 4;
+					hash = 37 * hash + CRITERIA_FIELD_NUMBER;
 					hash = 53 * hash + getCriteria().hashCode();
 				}
 				if (hasLimit())
 				{
-					hash = 37 * hash + 5;
+					hash = 37 * hash + LIMIT_FIELD_NUMBER;
 					hash = 53 * hash + getLimit().hashCode();
 				}
 				if (getOrderCount() > 0)
 				{
-					hash = 37 * hash + 6;
+					hash = 37 * hash + ORDER_FIELD_NUMBER;
 					hash = 53 * hash + getOrderList().hashCode();
 				}
 				if (getOperationCount() > 0)
 				{
-					hash = 37 * hash + 7;
+					hash = 37 * hash + OPERATION_FIELD_NUMBER;
 					hash = 53 * hash + getOperationList().hashCode();
 				}
 				if (getArgsCount() > 0)
 				{
-					hash = 37 * hash + 8;
+					hash = 37 * hash + ARGS_FIELD_NUMBER;
 					hash = 53 * hash + getArgsList().hashCode();
 				}
 				if (hasLimitExpr())
 				{
-					hash = 37 * hash + 9;
+					hash = 37 * hash + LIMIT_EXPR_FIELD_NUMBER;
 					hash = 53 * hash + getLimitExpr().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -602,7 +602,7 @@ namespace com.mysql.cj.x.protobuf
 									if (DataModel.forNumber(value) == null)
 									{
 										// An unknown number is kept as an unknown varint, so it is written back unchanged.
-										mergeUnknownVarintField(3, value);
+										mergeUnknownVarintField(DATA_MODEL_FIELD_NUMBER, value);
 									}
 									else
 									{

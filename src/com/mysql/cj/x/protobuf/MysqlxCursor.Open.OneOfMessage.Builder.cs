@@ -339,7 +339,7 @@ namespace com.mysql.cj.x.protobuf
 										// re-serialization; the type stays unset in that case.
 										if (type == null)
 										{
-											base.mergeUnknownVarintField(1, rawValue);
+											base.mergeUnknownVarintField(TYPE_FIELD_NUMBER, rawValue);
 										}
 										else
 										{

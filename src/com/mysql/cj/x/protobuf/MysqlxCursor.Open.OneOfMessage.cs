@@ -373,9 +373,9 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // prepareExecute (2), followed by any unknown fields kept from parsing. Only
                 // fields whose presence bit is set are written, so an unset field costs no bytes.
                 if ((this.bitField0_ & 1) != 0)
-                    output.writeEnum(1, this.type_);
+                    output.writeEnum(TYPE_FIELD_NUMBER, this.type_);
                 if ((this.bitField0_ & 2) != 0)
-                    output.writeMessage(2, (com.google.protobuf.MessageLite) this.getPrepareExecute());
+                    output.writeMessage(PREPARE_EXECUTE_FIELD_NUMBER, this.getPrepareExecute());
                 this.getUnknownFields().writeTo(output);
             }
 
@@ -393,11 +393,11 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // computeEnumSize counts the tag and the varint of the raw number. For field 1
                 // with value 1, that is 1 tag byte plus 1 value byte, 2 bytes in total.
                 if ((this.bitField0_ & 1) != 0)
-                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeEnumSize(1, this.type_);
+                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, this.type_);
                 // computeMessageSize covers the tag, the length prefix and the nested message's
                 // own size. For example, a nested body of 10 bytes costs 1 + 1 + 10 = 12 bytes.
                 if ((this.bitField0_ & 2) != 0)
-                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeMessageSize(2, (com.google.protobuf.MessageLite) this.getPrepareExecute());
+                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeMessageSize(PREPARE_EXECUTE_FIELD_NUMBER, this.getPrepareExecute());
                 memoizedSize = memoizedSize + this.getUnknownFields().getSerializedSize();
                 this.memoizedSize = memoizedSize;
                 return memoizedSize;
@@ -443,12 +443,12 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 hash = 19 * hash + java.lang.Object.instancehelper_hashCode((object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.getDescriptor());
                 if (this.hasType())
                 {
-                    hash = 37 * hash + 1;
+                    hash = 37 * hash + TYPE_FIELD_NUMBER;
                     hash = 53 * hash + this.type_;
                 }
                 if (this.hasPrepareExecute())
                 {
-                    hash = 37 * hash + 2;
+                    hash = 37 * hash + PREPARE_EXECUTE_FIELD_NUMBER;
                     hash = 53 * hash + this.getPrepareExecute().hashCode();
                 }
                 // Unknown fields take part in the hash because equals compares them. Leaving them

@@ -224,7 +224,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -239,7 +239,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -278,7 +278,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -512,11 +512,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeUInt64(5, fetchRows_);
+					output.writeUInt64(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -531,11 +531,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += CodedOutputStream.computeUInt64Size(5, fetchRows_);
+					size += CodedOutputStream.computeUInt64Size(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -574,12 +574,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				if (hasFetchRows())
 				{
-					hash = 37 * hash + 5;
+					hash = 37 * hash + FETCH_ROWS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashLong(fetchRows_);
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -827,15 +827,15 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeMessage(2, getStmt());
+					output.writeMessage(STMT_FIELD_NUMBER, getStmt());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeUInt64(3, fetchRows_);
+					output.writeUInt64(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -850,15 +850,15 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(2, getStmt());
+					size += CodedOutputStream.computeMessageSize(STMT_FIELD_NUMBER, getStmt());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += CodedOutputStream.computeUInt64Size(3, fetchRows_);
+					size += CodedOutputStream.computeUInt64Size(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -901,17 +901,17 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				if (hasStmt())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + STMT_FIELD_NUMBER;
 					hash = 53 * hash + getStmt().hashCode();
 				}
 				if (hasFetchRows())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + FETCH_ROWS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashLong(fetchRows_);
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();

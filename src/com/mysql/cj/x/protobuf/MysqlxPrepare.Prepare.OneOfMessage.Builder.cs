@@ -218,7 +218,7 @@ namespace com.mysql.cj.x.protobuf
 											// isInitialized() fails for such input.
 											if (value == null)
 											{
-												mergeUnknownVarintField(1, rawValue);
+												mergeUnknownVarintField(TYPE_FIELD_NUMBER, rawValue);
 											}
 											else
 											{

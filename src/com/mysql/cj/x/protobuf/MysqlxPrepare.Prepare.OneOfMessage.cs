@@ -431,27 +431,27 @@ namespace com.mysql.cj.x.protobuf
                     // written, since presence comes from the bit, not the value.
                     if ((bitField0_ & 1) != 0)
                     {
-                        output.writeEnum(1, type_);
+                        output.writeEnum(TYPE_FIELD_NUMBER, type_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        output.writeMessage(2, (global::com.google.protobuf.MessageLite)this.getFind());
+                        output.writeMessage(FIND_FIELD_NUMBER, this.getFind());
                     }
                     if ((bitField0_ & 4) != 0)
                     {
-                        output.writeMessage(3, (global::com.google.protobuf.MessageLite)this.getInsert());
+                        output.writeMessage(INSERT_FIELD_NUMBER, this.getInsert());
                     }
                     if ((bitField0_ & 8) != 0)
                     {
-                        output.writeMessage(4, (global::com.google.protobuf.MessageLite)this.getUpdate());
+                        output.writeMessage(UPDATE_FIELD_NUMBER, this.getUpdate());
                     }
                     if ((bitField0_ & 16) != 0)
                     {
-                        output.writeMessage(5, (global::com.google.protobuf.MessageLite)this.getDelete());
+                        output.writeMessage(DELETE_FIELD_NUMBER, this.getDelete());
                     }
                     if ((bitField0_ & 32) != 0)
                     {
-                        output.writeMessage(6, (global::com.google.protobuf.MessageLite)this.getStmtExecute());
+                        output.writeMessage(STMT_EXECUTE_FIELD_NUMBER, this.getStmtExecute());
                     }
                     // Unknown fields go out last, so data this schema does not know survives a
                     // parse and rewrite.
@@ -474,27 +474,27 @@ namespace com.mysql.cj.x.protobuf
                     size = 0;
                     if ((bitField0_ & 1) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeEnumSize(1, type_);
+                        size += global::com.google.protobuf.CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(2, (global::com.google.protobuf.MessageLite)this.getFind());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(FIND_FIELD_NUMBER, this.getFind());
                     }
                     if ((bitField0_ & 4) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(3, (global::com.google.protobuf.MessageLite)this.getInsert());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(INSERT_FIELD_NUMBER, this.getInsert());
                     }
                     if ((bitField0_ & 8) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(4, (global::com.google.protobuf.MessageLite)this.getUpdate());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(UPDATE_FIELD_NUMBER, this.getUpdate());
                     }
                     if ((bitField0_ & 16) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(5, (global::com.google.protobuf.MessageLite)this.getDelete());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(DELETE_FIELD_NUMBER, this.getDelete());
                     }
                     if ((bitField0_ & 32) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(6, (global::com.google.protobuf.MessageLite)this.getStmtExecute());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(STMT_EXECUTE_FIELD_NUMBER, this.getStmtExecute());
                     }
                     // Unknown fields kept from parsing are part of the size, just as writeTo
                     // re-emits them last.
@@ -597,32 +597,32 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // Mixing in the field number as well as the value keeps, for example, an
                         // empty find and an empty insert from hashing alike.
-                        hash = 37 * hash + 1;
+                        hash = 37 * hash + TYPE_FIELD_NUMBER;
                         hash = 53 * hash + type_;
                     }
                     if (this.hasFind())
                     {
-                        hash = 37 * hash + 2;
+                        hash = 37 * hash + FIND_FIELD_NUMBER;
                         hash = 53 * hash + getFind().hashCode();
                     }
                     if (this.hasInsert())
                     {
-                        hash = 37 * hash + 3;
+                        hash = 37 * hash + INSERT_FIELD_NUMBER;
                         hash = 53 * hash + getInsert().hashCode();
                     }
                     if (this.hasUpdate())
                     {
-                        hash = 37 * hash + 4;
+                        hash = 37 * hash + UPDATE_FIELD_NUMBER;
                         hash = 53 * hash + getUpdate().hashCode();
                     }
                     if (this.hasDelete())
                     {
-                        hash = 37 * hash + 5;
+                        hash = 37 * hash + DELETE_FIELD_NUMBER;
                         hash = 53 * hash + getDelete().hashCode();
                     }
                     if (this.hasStmtExecute())
                     {
-                        hash = 37 * hash + 6;
+                        hash = 37 * hash + STMT_EXECUTE_FIELD_NUMBER;
                         hash = 53 * hash + getStmtExecute().hashCode();
                     }
                     hash = 29 * hash + getUnknownFields().hashCode();
