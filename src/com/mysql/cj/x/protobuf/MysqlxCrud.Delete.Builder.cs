@@ -17,7 +17,7 @@ namespace com.mysql.cj.x.protobuf
         /// </summary>
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
-          if ((object) extensionRegistry == null)
+          if (extensionRegistry == null)
             throw new global::java.lang.NullPointerException();
           try
           {
@@ -42,7 +42,7 @@ namespace com.mysql.cj.x.protobuf
                   // 2, so it survives a re-serialize, and the data model stays unset.
                   int value = input.readEnum();
                   MysqlxCrud.DataModel dataModel = MysqlxCrud.DataModel.forNumber(value);
-                  if ((object) dataModel == null)
+                  if (dataModel == null)
                   {
                     this.mergeUnknownVarintField(DATA_MODEL_FIELD_NUMBER, value);
                   }
@@ -69,7 +69,7 @@ namespace com.mysql.cj.x.protobuf
                   if (this.orderBuilder_ == null)
                   {
                     this.ensureOrderIsMutable();
-                    this.order_.add((object) order);
+                    this.order_.add(order);
                   }
                   else
                     this.orderBuilder_.addMessage(order);
@@ -81,7 +81,7 @@ namespace com.mysql.cj.x.protobuf
                   if (this.argsBuilder_ == null)
                   {
                     this.ensureArgsIsMutable();
-                    this.args_.add((object) scalar);
+                    this.args_.add(scalar);
                   }
                   else
                     this.argsBuilder_.addMessage(scalar);
@@ -185,7 +185,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.collectionBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.collection_ = value;
             this.onChanged();
@@ -260,7 +260,7 @@ namespace com.mysql.cj.x.protobuf
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.DataModel getDataModel()
         {
           MysqlxCrud.DataModel dataModel = MysqlxCrud.DataModel.valueOf(this.dataModel_);
-          return (object) dataModel != null ? dataModel : MysqlxCrud.DataModel.DOCUMENT;
+          return dataModel != null ? dataModel : MysqlxCrud.DataModel.DOCUMENT;
         }
 
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder clearDataModel()
@@ -281,7 +281,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.criteriaBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.criteria_ = value;
             this.onChanged();
@@ -349,7 +349,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.limit_ = value;
             this.onChanged();
@@ -428,10 +428,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.set(index, (object) value);
+            this.order_.set(index, value);
             this.onChanged();
           }
           else
@@ -445,7 +445,7 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.set(index, (object) builderForValue.build());
+            this.order_.set(index, builderForValue.build());
             this.onChanged();
           }
           else
@@ -461,10 +461,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.add((object) value);
+            this.order_.add(value);
             this.onChanged();
           }
           else
@@ -480,10 +480,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.add(index, (object) value);
+            this.order_.add(index, value);
             this.onChanged();
           }
           else
@@ -497,7 +497,7 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.add((object) builderForValue.build());
+            this.order_.add(builderForValue.build());
             this.onChanged();
           }
           else
@@ -511,7 +511,7 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.add(index, (object) builderForValue.build());
+            this.order_.add(index, builderForValue.build());
             this.onChanged();
           }
           else
@@ -635,10 +635,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.set(index, (object) value);
+            this.args_.set(index, value);
             this.onChanged();
           }
           else
@@ -652,7 +652,7 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureArgsIsMutable();
-            this.args_.set(index, (object) builderForValue.build());
+            this.args_.set(index, builderForValue.build());
             this.onChanged();
           }
           else
@@ -668,10 +668,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.add((object) value);
+            this.args_.add(value);
             this.onChanged();
           }
           else
@@ -688,10 +688,10 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.add(index, (object) value);
+            this.args_.add(index, value);
             this.onChanged();
           }
           else

@@ -37,7 +37,7 @@ namespace com.mysql.cj.x.protobuf
                         }
                         else
                         {
-                            MysqlxCrud.DropView.setCollectionInternal(@dropView, (MysqlxCrud.Collection)(object)this.collectionBuilder_.build());
+                            MysqlxCrud.DropView.setCollectionInternal(@dropView, (MysqlxCrud.Collection)this.collectionBuilder_.build());
                         }
 
                         toBits |= 1;
@@ -100,7 +100,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Merging the shared default instance changes nothing, so the method returns
                     // early without calling onChanged().
-                    if ((object)other == (object)MysqlxCrud.DropView.getDefaultInstance())
+                    if (other == MysqlxCrud.DropView.getDefaultInstance())
                     {
                         return this;
                     }
@@ -130,9 +130,9 @@ namespace com.mysql.cj.x.protobuf
                         // Only a present, non-null, non-default collection is merged into;
                         // otherwise value is taken as is, because merging into the default gives
                         // the same result as value.
-                        if ((this.bitField0_ & 1) != 0 && !((object)this.collection_ == null) &&
-                            !((object)this.collection_ ==
-                              (object)MysqlxCrud.Collection.getDefaultInstance()))
+                        if ((this.bitField0_ & 1) != 0 && this.collection_ != null &&
+                            this.collection_ !=
+                              MysqlxCrud.Collection.getDefaultInstance())
                         {
                             // Builds a new collection from the old one plus value instead of
                             // changing collection_ in place, so messages already handed out keep
@@ -169,7 +169,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public MysqlxCrud.DropView.Builder mergeUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.mergeUnknownFields(unknownFields);
+                    return (MysqlxCrud.DropView.Builder)base.mergeUnknownFields(unknownFields);
                 }
 
                 public bool hasCollection()
@@ -184,43 +184,43 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // An unset collection reads as the default instance, so callers never get
                         // null here.
-                        return !((object)this.collection_ == null)
+                        return this.collection_ != null
                             ? this.collection_
                             : MysqlxCrud.Collection.getDefaultInstance();
                     }
 
-                    return (MysqlxCrud.Collection)(object)this.collectionBuilder_.getMessage();
+                    return (MysqlxCrud.Collection)this.collectionBuilder_.getMessage();
                 }
 
                 public MysqlxCrud.DropView.Builder setUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setUnknownFields(unknownFields);
+                    return (MysqlxCrud.DropView.Builder)base.setUnknownFields(unknownFields);
                 }
 
                 public MysqlxCrud.DropView.Builder addRepeatedField(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.addRepeatedField(field, value);
+                    return (MysqlxCrud.DropView.Builder)base.addRepeatedField(field, value);
                 }
 
                 public MysqlxCrud.DropView.Builder setRepeatedField(com.google.protobuf.Descriptors.FieldDescriptor field, int index,
                     object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setRepeatedField(field, index, value);
+                    return (MysqlxCrud.DropView.Builder)base.setRepeatedField(field, index, value);
                 }
 
                 public MysqlxCrud.DropView.Builder clearOneof(com.google.protobuf.Descriptors.OneofDescriptor oneof)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clearOneof(oneof);
+                    return (MysqlxCrud.DropView.Builder)base.clearOneof(oneof);
                 }
 
                 public MysqlxCrud.DropView.Builder clearField(com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clearField(field);
+                    return (MysqlxCrud.DropView.Builder)base.clearField(field);
                 }
 
                 public MysqlxCrud.DropView.Builder setField(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setField(field, value);
+                    return (MysqlxCrud.DropView.Builder)base.setField(field, value);
                 }
 
                 public MysqlxCrud.DropView.Builder clear()
@@ -247,7 +247,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public MysqlxCrud.DropView.Builder clone()
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clone();
+                    return (MysqlxCrud.DropView.Builder)base.clone();
                 }
 
                 public MysqlxCrud.DropView.Builder mergeFrom(com.google.protobuf.Message other)
@@ -310,7 +310,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // A null value is rejected only on the plain-field path; with a nested
                         // builder, null handling is left to setMessage.
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             Throwable.suppressFillInStackTrace();
                             throw new NullPointerException();
@@ -370,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     this.bitField0_ |= 1;
                     base.onChanged();
-                    return (MysqlxCrud.Collection.Builder)(object)this.getCollectionFieldBuilder().getBuilder();
+                    return (MysqlxCrud.Collection.Builder)this.getCollectionFieldBuilder().getBuilder();
                 }
 
                 public MysqlxCrud.CollectionOrBuilder getCollectionOrBuilder()
@@ -379,10 +379,10 @@ namespace com.mysql.cj.x.protobuf
                     // the builder is edited.
                     if (this.collectionBuilder_ != null)
                     {
-                        return (MysqlxCrud.CollectionOrBuilder)(object)this.collectionBuilder_.getMessageOrBuilder();
+                        return (MysqlxCrud.CollectionOrBuilder)this.collectionBuilder_.getMessageOrBuilder();
                     }
 
-                    return !((object)this.collection_ == null)
+                    return this.collection_ != null
                         ? this.collection_
                         : MysqlxCrud.Collection.getDefaultInstance();
                 }

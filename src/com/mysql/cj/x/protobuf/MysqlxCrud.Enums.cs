@@ -332,7 +332,7 @@ namespace com.mysql.cj.x.protobuf
 					// Reference comparison: a descriptor from any other enum type, even one with
 					// the same value names, is rejected here, before its index can be used against
 					// this type's array.
-					if ((object)desc.getType() != (object)getDescriptor())
+					if (desc.getType() != getDescriptor())
 					{
 						Throwable.suppressFillInStackTrace();
 						throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
@@ -574,7 +574,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// Only descriptors of exactly this enum type are accepted. Any other descriptor
 				// raises IllegalArgumentException.
-				if ((object)desc.getType() != (object)getDescriptor())
+				if (desc.getType() != getDescriptor())
 				{
 					Throwable.suppressFillInStackTrace();
 					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
@@ -781,7 +781,7 @@ namespace com.mysql.cj.x.protobuf
 			public static ViewCheckOption valueOf(Descriptors.EnumValueDescriptor desc)
 			{
 				// Rejects descriptors that belong to any other enum type, compared by reference.
-				if ((object)desc.getType() != (object)getDescriptor())
+				if (desc.getType() != getDescriptor())
 				{
 					Throwable.suppressFillInStackTrace();
 					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");

@@ -16,13 +16,13 @@ namespace com.mysql.cj.x.protobuf
 					// The rowCount_ field is used only while no nested field builder exists. Once
 					// getRowCountBuilder has created one, every read and write goes through
 					// rowCountBuilder_ instead.
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
 						// A field-by-field merge happens only when a row count is already marked
 						// present and differs from the shared default instance. In every other
 						// case the incoming value is stored as is, and the shared default instance
 						// is never merged into.
-						if ((bitField0_ & 1) != 0 && (object)rowCount_ != null && (object)rowCount_ != (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
+						if ((bitField0_ & 1) != 0 && rowCount_ != null && rowCount_ != global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
 						{
 							// Uses buildPartial so that a merged expression that is still
 							// incomplete does not throw here. Completeness is checked later by
@@ -50,9 +50,9 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 175, 104, 152, 103, 103, 151, 135, 136, 141, 110 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder mergeOffset(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
 				{
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
-						if ((bitField0_ & 2) != 0 && (object)offset_ != null && (object)offset_ != (object)global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
+						if ((bitField0_ & 2) != 0 && offset_ != null && offset_ != global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance())
 						{
 							offset_ = global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.newBuilder(offset_).mergeFrom(value).buildPartial();
 						}
@@ -88,11 +88,11 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 177, 223, 104, 150 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr getRowCount()
 				{
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
-						return (object)rowCount_ != null ? rowCount_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+						return rowCount_ != null ? rowCount_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
 					}
-					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)(object)rowCountBuilder_.getMessage();
+					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)rowCountBuilder_.getMessage();
 				}
 				public bool hasOffset()
 				{
@@ -105,11 +105,11 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 123, 104, 150 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr getOffset()
 				{
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
-						return (object)offset_ != null ? offset_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+						return offset_ != null ? offset_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
 					}
-					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)(object)offsetBuilder_.getMessage();
+					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)offsetBuilder_.getMessage();
 				}
 				[global::IKVM.Attributes.LineNumberTable(4980)]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder setUnknownFields(global::com.google.protobuf.UnknownFieldSet unknownFields)
@@ -151,7 +151,7 @@ namespace com.mysql.cj.x.protobuf
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder clear()
 				{
 					base.clear();
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
 						rowCount_ = null;
 					}
@@ -161,7 +161,7 @@ namespace com.mysql.cj.x.protobuf
 					}
 					// Clears bit 1 (row count) and leaves the offset bit untouched.
 					bitField0_ &= -2;
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
 						offset_ = null;
 					}
@@ -185,9 +185,9 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 177, 116, 104, 143, 104 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder mergeFrom(global::com.google.protobuf.Message other)
 				{
-					if ((object)other is global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr)
+					if (other is global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr)
 					{
-						return mergeFrom((global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr)(object)other);
+						return mergeFrom((global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr)other);
 					}
 					base.mergeFrom(other);
 					return this;
@@ -244,9 +244,9 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 177, 237, 104, 99, 139, 103, 136, 141, 110 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder setRowCount(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
 				{
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
-						if ((object)value == null)
+						if (value == null)
 						{
 							throw new global::java.lang.NullPointerException();
 						}
@@ -267,7 +267,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 2, 104, 108, 136, 146, 110 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder setRowCount(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder builderForValue)
 				{
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
 						rowCount_ = builderForValue.build();
 						base.onChanged();
@@ -286,7 +286,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 43, 104, 103, 136, 140, 111 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder clearRowCount()
 				{
-					if ((object)rowCountBuilder_ == null)
+					if (rowCountBuilder_ == null)
 					{
 						rowCount_ = null;
 						base.onChanged();
@@ -310,7 +310,7 @@ namespace com.mysql.cj.x.protobuf
 					base.onChanged();
 					// From this point on, rowCountBuilder_ is non-null and every rowCount_ branch
 					// is bypassed.
-					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder)(object)getRowCountFieldBuilder().getBuilder();
+					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder)getRowCountFieldBuilder().getBuilder();
 				}
 				/// <summary>
 				/// Returns a read-only view without forcing a nested builder to be created, so,
@@ -319,11 +319,11 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 72, 104, 145, 104, 45 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder getRowCountOrBuilder()
 				{
-					if ((object)rowCountBuilder_ != null)
+					if (rowCountBuilder_ != null)
 					{
-						return (global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder)(object)rowCountBuilder_.getMessageOrBuilder();
+						return (global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder)rowCountBuilder_.getMessageOrBuilder();
 					}
-					return (object)rowCount_ != null ? rowCount_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+					return rowCount_ != null ? rowCount_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
 				}
 				/// <summary>
 				/// A null value is rejected only when no nested offset builder exists.
@@ -331,9 +331,9 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 137, 104, 99, 139, 103, 136, 141, 110 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder setOffset(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
 				{
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
-						if ((object)value == null)
+						if (value == null)
 						{
 							throw new global::java.lang.NullPointerException();
 						}
@@ -350,7 +350,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 158, 104, 108, 136, 146, 110 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder setOffset(global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder builderForValue)
 				{
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
 						offset_ = builderForValue.build();
 						base.onChanged();
@@ -365,7 +365,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 199, 104, 103, 136, 140, 111 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitExpr.Builder clearOffset()
 				{
-					if ((object)offsetBuilder_ == null)
+					if (offsetBuilder_ == null)
 					{
 						offset_ = null;
 						base.onChanged();
@@ -386,7 +386,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					bitField0_ |= 2;
 					base.onChanged();
-					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder)(object)getOffsetFieldBuilder().getBuilder();
+					return (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.Builder)getOffsetFieldBuilder().getBuilder();
 				}
 				/// <summary>
 				/// Reads without creating a nested builder and leaves the presence bit unchanged.
@@ -394,11 +394,11 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 178, 228, 104, 145, 104, 45 })]
 				public global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder getOffsetOrBuilder()
 				{
-					if ((object)offsetBuilder_ != null)
+					if (offsetBuilder_ != null)
 					{
-						return (global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder)(object)offsetBuilder_.getMessageOrBuilder();
+						return (global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder)offsetBuilder_.getMessageOrBuilder();
 					}
-					return (object)offset_ != null ? offset_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
+					return offset_ != null ? offset_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
 				}
 			}
 		}

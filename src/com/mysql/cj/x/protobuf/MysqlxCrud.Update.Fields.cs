@@ -104,7 +104,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// This getter never returns null. An unset collection reads as the shared default
 				// instance, so use hasCollection to tell unset from empty.
-				return (object)collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
+				return collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
 			}
 
 			public bool hasCriteria()
@@ -115,7 +115,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15470)]
 			public MysqlxExpr.Expr getCriteria()
 			{
-				return (object)criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
+				return criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
 			}
 
 			public bool hasLimit()
@@ -126,7 +126,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15510)]
 			public Limit getLimit()
 			{
-				return (object)limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
+				return limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
 			}
 
 			[LineNumberTable(15559)]
@@ -174,7 +174,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15736)]
 			public LimitExpr getLimitExpr()
 			{
-				return (object)limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
+				return limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
 			}
 
 			public sealed override UnknownFieldSet getUnknownFields()
@@ -262,7 +262,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15416)]
 			public CollectionOrBuilder getCollectionOrBuilder()
 			{
-				return (object)collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
+				return collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
 			}
 
 			[LineNumberTable(new byte[] { 208, 59, 224, 108 })]
@@ -277,13 +277,13 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15481)]
 			public MysqlxExpr.ExprOrBuilder getCriteriaOrBuilder()
 			{
-				return (object)criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
+				return criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
 			}
 
 			[LineNumberTable(15522)]
 			public LimitOrBuilder getLimitOrBuilder()
 			{
-				return (object)limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
+				return limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
 			}
 
 			[Signature("()Ljava/util/List<+Lcom/mysql/cj/x/protobuf/MysqlxCrud$OrderOrBuilder;>;")]
@@ -325,7 +325,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15748)]
 			public LimitExprOrBuilder getLimitExprOrBuilder()
 			{
-				return (object)limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
+				return limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
 			}
 
 			[LineNumberTable(new byte[]

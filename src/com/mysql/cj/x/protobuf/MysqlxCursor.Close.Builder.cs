@@ -64,7 +64,7 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // Merging the shared default instance is a no-op and returns early, which also
                     // skips onChanged().
-                    if ((object)other == MysqlxCursor.Close.getDefaultInstance())
+                    if (other == MysqlxCursor.Close.getDefaultInstance())
                     {
                         return this;
                     }
@@ -234,7 +234,7 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // A null registry is rejected before any bytes are consumed, so the input
                     // stream's position is unchanged.
-                    if ((object)extensionRegistry == null)
+                    if (extensionRegistry == null)
                     {
                         throw new java.lang.NullPointerException();
                     }
@@ -291,7 +291,7 @@ namespace com.mysql.cj.x.protobuf {
                     // type goes through the generic descriptor-based merge in the base class.
                     if (other is MysqlxCursor.Close)
                     {
-                        return this.mergeFrom((MysqlxCursor.Close)(object)other);
+                        return this.mergeFrom((MysqlxCursor.Close)other);
                     }
                     
                     base.mergeFrom(other);

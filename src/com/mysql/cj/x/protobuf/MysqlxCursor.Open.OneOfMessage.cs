@@ -279,7 +279,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(new byte[] {161, 181, 119, 39})]
             public com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder toBuilder()
             {
-                if (!object.ReferenceEquals((object) this, (object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
+                if (!object.ReferenceEquals(this, com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
                 {
                     return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null).mergeFrom(this);
                 }
@@ -306,7 +306,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             protected internal override object newInstance(
               com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
             {
-                return (object) new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage();
+                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage();
             }
 
             // Field accessors are set up on first use and tie reflective field access to this
@@ -409,7 +409,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(new byte[] {161, 60, 100, 130, 104, 138, 135, 112, 104, 144, 112, 104, 103, 142, 117})]
             public sealed override bool equals(object obj)
             {
-                if (object.ReferenceEquals((object) obj, (object) this))
+                if (object.ReferenceEquals(obj, this))
                     return true;
                 // Any other type is handed to the base comparison, so equality with foreign
                 // message types follows the library's generic rules.
@@ -422,9 +422,9 @@ public sealed partial class MysqlxCursor : java.lang.Object
                     return false;
                 if (this.hasPrepareExecute() != oneOfMessage.hasPrepareExecute())
                     return false;
-                if (this.hasPrepareExecute() && !this.getPrepareExecute().equals((object) oneOfMessage.getPrepareExecute()))
+                if (this.hasPrepareExecute() && !this.getPrepareExecute().equals(oneOfMessage.getPrepareExecute()))
                     return false;
-                return this.getUnknownFields().equals((object) oneOfMessage.getUnknownFields());
+                return this.getUnknownFields().equals(oneOfMessage.getUnknownFields());
             }
 
             // The hash is cached in memoizedHashCode, with 0 meaning not computed. In the rare
@@ -440,7 +440,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // number times 37 and then its value times 53, following the same presence tests
                 // as equals. This keeps equal messages hashing equally.
                 int hash = 41;
-                hash = 19 * hash + java.lang.Object.instancehelper_hashCode((object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.getDescriptor());
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.getDescriptor());
                 if (this.hasType())
                 {
                     hash = 37 * hash + TYPE_FIELD_NUMBER;

@@ -532,7 +532,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasFind() && !getFind().equals((object)other.getFind()))
+                    if (this.hasFind() && !getFind().equals(other.getFind()))
                     {
                         return false;
                     }
@@ -540,7 +540,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasInsert() && !getInsert().equals((object)other.getInsert()))
+                    if (this.hasInsert() && !getInsert().equals(other.getInsert()))
                     {
                         return false;
                     }
@@ -548,7 +548,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasUpdate() && !getUpdate().equals((object)other.getUpdate()))
+                    if (this.hasUpdate() && !getUpdate().equals(other.getUpdate()))
                     {
                         return false;
                     }
@@ -556,7 +556,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasDelete() && !getDelete().equals((object)other.getDelete()))
+                    if (this.hasDelete() && !getDelete().equals(other.getDelete()))
                     {
                         return false;
                     }
@@ -564,13 +564,13 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasStmtExecute() && !getStmtExecute().equals((object)other.getStmtExecute()))
+                    if (this.hasStmtExecute() && !getStmtExecute().equals(other.getStmtExecute()))
                     {
                         return false;
                     }
                     // Unknown fields take part, so two messages parsed from bytes that differ only
                     // in unrecognised fields are not equal.
-                    if (!this.getUnknownFields().equals((object)other.getUnknownFields()))
+                    if (!this.getUnknownFields().equals(other.getUnknownFields()))
                     {
                         return false;
                     }
@@ -592,7 +592,7 @@ namespace com.mysql.cj.x.protobuf
                     // fields. This keeps it consistent with equals: any field that equals compares
                     // also feeds the hash. Overflow simply wraps under int arithmetic.
                     int hash = 41;
-                    hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode((global::java.lang.Object)getDescriptor());
+                    hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode(getDescriptor());
                     if (this.hasType())
                     {
                         // Mixing in the field number as well as the value keeps, for example, an
@@ -636,42 +636,42 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The byte-based variants throw InvalidProtocolBufferException on malformed
                     // input.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)757)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::java.nio.ByteBuffer data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)762)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.ByteString data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)768)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)772)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(byte[] data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)778)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 156, 102, 42 })]
@@ -680,14 +680,14 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Stream variants go through parseWithIOException, so the caller sees the
                     // underlying java.io.IOException instead of a wrapped protocol exception.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 163, 103, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 168, 102, 42 })]
@@ -696,28 +696,28 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The delimited form reads a varint length prefix first, which allows several
                     // messages to be read one after another from one stream.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 175, 103, 42 })]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseDelimitedFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 181, 102, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.CodedInputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 188, 103, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)824)]
