@@ -219,7 +219,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.collectionBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.collection_ = (MysqlxCrud.Collection) null;
+            this.collection_ = null;
             this.onChanged();
           }
           else
@@ -246,7 +246,7 @@ namespace com.mysql.cj.x.protobuf
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxCrud.CollectionOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
           // Never returns null: with nothing set it gives the shared default instance.
-          return this.collection_ != null ? (MysqlxCrud.Collection) this.collection_ : ((global::com.mysql.cj.x.protobuf.MysqlxCrud.CollectionOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxCrud.Collection.getDefaultInstance());
+          return this.collection_ != null ? this.collection_ : global::com.mysql.cj.x.protobuf.MysqlxCrud.Collection.getDefaultInstance();
         }
 
         public bool hasDataModel()
@@ -311,7 +311,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.criteriaBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.criteria_ = (MysqlxExpr.Expr) null;
+            this.criteria_ = null;
             this.onChanged();
           }
           else
@@ -337,7 +337,7 @@ namespace com.mysql.cj.x.protobuf
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
           // Returns the default expression when criteria is unset, never null.
-          return this.criteria_ != null ? (MysqlxExpr.Expr) this.criteria_ : ((global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance());
+          return this.criteria_ != null ? this.criteria_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.limit_ = (MysqlxCrud.Limit) null;
+            this.limit_ = null;
             this.onChanged();
           }
           else
@@ -404,7 +404,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxCrud.LimitOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
-          return this.limit_ != null ? (MysqlxCrud.Limit) this.limit_ : ((global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxCrud.Limit.getDefaultInstance());
+          return this.limit_ != null ? this.limit_ : global::com.mysql.cj.x.protobuf.MysqlxCrud.Limit.getDefaultInstance();
         }
 
         /// <summary>
@@ -415,8 +415,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.order_);
+            return repeatedFieldBuilderV3.getMessageList();
+          return global::java.util.Collections.unmodifiableList(this.order_);
         }
 
         /// <summary>
@@ -593,8 +593,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageOrBuilderList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.order_);
+            return repeatedFieldBuilderV3.getMessageOrBuilderList();
+          return global::java.util.Collections.unmodifiableList(this.order_);
         }
 
         /// <summary>
@@ -622,8 +622,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.args_);
+            return repeatedFieldBuilderV3.getMessageList();
+          return global::java.util.Collections.unmodifiableList(this.args_);
         }
 
         /// <summary>

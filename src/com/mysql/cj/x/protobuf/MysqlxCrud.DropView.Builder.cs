@@ -90,7 +90,7 @@ namespace com.mysql.cj.x.protobuf
                         // notify this builder through the parent.
                         this.collectionBuilder_ = new com.google.protobuf.SingleFieldBuilderV3((com.google.protobuf.AbstractMessage)
                             this.getCollection(), (com.google.protobuf.AbstractMessage.BuilderParent)base.getParentForChildren(), base.isClean());
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                     }
 
                     return this.collectionBuilder_;
@@ -175,7 +175,7 @@ namespace com.mysql.cj.x.protobuf
                 public bool hasCollection()
                 {
                     // Presence comes from bit 1 alone, not from whether collection_ is null.
-                    return ((this.bitField0_ & 1) == 0 ? 0 : 1) != 0;
+                    return (this.bitField0_ & 1) != 0;
                 }
 
                 public MysqlxCrud.Collection getCollection()
@@ -230,7 +230,7 @@ namespace com.mysql.cj.x.protobuf
                     // builder object so existing references to it stay attached.
                     if (this.collectionBuilder_ == null)
                     {
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                     }
                     else
                     {
@@ -350,7 +350,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (this.collectionBuilder_ == null)
                     {
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                         base.onChanged();
                     }
                     else
@@ -389,7 +389,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasIfExists()
                 {
-                    return ((this.bitField0_ & 2) == 0 ? 0 : 1) != 0;
+                    return (this.bitField0_ & 2) != 0;
                 }
 
                 public bool getIfExists()

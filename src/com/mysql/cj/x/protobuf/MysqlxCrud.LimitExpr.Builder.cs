@@ -78,7 +78,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					// True once any set, merge or builder access has marked the row count. Only
 					// clearRowCount and clear reset it.
-					return ((bitField0_ & 1) == 0 ? 0 : 1) != 0;
+					return (bitField0_ & 1) != 0;
 				}
 				/// <summary>
 				/// The result is never null. When the field is unset it returns the default
@@ -96,7 +96,7 @@ namespace com.mysql.cj.x.protobuf
 				}
 				public bool hasOffset()
 				{
-					return ((bitField0_ & 2) == 0 ? 0 : 1) != 0;
+					return (bitField0_ & 2) != 0;
 				}
 				/// <summary>
 				/// Like getRowCount, this returns the default instance when unset, so hasOffset is

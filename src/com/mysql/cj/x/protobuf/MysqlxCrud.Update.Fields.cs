@@ -342,7 +342,7 @@ namespace com.mysql.cj.x.protobuf
 				// means a required part is missing and 1 means complete. Any value other than 0 or
 				// 1 falls through to a full check, and every exit path stores 0 or 1, so the tree
 				// is walked at most once per message.
-				int num = (sbyte)memoizedIsInitialized;
+				int num = memoizedIsInitialized;
 				if (num == 1)
 				{
 					return true;

@@ -143,7 +143,7 @@ namespace com.mysql.cj.x.protobuf
 				public bool hasCursorId()
 				{
 					// Tests only the presence bit, not whether the value is non-zero.
-					return ((this.bitField0_ & 1) == 0 ? 0 : 1) != 0;
+					return (this.bitField0_ & 1) != 0;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(2509)]
@@ -352,7 +352,7 @@ namespace com.mysql.cj.x.protobuf
 				
 				public bool hasFetchRows()
 				{
-					return ((this.bitField0_ & 2) == 0 ? 0 : 1) != 0;
+					return (this.bitField0_ & 2) != 0;
 				}
 				
 				public long getFetchRows()

@@ -328,7 +328,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             // Like getPrepareExecute, this never returns null. When the field is unset it falls
             // back to the default Execute instance.
             [LineNumberTable(373)]
-            public com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder getPrepareExecuteOrBuilder() => this.prepareExecute_ != null ? (com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder) this.prepareExecute_ : (com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder) com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance();
+            public com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder getPrepareExecuteOrBuilder() => this.prepareExecute_ != null ? this.prepareExecute_ : com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance();
 
             // Presence rules: a message is initialized only when type has been set, and, if a
             // prepared execution is present, that nested message must itself be initialized. The

@@ -245,7 +245,7 @@ namespace com.mysql.cj.x.protobuf
                     // bitField0_ keeps one presence bit per field. Bit 1 is type, 2 find, 4
                     // insert, 8 update, 16 delete and 32 stmtExecute. For example, 0b100011 (35)
                     // means type, find and stmtExecute are present.
-                    return (uint)(bitField0_ & 1) > 0U;
+                    return (bitField0_ & 1) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 108 })]
@@ -260,7 +260,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasFind()
                 {
-                    return (uint)(bitField0_ & 2) > 0U;
+                    return (bitField0_ & 2) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)451)]
@@ -273,7 +273,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasInsert()
                 {
-                    return (uint)(bitField0_ & 4) > 0U;
+                    return (bitField0_ & 4) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)477)]
@@ -284,7 +284,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasUpdate()
                 {
-                    return (uint)(bitField0_ & 8) > 0U;
+                    return (bitField0_ & 8) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)503)]
@@ -295,7 +295,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasDelete()
                 {
-                    return (uint)(bitField0_ & 16) > 0U;
+                    return (bitField0_ & 16) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)529)]
@@ -306,7 +306,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasStmtExecute()
                 {
-                    return (uint)(bitField0_ & 32) > 0U;
+                    return (bitField0_ & 32) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)555)]
@@ -317,7 +317,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public sealed override global::com.google.protobuf.UnknownFieldSet getUnknownFields()
                 {
-                    return (global::com.google.protobuf.UnknownFieldSet)this.unknownFields;
+                    return this.unknownFields;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Lcom/google/protobuf/GeneratedMessageV3$Builder<*>;)V")]
@@ -377,7 +377,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage getDefaultInstanceForType()
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)DEFAULT_INSTANCE;
+                    return DEFAULT_INSTANCE;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)266)]
