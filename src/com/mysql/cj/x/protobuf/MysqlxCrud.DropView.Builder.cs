@@ -33,11 +33,11 @@ namespace com.mysql.cj.x.protobuf
                         // builder holds the current value.
                         if (this.collectionBuilder_ == null)
                         {
-                            MysqlxCrud.DropView.setCollectionInternal(@dropView, this.collection_);
+                            MysqlxCrud.DropView.accessSetCollection(@dropView, this.collection_);
                         }
                         else
                         {
-                            MysqlxCrud.DropView.setCollectionInternal(@dropView, (MysqlxCrud.Collection)this.collectionBuilder_.build());
+                            MysqlxCrud.DropView.accessSetCollection(@dropView, (MysqlxCrud.Collection)this.collectionBuilder_.build());
                         }
 
                         toBits |= 1;
@@ -45,11 +45,11 @@ namespace com.mysql.cj.x.protobuf
 
                     if ((fromBits & 2) != 0)
                     {
-                        MysqlxCrud.DropView.setIfExistsInternal(@dropView, this.ifExists_);
+                        MysqlxCrud.DropView.accessSetIfExists(@dropView, this.ifExists_);
                         toBits |= 2;
                     }
 
-                    MysqlxCrud.DropView.setBitField0Internal(@dropView, toBits);
+                    MysqlxCrud.DropView.accessSetBitField0(@dropView, toBits);
                     // Marks the builder as built, so later changes to a nested collection builder
                     // report back through the parent as changes.
                     base.onBuilt();
@@ -71,7 +71,7 @@ namespace com.mysql.cj.x.protobuf
 
                 private void maybeForceBuilderInitialization()
                 {
-                    if (MysqlxCrud.DropView.alwaysUseFieldBuildersInternal())
+                    if (MysqlxCrud.DropView.accessAlwaysUseFieldBuilders())
                     {
                         this.getCollectionFieldBuilder();
                     }

@@ -333,22 +333,22 @@ namespace com.mysql.cj.x.protobuf
 			{
 			}
 
-			internal static void setCollectionInternal(DropView message, Collection value)
+			internal static void accessSetCollection(DropView message, Collection value)
 			{
 				message.collection_ = value;
 			}
 
-			internal static void setIfExistsInternal(DropView message, bool value)
+			internal static void accessSetIfExists(DropView message, bool value)
 			{
 				message.ifExists_ = value;
 			}
 
-			internal static void setBitField0Internal(DropView message, int value)
+			internal static void accessSetBitField0(DropView message, int value)
 			{
 				message.bitField0_ = value;
 			}
 
-			internal static bool alwaysUseFieldBuildersInternal()
+			internal static bool accessAlwaysUseFieldBuilders()
 			{
 				return GeneratedMessageV3.alwaysUseFieldBuilders;
 			}
