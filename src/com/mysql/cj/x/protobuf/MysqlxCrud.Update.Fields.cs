@@ -104,7 +104,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// This getter never returns null. An unset collection reads as the shared default
 				// instance, so use hasCollection to tell unset from empty.
-				return (object)collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
+				return collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
 			}
 
 			public bool hasCriteria()
@@ -115,7 +115,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15470)]
 			public MysqlxExpr.Expr getCriteria()
 			{
-				return (object)criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
+				return criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
 			}
 
 			public bool hasLimit()
@@ -126,7 +126,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15510)]
 			public Limit getLimit()
 			{
-				return (object)limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
+				return limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
 			}
 
 			[LineNumberTable(15559)]
@@ -174,7 +174,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15736)]
 			public LimitExpr getLimitExpr()
 			{
-				return (object)limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
+				return limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
 			}
 
 			public sealed override UnknownFieldSet getUnknownFields()
@@ -225,14 +225,13 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// The default instance has nothing to copy, so it gets a plain empty builder and
 				// mergeFrom is skipped.
-				return (this != DEFAULT_INSTANCE) ? new Builder((dv)null).mergeFrom(this) : new Builder((dv)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			[LineNumberTable(new byte[] { 208, 62, 68, 104 })]
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				Builder builder = new Builder(parent, null);
-				return builder;
+				return new Builder(parent, null);
 			}
 
 			[LineNumberTable(16038)]
@@ -263,7 +262,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15416)]
 			public CollectionOrBuilder getCollectionOrBuilder()
 			{
-				return (object)collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
+				return collection_ != null ? collection_ : MysqlxCrud.Collection.getDefaultInstance();
 			}
 
 			[LineNumberTable(new byte[] { 208, 59, 224, 108 })]
@@ -278,13 +277,13 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15481)]
 			public MysqlxExpr.ExprOrBuilder getCriteriaOrBuilder()
 			{
-				return (object)criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
+				return criteria_ != null ? criteria_ : MysqlxExpr.Expr.getDefaultInstance();
 			}
 
 			[LineNumberTable(15522)]
 			public LimitOrBuilder getLimitOrBuilder()
 			{
-				return (object)limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
+				return limit_ != null ? limit_ : MysqlxCrud.Limit.getDefaultInstance();
 			}
 
 			[Signature("()Ljava/util/List<+Lcom/mysql/cj/x/protobuf/MysqlxCrud$OrderOrBuilder;>;")]
@@ -326,7 +325,7 @@ namespace com.mysql.cj.x.protobuf
 			[LineNumberTable(15748)]
 			public LimitExprOrBuilder getLimitExprOrBuilder()
 			{
-				return (object)limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
+				return limitExpr_ != null ? limitExpr_ : MysqlxCrud.LimitExpr.getDefaultInstance();
 			}
 
 			[LineNumberTable(new byte[]
@@ -343,7 +342,7 @@ namespace com.mysql.cj.x.protobuf
 				// means a required part is missing and 1 means complete. Any value other than 0 or
 				// 1 falls through to a full check, and every exit path stores 0 or 1, so the tree
 				// is walked at most once per message.
-				int num = (sbyte)memoizedIsInitialized;
+				int num = memoizedIsInitialized;
 				if (num == 1)
 				{
 					return true;
@@ -439,21 +438,21 @@ namespace com.mysql.cj.x.protobuf
 				// that size will not match the bytes written.
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeMessage(2, getCollection());
+					output.writeMessage(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 2) != 0)
 				{
 					// The raw dataModel_ number is written even when getDataModel would report
 					// DOCUMENT for it, so an unrecognised value passes through unchanged.
-					output.writeEnum(3, dataModel_);
+					output.writeEnum(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeMessage(4, getCriteria());
+					output.writeMessage(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					output.writeMessage(5, getLimit());
+					output.writeMessage(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				int num = 0;
 				while (true)
@@ -462,7 +461,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(6, (Order)order_.get(num));
+					output.writeMessage(ORDER_FIELD_NUMBER, (Order)order_.get(num));
 					num++;
 				}
 				num = 0;
@@ -472,7 +471,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(7, (UpdateOperation)operation_.get(num));
+					output.writeMessage(OPERATION_FIELD_NUMBER, (UpdateOperation)operation_.get(num));
 					num++;
 				}
 				num = 0;
@@ -482,12 +481,12 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					output.writeMessage(8, (MysqlxDatatypes.Scalar)args_.get(num));
+					output.writeMessage(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(num));
 					num++;
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					output.writeMessage(9, getLimitExpr());
+					output.writeMessage(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				// Fields that were not recognised during parsing are written last, so they survive
 				// a read and write round trip.
@@ -515,20 +514,20 @@ namespace com.mysql.cj.x.protobuf
 				{
 					// For example, a collection whose encoded body is 10 bytes adds 12: one tag
 					// byte for field 2, one length byte and the 10-byte body.
-					num += CodedOutputStream.computeMessageSize(2, getCollection());
+					num += CodedOutputStream.computeMessageSize(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 2) != 0)
 				{
 					// For example, dataModel_ = 1 adds 2: one tag byte and one varint byte.
-					num += CodedOutputStream.computeEnumSize(3, dataModel_);
+					num += CodedOutputStream.computeEnumSize(DATA_MODEL_FIELD_NUMBER, dataModel_);
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(4, getCriteria());
+					num += CodedOutputStream.computeMessageSize(CRITERIA_FIELD_NUMBER, getCriteria());
 				}
 				if ((bitField0_ & 8) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(5, getLimit());
+					num += CodedOutputStream.computeMessageSize(LIMIT_FIELD_NUMBER, getLimit());
 				}
 				int num2 = 0;
 				while (true)
@@ -537,7 +536,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(6, (Order)order_.get(num2));
+					num += CodedOutputStream.computeMessageSize(ORDER_FIELD_NUMBER, (Order)order_.get(num2));
 					num2++;
 				}
 				num2 = 0;
@@ -547,7 +546,7 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(7, (UpdateOperation)operation_.get(num2));
+					num += CodedOutputStream.computeMessageSize(OPERATION_FIELD_NUMBER, (UpdateOperation)operation_.get(num2));
 					num2++;
 				}
 				num2 = 0;
@@ -557,12 +556,12 @@ namespace com.mysql.cj.x.protobuf
 					{
 						break;
 					}
-					num += CodedOutputStream.computeMessageSize(8, (MysqlxDatatypes.Scalar)args_.get(num2));
+					num += CodedOutputStream.computeMessageSize(ARGS_FIELD_NUMBER, (MysqlxDatatypes.Scalar)args_.get(num2));
 					num2++;
 				}
 				if ((bitField0_ & 0x10) != 0)
 				{
-					num += CodedOutputStream.computeMessageSize(9, getLimitExpr());
+					num += CodedOutputStream.computeMessageSize(LIMIT_EXPR_FIELD_NUMBER, getLimitExpr());
 				}
 				// Unknown fields count toward the total because writeTo emits them.
 				num += getUnknownFields().getSerializedSize();
@@ -582,7 +581,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
+				public Message.Builder setFieldBridge(Descriptors.FieldDescriptor dfd, object obj)
 				{
 					return setField(dfd, obj);
 				}
@@ -591,7 +590,7 @@ namespace com.mysql.cj.x.protobuf
 				[Throws(new string[] { "java.io.IOException" })]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
+				public Message.Builder mergeFromBridge(CodedInputStream cis, ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -599,7 +598,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n5a29863c39811c002e3c2751()
+				public Message.Builder cloneBridge()
 				{
 					return clone();
 				}
@@ -607,7 +606,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __ne4c47f9d09c996befe36e085()
+				public Message buildPartialBridge()
 				{
 					return buildPartial();
 				}
@@ -615,7 +614,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __n54dadc30d9a157bc2a2072c3()
+				public Message buildBridge()
 				{
 					return build();
 				}
@@ -623,7 +622,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
+				public Message.Builder mergeFromBridge(Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -631,7 +630,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				public Message.Builder clearBridge()
 				{
 					return clear();
 				}
@@ -639,7 +638,7 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(2072)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __n9c734c7d9ca7f4af762bec1e()
+				public Message getDefaultInstanceForTypeBridge()
 				{
 					return getDefaultInstanceForType();
 				}
@@ -650,7 +649,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				Message MessageOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 
 				java.util.List MessageOrBuilder.findInitializationErrors()
@@ -705,7 +704,7 @@ namespace com.mysql.cj.x.protobuf
 
 				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 			}
 		}

@@ -24,21 +24,21 @@ namespace com.mysql.cj.x.protobuf
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public object __n5a29863c39811c002e3c2751()
+				public object cloneBridge()
 				{
 					return clone();
 				}
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(6555)]
-				internal Builder(BuilderParent parent, dv access)
+				internal Builder(BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}
@@ -49,7 +49,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				Message MessageOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 
 				java.util.List MessageOrBuilder.findInitializationErrors()
@@ -107,7 +107,7 @@ namespace com.mysql.cj.x.protobuf
 				/// </summary>
 				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
-					return __n9c734c7d9ca7f4af762bec1e();
+					return getDefaultInstanceForTypeBridge();
 				}
 			}
 
@@ -332,11 +332,10 @@ namespace com.mysql.cj.x.protobuf
 					// Reference comparison: a descriptor from any other enum type, even one with
 					// the same value names, is rejected here, before its index can be used against
 					// this type's array.
-					if ((object)desc.getType() != (object)getDescriptor())
+					if (desc.getType() != getDescriptor())
 					{
-						string message = "EnumValueDescriptor is not for this type.";
-						Throwable.__n350b49d78442d68bfb57f494();
-						throw new IllegalArgumentException(message);
+						Throwable.suppressFillInStackTrace();
+						throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 					}
 					// The descriptor index is positional, not the wire number. For example,
 					// MERGE_PATCH has index 7 and number 8. This relies on VALUES following
@@ -575,11 +574,10 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// Only descriptors of exactly this enum type are accepted. Any other descriptor
 				// raises IllegalArgumentException.
-				if ((object)desc.getType() != (object)getDescriptor())
+				if (desc.getType() != getDescriptor())
 				{
-					string message = "EnumValueDescriptor is not for this type.";
-					Throwable.__n350b49d78442d68bfb57f494();
-					throw new IllegalArgumentException(message);
+					Throwable.suppressFillInStackTrace();
+					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 				}
 				// Indexed by descriptor position, which equals the ordinal, not the wire number.
 				return VALUES[desc.getIndex()];
@@ -783,11 +781,10 @@ namespace com.mysql.cj.x.protobuf
 			public static ViewCheckOption valueOf(Descriptors.EnumValueDescriptor desc)
 			{
 				// Rejects descriptors that belong to any other enum type, compared by reference.
-				if ((object)desc.getType() != (object)getDescriptor())
+				if (desc.getType() != getDescriptor())
 				{
-					string message = "EnumValueDescriptor is not for this type.";
-					Throwable.__n350b49d78442d68bfb57f494();
-					throw new IllegalArgumentException(message);
+					Throwable.suppressFillInStackTrace();
+					throw new IllegalArgumentException("EnumValueDescriptor is not for this type.");
 				}
 				// VALUES is indexed by descriptor position. For example, CASCADED has index 1 and
 				// wire number 2.

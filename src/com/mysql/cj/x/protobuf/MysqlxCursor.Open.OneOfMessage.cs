@@ -17,128 +17,128 @@ public sealed partial class MysqlxCursor : java.lang.Object
         {
             /// <summary>
             /// The overloads below are bridge members for each base builder type. Each forwards to
-            /// the single real implementation and casts the result, so chained calls keep working
-            /// whichever interface type the caller holds.
+            /// the single real implementation and returns its result as the base type, so chained
+            /// calls keep working whichever interface type the caller holds.
             /// </summary>
             [Throws(new string[] {"java.io.IOException"})]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(
+            public com.google.protobuf.AbstractMessage.Builder mergeFromBridge(
               com.google.protobuf.CodedInputStream cis,
               com.google.protobuf.ExtensionRegistryLite erl)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.mergeFrom(cis, erl);
+                return this.mergeFrom(cis, erl);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(
+            public com.google.protobuf.AbstractMessage.Builder mergeFromBridge(
               com.google.protobuf.Message m)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.mergeFrom(m);
+                return this.mergeFrom(m);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() => (com.google.protobuf.AbstractMessage.Builder) this.clear();
+            public com.google.protobuf.AbstractMessage.Builder clearBridge() => this.clear();
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(
+            public com.google.protobuf.AbstractMessage.Builder clearOneofBridge(
               com.google.protobuf.Descriptors.OneofDescriptor dod)
             {
-                return (com.google.protobuf.AbstractMessage.Builder) this.clearOneof(dod);
+                return this.clearOneof(dod);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751() => (com.google.protobuf.AbstractMessage.Builder) this.clone();
+            public com.google.protobuf.AbstractMessage.Builder cloneBridge() => this.clone();
 
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(
+            public com.google.protobuf.Message.Builder mergeUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
-                return (com.google.protobuf.Message.Builder) this.mergeUnknownFields(ufs);
+                return this.mergeUnknownFields(ufs);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(
+            public com.google.protobuf.Message.Builder setUnknownFieldsBridge(
               com.google.protobuf.UnknownFieldSet ufs)
             {
-                return (com.google.protobuf.Message.Builder) this.setUnknownFields(ufs);
+                return this.setUnknownFields(ufs);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(
+            public com.google.protobuf.Message.Builder addRepeatedFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.addRepeatedField(dfd, obj);
+                return this.addRepeatedField(dfd, obj);
             }
 
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(
+            public com.google.protobuf.Message.Builder setRepeatedFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               int i,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.setRepeatedField(dfd, i, obj);
+                return this.setRepeatedField(dfd, i, obj);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
-            public com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(
+            public com.google.protobuf.Message.Builder clearFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd)
             {
-                return (com.google.protobuf.Message.Builder) this.clearField(dfd);
+                return this.clearField(dfd);
             }
 
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(
+            public com.google.protobuf.Message.Builder setFieldBridge(
               com.google.protobuf.Descriptors.FieldDescriptor dfd,
               object obj)
             {
-                return (com.google.protobuf.Message.Builder) this.setField(dfd, obj);
+                return this.setField(dfd, obj);
             }
 
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public com.google.protobuf.Message __ne4c47f9d09c996befe36e085() => (com.google.protobuf.Message) this.buildPartial();
+            public com.google.protobuf.Message buildPartialBridge() => this.buildPartial();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3() => (com.google.protobuf.Message) this.build();
+            public com.google.protobuf.Message buildBridge() => this.build();
 
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1317)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() => (com.google.protobuf.Message) this.getDefaultInstanceForType();
+            public com.google.protobuf.Message getDefaultInstanceForTypeBridge() => this.getDefaultInstanceForType();
 
             /// <summary>
-            /// The unused eu parameter only makes this constructor's signature distinct. Callers
+            /// The unused marker parameter only makes this constructor's signature distinct. Callers
             /// always pass null for it.
             /// </summary>
             [LineNumberTable(1317)]
             [Modifiers(Modifiers.Synthetic)]
-            internal Builder(MysqlxCursor.eu a)
+            internal Builder(MysqlxCursor.SyntheticAccessor a)
               : this()
             {
             }
@@ -147,7 +147,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(1317)]
             internal Builder(
               com.google.protobuf.GeneratedMessageV3.BuilderParent a,
-              MysqlxCursor.eu b)
+              MysqlxCursor.SyntheticAccessor b)
               : this(a)
             {
             }
@@ -157,7 +157,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             /// MessageLiteOrBuilder to the class's own implementations, so all views return the
             /// same results.
             /// </summary>
-            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType() => this.__n9c734c7d9ca7f4af762bec1e();
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType() => this.getDefaultInstanceForTypeBridge();
 
             java.util.List com.google.protobuf.MessageOrBuilder.findInitializationErrors() => this.findInitializationErrors();
 
@@ -204,7 +204,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
 
             com.google.protobuf.UnknownFieldSet com.google.protobuf.MessageOrBuilder.getUnknownFields() => this.getUnknownFields();
 
-            com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType() => this.__n9c734c7d9ca7f4af762bec1e();
+            com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType() => this.getDefaultInstanceForTypeBridge();
         }
 
         [Serializable]
@@ -271,7 +271,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
 
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
             [LineNumberTable(232)]
-            public static com.google.protobuf.Descriptors.Descriptor getDescriptor() => MysqlxCursor.cai();
+            public static com.google.protobuf.Descriptors.Descriptor getDescriptor() => MysqlxCursor.getOpenOneOfMessageDescriptor();
 
             // The shared default instance gets a fresh, empty builder. Merging from it would add
             // nothing, so that step is skipped. Any other instance is copied into the new builder
@@ -279,12 +279,11 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(new byte[] {161, 181, 119, 39})]
             public com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder toBuilder()
             {
-                if (!object.ReferenceEquals((object) this, (object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
+                if (!object.ReferenceEquals(this, com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.DEFAULT_INSTANCE))
                 {
-                    com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder builder = new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.eu) null);
-                    return builder.mergeFrom(this);
+                    return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null).mergeFrom(this);
                 }
-                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.eu) null);
+                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Builder((com.mysql.cj.x.protobuf.MysqlxCursor.SyntheticAccessor) null);
             }
 
             // The builder is tied to a parent builder, so that edits made through it can notify
@@ -293,8 +292,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             protected internal MysqlxCursor.Open.OneOfMessage.Builder newBuilderForType(
               com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
             {
-                MysqlxCursor.Open.OneOfMessage.Builder builder = new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.eu) null);
-                return builder;
+                return new MysqlxCursor.Open.OneOfMessage.Builder(parent, (MysqlxCursor.SyntheticAccessor) null);
             }
 
             [LineNumberTable(542)]
@@ -308,14 +306,14 @@ public sealed partial class MysqlxCursor : java.lang.Object
             protected internal override object newInstance(
               com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
             {
-                return (object) new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage();
+                return new com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage();
             }
 
             // Field accessors are set up on first use and tie reflective field access to this
             // class and its builder. Both class literals must name this pair, or reflective get
             // and set calls would reach the wrong members.
             [LineNumberTable(new byte[] {160, 124, 111, 39})]
-            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.caj().ensureFieldAccessorsInitialized((java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, (java.lang.Class) (object) ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
+            protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() => MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Open.OneOfMessage>.Value, ClassLiteral<MysqlxCursor.Open.OneOfMessage.Builder>.Value);
 
             // A stored number that valueOf does not recognise, such as one from a newer peer, maps
             // to the fallback constant instead of null. The raw number is still kept in type_ and
@@ -324,13 +322,13 @@ public sealed partial class MysqlxCursor : java.lang.Object
             public com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type getType()
             {
                 com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type type = com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.valueOf(this.type_);
-                return type != null ? type : com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.cbo;
+                return type != null ? type : com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.Type.prepareExecuteConstant;
             }
 
             // Like getPrepareExecute, this never returns null. When the field is unset it falls
             // back to the default Execute instance.
             [LineNumberTable(373)]
-            public com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder getPrepareExecuteOrBuilder() => this.prepareExecute_ != null ? (com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder) this.prepareExecute_ : (com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder) com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance();
+            public com.mysql.cj.x.protobuf.MysqlxPrepare.ExecuteOrBuilder getPrepareExecuteOrBuilder() => this.prepareExecute_ != null ? this.prepareExecute_ : com.mysql.cj.x.protobuf.MysqlxPrepare.Execute.getDefaultInstance();
 
             // Presence rules: a message is initialized only when type has been set, and, if a
             // prepared execution is present, that nested message must itself be initialized. The
@@ -375,9 +373,9 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // prepareExecute (2), followed by any unknown fields kept from parsing. Only
                 // fields whose presence bit is set are written, so an unset field costs no bytes.
                 if ((this.bitField0_ & 1) != 0)
-                    output.writeEnum(1, this.type_);
+                    output.writeEnum(TYPE_FIELD_NUMBER, this.type_);
                 if ((this.bitField0_ & 2) != 0)
-                    output.writeMessage(2, (com.google.protobuf.MessageLite) this.getPrepareExecute());
+                    output.writeMessage(PREPARE_EXECUTE_FIELD_NUMBER, this.getPrepareExecute());
                 this.getUnknownFields().writeTo(output);
             }
 
@@ -395,11 +393,11 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // computeEnumSize counts the tag and the varint of the raw number. For field 1
                 // with value 1, that is 1 tag byte plus 1 value byte, 2 bytes in total.
                 if ((this.bitField0_ & 1) != 0)
-                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeEnumSize(1, this.type_);
+                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, this.type_);
                 // computeMessageSize covers the tag, the length prefix and the nested message's
                 // own size. For example, a nested body of 10 bytes costs 1 + 1 + 10 = 12 bytes.
                 if ((this.bitField0_ & 2) != 0)
-                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeMessageSize(2, (com.google.protobuf.MessageLite) this.getPrepareExecute());
+                    memoizedSize = memoizedSize + com.google.protobuf.CodedOutputStream.computeMessageSize(PREPARE_EXECUTE_FIELD_NUMBER, this.getPrepareExecute());
                 memoizedSize = memoizedSize + this.getUnknownFields().getSerializedSize();
                 this.memoizedSize = memoizedSize;
                 return memoizedSize;
@@ -411,7 +409,7 @@ public sealed partial class MysqlxCursor : java.lang.Object
             [LineNumberTable(new byte[] {161, 60, 100, 130, 104, 138, 135, 112, 104, 144, 112, 104, 103, 142, 117})]
             public sealed override bool equals(object obj)
             {
-                if (object.ReferenceEquals((object) obj, (object) this))
+                if (object.ReferenceEquals(obj, this))
                     return true;
                 // Any other type is handed to the base comparison, so equality with foreign
                 // message types follows the library's generic rules.
@@ -424,9 +422,9 @@ public sealed partial class MysqlxCursor : java.lang.Object
                     return false;
                 if (this.hasPrepareExecute() != oneOfMessage.hasPrepareExecute())
                     return false;
-                if (this.hasPrepareExecute() && !this.getPrepareExecute().equals((object) oneOfMessage.getPrepareExecute()))
+                if (this.hasPrepareExecute() && !this.getPrepareExecute().equals(oneOfMessage.getPrepareExecute()))
                     return false;
-                return this.getUnknownFields().equals((object) oneOfMessage.getUnknownFields());
+                return this.getUnknownFields().equals(oneOfMessage.getUnknownFields());
             }
 
             // The hash is cached in memoizedHashCode, with 0 meaning not computed. In the rare
@@ -442,15 +440,15 @@ public sealed partial class MysqlxCursor : java.lang.Object
                 // number times 37 and then its value times 53, following the same presence tests
                 // as equals. This keeps equal messages hashing equally.
                 int hash = 41;
-                hash = 19 * hash + java.lang.Object.instancehelper_hashCode((object) com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.getDescriptor());
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(com.mysql.cj.x.protobuf.MysqlxCursor.Open.OneOfMessage.getDescriptor());
                 if (this.hasType())
                 {
-                    hash = 37 * hash + 1;
+                    hash = 37 * hash + TYPE_FIELD_NUMBER;
                     hash = 53 * hash + this.type_;
                 }
                 if (this.hasPrepareExecute())
                 {
-                    hash = 37 * hash + 2;
+                    hash = 37 * hash + PREPARE_EXECUTE_FIELD_NUMBER;
                     hash = 53 * hash + this.getPrepareExecute().hashCode();
                 }
                 // Unknown fields take part in the hash because equals compares them. Leaving them

@@ -131,11 +131,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 0x1) != 0)
 				{
-					output.writeMessage(1, getRowCount());
+					output.writeMessage(ROW_COUNT_FIELD_NUMBER, getRowCount());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					output.writeMessage(2, getOffset());
+					output.writeMessage(OFFSET_FIELD_NUMBER, getOffset());
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -153,11 +153,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 0x1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getRowCount());
+					size += CodedOutputStream.computeMessageSize(ROW_COUNT_FIELD_NUMBER, getRowCount());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(2, getOffset());
+					size += CodedOutputStream.computeMessageSize(OFFSET_FIELD_NUMBER, getOffset());
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -211,12 +211,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasRowCount())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + ROW_COUNT_FIELD_NUMBER;
 					hash = 53 * hash + getRowCount().hashCode();
 				}
 				if (hasOffset())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + OFFSET_FIELD_NUMBER;
 					hash = 53 * hash + getOffset().hashCode();
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -302,12 +302,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public LimitExpr getDefaultInstanceForType()
@@ -386,12 +386,12 @@ namespace com.mysql.cj.x.protobuf
 					maybeForceBuilderInitialization();
 				}
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

@@ -58,7 +58,7 @@ namespace com.mysql.cj.x.protobuf
                     // The explicit interface members below forward to the builder's own public
                     // methods, so callers that hold only the interface see the same state. This
                     // call returns the builder's default instance.
-                    return this.__n9c734c7d9ca7f4af762bec1e();
+                    return this.getDefaultInstanceForTypeBridge();
                 }
             }
 
@@ -174,7 +174,7 @@ namespace com.mysql.cj.x.protobuf
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-                internal OneOfMessage(global::com.google.protobuf.GeneratedMessageV3.Builder builder, com.mysql.cj.x.protobuf.MysqlxPrepare.gq unused) : this(builder)
+                internal OneOfMessage(global::com.google.protobuf.GeneratedMessageV3.Builder builder, com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor unused) : this(builder)
                 {
                 }
 
@@ -186,86 +186,58 @@ namespace com.mysql.cj.x.protobuf
                     // bypassing the builder. They leave bitField0_ alone, so a caller must also
                     // set the matching bit through accessSetBitField0 for the value to be
                     // serialized, compared or hashed.
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    int newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    int result = newValue;
-                    target.type_ = newValue;
-                    return result;
+                    message.type_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Find accessSetFind(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Find value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Find newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Find result = newValue;
-                    target.find_ = newValue;
-                    return result;
+                    message.find_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert accessSetInsert(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Insert result = newValue;
-                    target.insert_ = newValue;
-                    return result;
+                    message.insert_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Update accessSetUpdate(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Update value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Update newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Update result = newValue;
-                    target.update_ = newValue;
-                    return result;
+                    message.update_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete accessSetDelete(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete result = newValue;
-                    target.delete_ = newValue;
-                    return result;
+                    message.delete_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 internal static global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute accessSetStmtExecute(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    global::com.mysql.cj.x.protobuf.MysqlxSql.StmtExecute result = newValue;
-                    target.stmtExecute_ = newValue;
-                    return result;
+                    message.stmtExecute_ = value;
+                    return value;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)249)]
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
                 internal static int accessSetBitField0(global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage message, int value)
                 {
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage source = message;
-                    int newValue = value;
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage target = source;
-                    int result = newValue;
                     // This replaces the whole presence mask and does not merge with it. The caller
                     // has to pass every bit that should stay set.
-                    target.bitField0_ = newValue;
-                    return result;
+                    message.bitField0_ = value;
+                    return value;
                 }
 
                 public bool hasType()
@@ -273,7 +245,7 @@ namespace com.mysql.cj.x.protobuf
                     // bitField0_ keeps one presence bit per field. Bit 1 is type, 2 find, 4
                     // insert, 8 update, 16 delete and 32 stmtExecute. For example, 0b100011 (35)
                     // means type, find and stmtExecute are present.
-                    return (uint)(bitField0_ & 1) > 0U;
+                    return (bitField0_ & 1) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 108 })]
@@ -288,7 +260,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasFind()
                 {
-                    return (uint)(bitField0_ & 2) > 0U;
+                    return (bitField0_ & 2) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)451)]
@@ -301,7 +273,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasInsert()
                 {
-                    return (uint)(bitField0_ & 4) > 0U;
+                    return (bitField0_ & 4) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)477)]
@@ -312,7 +284,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasUpdate()
                 {
-                    return (uint)(bitField0_ & 8) > 0U;
+                    return (bitField0_ & 8) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)503)]
@@ -323,7 +295,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasDelete()
                 {
-                    return (uint)(bitField0_ & 16) > 0U;
+                    return (bitField0_ & 16) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)529)]
@@ -334,7 +306,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public bool hasStmtExecute()
                 {
-                    return (uint)(bitField0_ & 32) > 0U;
+                    return (bitField0_ & 32) != 0;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)555)]
@@ -345,7 +317,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public sealed override global::com.google.protobuf.UnknownFieldSet getUnknownFields()
                 {
-                    return (global::com.google.protobuf.UnknownFieldSet)this.unknownFields;
+                    return this.unknownFields;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Lcom/google/protobuf/GeneratedMessageV3$Builder<*>;)V")]
@@ -386,7 +358,7 @@ namespace com.mysql.cj.x.protobuf
                     // The default instance has nothing worth copying, so it gets a fresh empty
                     // builder; any other message is merged into the new builder so every set field
                     // carries over.
-                    return this != DEFAULT_INSTANCE ? new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null).mergeFrom(this) : new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null);
+                    return this != DEFAULT_INSTANCE ? new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null).mergeFrom(this) : new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder((global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 209, 104 })]
@@ -394,8 +366,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The parent lets a builder nested inside another builder notify it of
                     // changes.
-                    global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder result = new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.gq)null);
-                    return result;
+                    return new global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder(parent, (global::com.mysql.cj.x.protobuf.MysqlxPrepare.SyntheticAccessor)null);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)819)]
@@ -406,7 +377,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage getDefaultInstanceForType()
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)DEFAULT_INSTANCE;
+                    return DEFAULT_INSTANCE;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)266)]
@@ -418,7 +389,7 @@ namespace com.mysql.cj.x.protobuf
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 168, 111, 39 })]
                 protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
+                    return com.mysql.cj.x.protobuf.MysqlxPrepare.getOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage>.Value, global::IKVM.Runtime.ClassLiteral<com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage.Builder>.Value);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)458)]
@@ -460,27 +431,27 @@ namespace com.mysql.cj.x.protobuf
                     // written, since presence comes from the bit, not the value.
                     if ((bitField0_ & 1) != 0)
                     {
-                        output.writeEnum(1, type_);
+                        output.writeEnum(TYPE_FIELD_NUMBER, type_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        output.writeMessage(2, (global::com.google.protobuf.MessageLite)this.getFind());
+                        output.writeMessage(FIND_FIELD_NUMBER, this.getFind());
                     }
                     if ((bitField0_ & 4) != 0)
                     {
-                        output.writeMessage(3, (global::com.google.protobuf.MessageLite)this.getInsert());
+                        output.writeMessage(INSERT_FIELD_NUMBER, this.getInsert());
                     }
                     if ((bitField0_ & 8) != 0)
                     {
-                        output.writeMessage(4, (global::com.google.protobuf.MessageLite)this.getUpdate());
+                        output.writeMessage(UPDATE_FIELD_NUMBER, this.getUpdate());
                     }
                     if ((bitField0_ & 16) != 0)
                     {
-                        output.writeMessage(5, (global::com.google.protobuf.MessageLite)this.getDelete());
+                        output.writeMessage(DELETE_FIELD_NUMBER, this.getDelete());
                     }
                     if ((bitField0_ & 32) != 0)
                     {
-                        output.writeMessage(6, (global::com.google.protobuf.MessageLite)this.getStmtExecute());
+                        output.writeMessage(STMT_EXECUTE_FIELD_NUMBER, this.getStmtExecute());
                     }
                     // Unknown fields go out last, so data this schema does not know survives a
                     // parse and rewrite.
@@ -503,27 +474,27 @@ namespace com.mysql.cj.x.protobuf
                     size = 0;
                     if ((bitField0_ & 1) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeEnumSize(1, type_);
+                        size += global::com.google.protobuf.CodedOutputStream.computeEnumSize(TYPE_FIELD_NUMBER, type_);
                     }
                     if ((bitField0_ & 2) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(2, (global::com.google.protobuf.MessageLite)this.getFind());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(FIND_FIELD_NUMBER, this.getFind());
                     }
                     if ((bitField0_ & 4) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(3, (global::com.google.protobuf.MessageLite)this.getInsert());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(INSERT_FIELD_NUMBER, this.getInsert());
                     }
                     if ((bitField0_ & 8) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(4, (global::com.google.protobuf.MessageLite)this.getUpdate());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(UPDATE_FIELD_NUMBER, this.getUpdate());
                     }
                     if ((bitField0_ & 16) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(5, (global::com.google.protobuf.MessageLite)this.getDelete());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(DELETE_FIELD_NUMBER, this.getDelete());
                     }
                     if ((bitField0_ & 32) != 0)
                     {
-                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(6, (global::com.google.protobuf.MessageLite)this.getStmtExecute());
+                        size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(STMT_EXECUTE_FIELD_NUMBER, this.getStmtExecute());
                     }
                     // Unknown fields kept from parsing are part of the size, just as writeTo
                     // re-emits them last.
@@ -561,7 +532,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasFind() && !getFind().equals((object)other.getFind()))
+                    if (this.hasFind() && !getFind().equals(other.getFind()))
                     {
                         return false;
                     }
@@ -569,7 +540,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasInsert() && !getInsert().equals((object)other.getInsert()))
+                    if (this.hasInsert() && !getInsert().equals(other.getInsert()))
                     {
                         return false;
                     }
@@ -577,7 +548,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasUpdate() && !getUpdate().equals((object)other.getUpdate()))
+                    if (this.hasUpdate() && !getUpdate().equals(other.getUpdate()))
                     {
                         return false;
                     }
@@ -585,7 +556,7 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasDelete() && !getDelete().equals((object)other.getDelete()))
+                    if (this.hasDelete() && !getDelete().equals(other.getDelete()))
                     {
                         return false;
                     }
@@ -593,13 +564,13 @@ namespace com.mysql.cj.x.protobuf
                     {
                         return false;
                     }
-                    if (this.hasStmtExecute() && !getStmtExecute().equals((object)other.getStmtExecute()))
+                    if (this.hasStmtExecute() && !getStmtExecute().equals(other.getStmtExecute()))
                     {
                         return false;
                     }
                     // Unknown fields take part, so two messages parsed from bytes that differ only
                     // in unrecognised fields are not equal.
-                    if (!this.getUnknownFields().equals((object)other.getUnknownFields()))
+                    if (!this.getUnknownFields().equals(other.getUnknownFields()))
                     {
                         return false;
                     }
@@ -621,37 +592,37 @@ namespace com.mysql.cj.x.protobuf
                     // fields. This keeps it consistent with equals: any field that equals compares
                     // also feeds the hash. Overflow simply wraps under int arithmetic.
                     int hash = 41;
-                    hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode((global::java.lang.Object)getDescriptor());
+                    hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode(getDescriptor());
                     if (this.hasType())
                     {
                         // Mixing in the field number as well as the value keeps, for example, an
                         // empty find and an empty insert from hashing alike.
-                        hash = 37 * hash + 1;
+                        hash = 37 * hash + TYPE_FIELD_NUMBER;
                         hash = 53 * hash + type_;
                     }
                     if (this.hasFind())
                     {
-                        hash = 37 * hash + 2;
+                        hash = 37 * hash + FIND_FIELD_NUMBER;
                         hash = 53 * hash + getFind().hashCode();
                     }
                     if (this.hasInsert())
                     {
-                        hash = 37 * hash + 3;
+                        hash = 37 * hash + INSERT_FIELD_NUMBER;
                         hash = 53 * hash + getInsert().hashCode();
                     }
                     if (this.hasUpdate())
                     {
-                        hash = 37 * hash + 4;
+                        hash = 37 * hash + UPDATE_FIELD_NUMBER;
                         hash = 53 * hash + getUpdate().hashCode();
                     }
                     if (this.hasDelete())
                     {
-                        hash = 37 * hash + 5;
+                        hash = 37 * hash + DELETE_FIELD_NUMBER;
                         hash = 53 * hash + getDelete().hashCode();
                     }
                     if (this.hasStmtExecute())
                     {
-                        hash = 37 * hash + 6;
+                        hash = 37 * hash + STMT_EXECUTE_FIELD_NUMBER;
                         hash = 53 * hash + getStmtExecute().hashCode();
                     }
                     hash = 29 * hash + getUnknownFields().hashCode();
@@ -665,42 +636,42 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The byte-based variants throw InvalidProtocolBufferException on malformed
                     // input.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)757)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::java.nio.ByteBuffer data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)762)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.ByteString data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)768)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)772)]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(byte[] data)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)778)]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)MysqlxPrepare.Prepare.OneOfMessage.PARSER.parseFrom(data, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 156, 102, 42 })]
@@ -709,14 +680,14 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Stream variants go through parseWithIOException, so the caller sees the
                     // underlying java.io.IOException instead of a wrapped protocol exception.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 163, 103, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 168, 102, 42 })]
@@ -725,28 +696,28 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // The delimited form reads a varint length prefix first, which allows several
                     // messages to be read one after another from one stream.
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 175, 103, 42 })]
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseDelimitedFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 181, 102, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.CodedInputStream input)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input);
                 }
 
                 [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 188, 103, 42 })]
                 public static global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage parseFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)(object)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException((global::com.google.protobuf.Parser)MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
+                    return (global::com.mysql.cj.x.protobuf.MysqlxPrepare.Prepare.OneOfMessage)global::com.google.protobuf.GeneratedMessageV3.parseWithIOException(MysqlxPrepare.Prepare.OneOfMessage.PARSER, input, extensionRegistry);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)824)]

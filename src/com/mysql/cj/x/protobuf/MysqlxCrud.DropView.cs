@@ -121,11 +121,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 0x1) != 0)
 				{
-					output.writeMessage(1, getCollection());
+					output.writeMessage(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					output.writeBool(2, ifExists_);
+					output.writeBool(IF_EXISTS_FIELD_NUMBER, ifExists_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -143,11 +143,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 0x1) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(1, getCollection());
+					size += CodedOutputStream.computeMessageSize(COLLECTION_FIELD_NUMBER, getCollection());
 				}
 				if ((bitField0_ & 0x2) != 0)
 				{
-					size += CodedOutputStream.computeBoolSize(2, ifExists_);
+					size += CodedOutputStream.computeBoolSize(IF_EXISTS_FIELD_NUMBER, ifExists_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -201,12 +201,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + getDescriptor().hashCode();
 				if (hasCollection())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + COLLECTION_FIELD_NUMBER;
 					hash = 53 * hash + getCollection().hashCode();
 				}
 				if (hasIfExists())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + IF_EXISTS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashBoolean(getIfExists());
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -292,12 +292,12 @@ namespace com.mysql.cj.x.protobuf
 			/// </summary>
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((dv)null) : new Builder((dv)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (dv)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public DropView getDefaultInstanceForType()
@@ -333,22 +333,22 @@ namespace com.mysql.cj.x.protobuf
 			{
 			}
 
-			internal static void setCollectionInternal(DropView message, Collection value)
+			internal static void accessSetCollection(DropView message, Collection value)
 			{
 				message.collection_ = value;
 			}
 
-			internal static void setIfExistsInternal(DropView message, bool value)
+			internal static void accessSetIfExists(DropView message, bool value)
 			{
 				message.ifExists_ = value;
 			}
 
-			internal static void setBitField0Internal(DropView message, int value)
+			internal static void accessSetBitField0(DropView message, int value)
 			{
 				message.bitField0_ = value;
 			}
 
-			internal static bool alwaysUseFieldBuildersInternal()
+			internal static bool accessAlwaysUseFieldBuilders()
 			{
 				return GeneratedMessageV3.alwaysUseFieldBuilders;
 			}
@@ -391,12 +391,12 @@ namespace com.mysql.cj.x.protobuf
 
 				private bool ifExists_;
 
-				internal Builder(dv access)
+				internal Builder(SyntheticAccessor access)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, dv access)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor access)
 					: this(parent)
 				{
 				}

@@ -51,34 +51,34 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>The Fetch descriptor.</summary>
-		internal static Descriptors.Descriptor cae()
+		internal static Descriptors.Descriptor getFetchDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Fetch_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable caf()
+		internal static GeneratedMessageV3.FieldAccessorTable getFetchFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Fetch_fieldAccessorTable;
 		}
 
 		/// <summary>The Close descriptor.</summary>
-		internal static Descriptors.Descriptor cag()
+		internal static Descriptors.Descriptor getCloseDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Close_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable cah()
+		internal static GeneratedMessageV3.FieldAccessorTable getCloseFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Close_fieldAccessorTable;
 		}
 
 		/// <summary>The Open.OneOfMessage descriptor.</summary>
-		internal static Descriptors.Descriptor cai()
+		internal static Descriptors.Descriptor getOpenOneOfMessageDescriptor()
 		{
 			return internal_static_Mysqlx_Cursor_Open_OneOfMessage_descriptor;
 		}
 
-		internal static GeneratedMessageV3.FieldAccessorTable caj()
+		internal static GeneratedMessageV3.FieldAccessorTable getOpenOneOfMessageFieldAccessorTable()
 		{
 			return internal_static_Mysqlx_Cursor_Open_OneOfMessage_fieldAccessorTable;
 		}
@@ -117,9 +117,9 @@ namespace com.mysql.cj.x.protobuf
 		/// <summary>
 		/// Marker type: its only use is to pick the constructors that take it (always null).
 		/// </summary>
-		internal sealed class eu : java.lang.Object
+		internal sealed class SyntheticAccessor : java.lang.Object
 		{
-			private eu()
+			private SyntheticAccessor()
 			{
 			}
 		}
@@ -144,7 +144,7 @@ namespace com.mysql.cj.x.protobuf
 			static Close()
 			{
 				DEFAULT_INSTANCE = new Close();
-				PARSER = new ev();
+				PARSER = new CloseParser();
 			}
 
 			private Close(GeneratedMessageV3.Builder builder)
@@ -153,7 +153,7 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal Close(GeneratedMessageV3.Builder builder, eu unused)
+			internal Close(GeneratedMessageV3.Builder builder, SyntheticAccessor unused)
 				: this(builder)
 			{
 			}
@@ -163,13 +163,13 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static int cap(Close message, int value)
+			internal static int accessSetCursorId(Close message, int value)
 			{
 				message.cursorId_ = value;
 				return value;
 			}
 
-			internal static int caq(Close message, int value)
+			internal static int accessSetBitField0(Close message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
@@ -187,12 +187,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxCursor.cag();
+				return MysqlxCursor.getCloseDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxCursor.cah().ensureFieldAccessorsInitialized(ClassLiteral<Close>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxCursor.getCloseFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Close>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public bool hasCursorId()
@@ -224,7 +224,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -239,7 +239,7 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -278,7 +278,7 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -363,12 +363,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Close getDefaultInstance()
@@ -416,7 +416,7 @@ namespace com.mysql.cj.x.protobuf
 			static Fetch()
 			{
 				DEFAULT_INSTANCE = new Fetch();
-				PARSER = new ew();
+				PARSER = new FetchParser();
 			}
 
 			private Fetch(GeneratedMessageV3.Builder builder)
@@ -425,7 +425,7 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal Fetch(GeneratedMessageV3.Builder builder, eu unused)
+			internal Fetch(GeneratedMessageV3.Builder builder, SyntheticAccessor unused)
 				: this(builder)
 			{
 			}
@@ -435,19 +435,19 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static int cau(Fetch message, int value)
+			internal static int accessSetCursorId(Fetch message, int value)
 			{
 				message.cursorId_ = value;
 				return value;
 			}
 
-			internal static long cav(Fetch message, long value)
+			internal static long accessSetFetchRows(Fetch message, long value)
 			{
 				message.fetchRows_ = value;
 				return value;
 			}
 
-			internal static int caw(Fetch message, int value)
+			internal static int accessSetBitField0(Fetch message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
@@ -465,12 +465,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public static Descriptors.Descriptor getDescriptor()
 			{
-				return MysqlxCursor.cae();
+				return MysqlxCursor.getFetchDescriptor();
 			}
 
 			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
-				return MysqlxCursor.caf().ensureFieldAccessorsInitialized(ClassLiteral<Fetch>.Value, ClassLiteral<Builder>.Value);
+				return MysqlxCursor.getFetchFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<Fetch>.Value, ClassLiteral<Builder>.Value);
 			}
 
 			public bool hasCursorId()
@@ -512,11 +512,11 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeUInt64(5, fetchRows_);
+					output.writeUInt64(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -531,11 +531,11 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += CodedOutputStream.computeUInt64Size(5, fetchRows_);
+					size += CodedOutputStream.computeUInt64Size(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -574,12 +574,12 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				if (hasFetchRows())
 				{
-					hash = 37 * hash + 5;
+					hash = 37 * hash + FETCH_ROWS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashLong(fetchRows_);
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -664,12 +664,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Fetch getDefaultInstance()
@@ -694,12 +694,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class Builder
 			{
-				internal Builder(eu unused)
+				internal Builder(SyntheticAccessor unused)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, eu unused)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 					: this(parent)
 				{
 				}
@@ -827,15 +827,15 @@ namespace com.mysql.cj.x.protobuf
 			{
 				if ((bitField0_ & 1) != 0)
 				{
-					output.writeUInt32(1, cursorId_);
+					output.writeUInt32(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					output.writeMessage(2, getStmt());
+					output.writeMessage(STMT_FIELD_NUMBER, getStmt());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					output.writeUInt64(3, fetchRows_);
+					output.writeUInt64(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				getUnknownFields().writeTo(output);
 			}
@@ -850,15 +850,15 @@ namespace com.mysql.cj.x.protobuf
 				size = 0;
 				if ((bitField0_ & 1) != 0)
 				{
-					size += CodedOutputStream.computeUInt32Size(1, cursorId_);
+					size += CodedOutputStream.computeUInt32Size(CURSOR_ID_FIELD_NUMBER, cursorId_);
 				}
 				if ((bitField0_ & 2) != 0)
 				{
-					size += CodedOutputStream.computeMessageSize(2, getStmt());
+					size += CodedOutputStream.computeMessageSize(STMT_FIELD_NUMBER, getStmt());
 				}
 				if ((bitField0_ & 4) != 0)
 				{
-					size += CodedOutputStream.computeUInt64Size(3, fetchRows_);
+					size += CodedOutputStream.computeUInt64Size(FETCH_ROWS_FIELD_NUMBER, fetchRows_);
 				}
 				size += getUnknownFields().getSerializedSize();
 				memoizedSize = size;
@@ -901,17 +901,17 @@ namespace com.mysql.cj.x.protobuf
 				hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
 				if (hasCursorId())
 				{
-					hash = 37 * hash + 1;
+					hash = 37 * hash + CURSOR_ID_FIELD_NUMBER;
 					hash = 53 * hash + cursorId_;
 				}
 				if (hasStmt())
 				{
-					hash = 37 * hash + 2;
+					hash = 37 * hash + STMT_FIELD_NUMBER;
 					hash = 53 * hash + getStmt().hashCode();
 				}
 				if (hasFetchRows())
 				{
-					hash = 37 * hash + 3;
+					hash = 37 * hash + FETCH_ROWS_FIELD_NUMBER;
 					hash = 53 * hash + Internal.hashLong(fetchRows_);
 				}
 				hash = 29 * hash + getUnknownFields().hashCode();
@@ -996,12 +996,12 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this != DEFAULT_INSTANCE ? new Builder((eu)null).mergeFrom(this) : new Builder((eu)null);
+				return this != DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
 			{
-				return new Builder(parent, (eu)null);
+				return new Builder(parent, (SyntheticAccessor)null);
 			}
 
 			public static Open getDefaultInstance()
@@ -1408,13 +1408,13 @@ namespace com.mysql.cj.x.protobuf
 
 			public sealed partial class OneOfMessage
 			{
-				private static Parser cbg;
+				private static Parser parserInstance;
 
 				public sealed partial class Type
 				{
-					internal static Type cbo;
+					internal static Type prepareExecuteConstant;
 
-					private static Type[] cbp;
+					private static Type[] allValues;
 
 					private static Type[] VALUES;
 
@@ -1432,35 +1432,35 @@ namespace com.mysql.cj.x.protobuf
 					{
 						// A number with no constant gives null; the parser then keeps it as an
 						// unknown field.
-						return value == 0 ? cbo : null;
+						return value == 0 ? prepareExecuteConstant : null;
 					}
 				}
 
 				public sealed partial class Builder
 				{
-					internal Builder(eu unused)
+					internal Builder(SyntheticAccessor unused)
 						: this()
 					{
 					}
 
-					internal Builder(GeneratedMessageV3.BuilderParent parent, eu unused)
+					internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor unused)
 						: this(parent)
 					{
 					}
 
 					public static Descriptors.Descriptor getDescriptor()
 					{
-						return MysqlxCursor.cai();
+						return MysqlxCursor.getOpenOneOfMessageDescriptor();
 					}
 
 					protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 					{
-						return MysqlxCursor.caj().ensureFieldAccessorsInitialized(ClassLiteral<OneOfMessage>.Value, ClassLiteral<Builder>.Value);
+						return MysqlxCursor.getOpenOneOfMessageFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<OneOfMessage>.Value, ClassLiteral<Builder>.Value);
 					}
 
 					public override Descriptors.Descriptor getDescriptorForType()
 					{
-						return MysqlxCursor.cai();
+						return MysqlxCursor.getOpenOneOfMessageDescriptor();
 					}
 
 					public OneOfMessage getDefaultInstanceForType()

@@ -33,11 +33,11 @@ namespace com.mysql.cj.x.protobuf
                         // builder holds the current value.
                         if (this.collectionBuilder_ == null)
                         {
-                            MysqlxCrud.DropView.setCollectionInternal(@dropView, this.collection_);
+                            MysqlxCrud.DropView.accessSetCollection(@dropView, this.collection_);
                         }
                         else
                         {
-                            MysqlxCrud.DropView.setCollectionInternal(@dropView, (MysqlxCrud.Collection)(object)this.collectionBuilder_.build());
+                            MysqlxCrud.DropView.accessSetCollection(@dropView, (MysqlxCrud.Collection)this.collectionBuilder_.build());
                         }
 
                         toBits |= 1;
@@ -45,11 +45,11 @@ namespace com.mysql.cj.x.protobuf
 
                     if ((fromBits & 2) != 0)
                     {
-                        MysqlxCrud.DropView.setIfExistsInternal(@dropView, this.ifExists_);
+                        MysqlxCrud.DropView.accessSetIfExists(@dropView, this.ifExists_);
                         toBits |= 2;
                     }
 
-                    MysqlxCrud.DropView.setBitField0Internal(@dropView, toBits);
+                    MysqlxCrud.DropView.accessSetBitField0(@dropView, toBits);
                     // Marks the builder as built, so later changes to a nested collection builder
                     // report back through the parent as changes.
                     base.onBuilt();
@@ -71,7 +71,7 @@ namespace com.mysql.cj.x.protobuf
 
                 private void maybeForceBuilderInitialization()
                 {
-                    if (MysqlxCrud.DropView.alwaysUseFieldBuildersInternal())
+                    if (MysqlxCrud.DropView.accessAlwaysUseFieldBuilders())
                     {
                         this.getCollectionFieldBuilder();
                     }
@@ -90,7 +90,7 @@ namespace com.mysql.cj.x.protobuf
                         // notify this builder through the parent.
                         this.collectionBuilder_ = new com.google.protobuf.SingleFieldBuilderV3((com.google.protobuf.AbstractMessage)
                             this.getCollection(), (com.google.protobuf.AbstractMessage.BuilderParent)base.getParentForChildren(), base.isClean());
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                     }
 
                     return this.collectionBuilder_;
@@ -100,7 +100,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Merging the shared default instance changes nothing, so the method returns
                     // early without calling onChanged().
-                    if ((object)other == (object)MysqlxCrud.DropView.getDefaultInstance())
+                    if (other == MysqlxCrud.DropView.getDefaultInstance())
                     {
                         return this;
                     }
@@ -130,9 +130,9 @@ namespace com.mysql.cj.x.protobuf
                         // Only a present, non-null, non-default collection is merged into;
                         // otherwise value is taken as is, because merging into the default gives
                         // the same result as value.
-                        if ((this.bitField0_ & 1) != 0 && !((object)this.collection_ == null) &&
-                            !((object)this.collection_ ==
-                              (object)MysqlxCrud.Collection.getDefaultInstance()))
+                        if ((this.bitField0_ & 1) != 0 && this.collection_ != null &&
+                            this.collection_ !=
+                              MysqlxCrud.Collection.getDefaultInstance())
                         {
                             // Builds a new collection from the old one plus value instead of
                             // changing collection_ in place, so messages already handed out keep
@@ -149,7 +149,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+                        this.collectionBuilder_.mergeFrom(value);
                     }
 
                     // The presence bit is set on both paths, even when value adds no fields.
@@ -161,22 +161,21 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Presence is tracked apart from the value: setting false still sets bit 2, so
                     // hasIfExists() becomes true and false is sent explicitly.
-                    int flag = value ? 1 : 0;
                     this.bitField0_ |= 2;
-                    this.ifExists_ = flag != 0;
+                    this.ifExists_ = value;
                     base.onChanged();
                     return this;
                 }
 
                 public MysqlxCrud.DropView.Builder mergeUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.mergeUnknownFields(unknownFields);
+                    return (MysqlxCrud.DropView.Builder)base.mergeUnknownFields(unknownFields);
                 }
 
                 public bool hasCollection()
                 {
                     // Presence comes from bit 1 alone, not from whether collection_ is null.
-                    return ((this.bitField0_ & 1) == 0 ? 0 : 1) != 0;
+                    return (this.bitField0_ & 1) != 0;
                 }
 
                 public MysqlxCrud.Collection getCollection()
@@ -185,43 +184,43 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // An unset collection reads as the default instance, so callers never get
                         // null here.
-                        return !((object)this.collection_ == null)
+                        return this.collection_ != null
                             ? this.collection_
                             : MysqlxCrud.Collection.getDefaultInstance();
                     }
 
-                    return (MysqlxCrud.Collection)(object)this.collectionBuilder_.getMessage();
+                    return (MysqlxCrud.Collection)this.collectionBuilder_.getMessage();
                 }
 
                 public MysqlxCrud.DropView.Builder setUnknownFields(com.google.protobuf.UnknownFieldSet unknownFields)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setUnknownFields(unknownFields);
+                    return (MysqlxCrud.DropView.Builder)base.setUnknownFields(unknownFields);
                 }
 
                 public MysqlxCrud.DropView.Builder addRepeatedField(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.addRepeatedField(field, value);
+                    return (MysqlxCrud.DropView.Builder)base.addRepeatedField(field, value);
                 }
 
                 public MysqlxCrud.DropView.Builder setRepeatedField(com.google.protobuf.Descriptors.FieldDescriptor field, int index,
                     object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setRepeatedField(field, index, value);
+                    return (MysqlxCrud.DropView.Builder)base.setRepeatedField(field, index, value);
                 }
 
                 public MysqlxCrud.DropView.Builder clearOneof(com.google.protobuf.Descriptors.OneofDescriptor oneof)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clearOneof(oneof);
+                    return (MysqlxCrud.DropView.Builder)base.clearOneof(oneof);
                 }
 
                 public MysqlxCrud.DropView.Builder clearField(com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clearField(field);
+                    return (MysqlxCrud.DropView.Builder)base.clearField(field);
                 }
 
                 public MysqlxCrud.DropView.Builder setField(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.setField(field, value);
+                    return (MysqlxCrud.DropView.Builder)base.setField(field, value);
                 }
 
                 public MysqlxCrud.DropView.Builder clear()
@@ -231,7 +230,7 @@ namespace com.mysql.cj.x.protobuf
                     // builder object so existing references to it stay attached.
                     if (this.collectionBuilder_ == null)
                     {
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                     }
                     else
                     {
@@ -248,7 +247,7 @@ namespace com.mysql.cj.x.protobuf
 
                 public MysqlxCrud.DropView.Builder clone()
                 {
-                    return (MysqlxCrud.DropView.Builder)(object)base.clone();
+                    return (MysqlxCrud.DropView.Builder)base.clone();
                 }
 
                 public MysqlxCrud.DropView.Builder mergeFrom(com.google.protobuf.Message other)
@@ -271,8 +270,8 @@ namespace com.mysql.cj.x.protobuf
                     // isInitialized() checks on the builder.
                     if (!@dropView.isInitialized())
                     {
-                        throw Throwable.__nb13fd5996ee5e4f6b5d3ea20((System.Exception)com.google.protobuf.AbstractMessage.Builder
-                            .newUninitializedMessageException((com.google.protobuf.Message)@dropView));
+                        throw Throwable.exceptionToThrow(com.google.protobuf.AbstractMessage.Builder
+                            .newUninitializedMessageException(@dropView));
                     }
 
                     return @dropView;
@@ -290,7 +289,7 @@ namespace com.mysql.cj.x.protobuf
 
                 protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxCrud.getDropViewFieldAccessorTable().ensureFieldAccessorsInitialized((java.lang.Class)(object)ClassLiteral<MysqlxCrud.DropView>.Value, (java.lang.Class)(object)ClassLiteral<MysqlxCrud.DropView.Builder>.Value);
+                    return MysqlxCrud.getDropViewFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCrud.DropView>.Value, ClassLiteral<MysqlxCrud.DropView.Builder>.Value);
                 }
 
                 public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
@@ -311,9 +310,9 @@ namespace com.mysql.cj.x.protobuf
                     {
                         // A null value is rejected only on the plain-field path; with a nested
                         // builder, null handling is left to setMessage.
-                        if ((object)value == null)
+                        if (value == null)
                         {
-                            Throwable.__n350b49d78442d68bfb57f494();
+                            Throwable.suppressFillInStackTrace();
                             throw new NullPointerException();
                         }
 
@@ -322,7 +321,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.setMessage((com.google.protobuf.AbstractMessage)value);
+                        this.collectionBuilder_.setMessage(value);
                     }
 
                     this.bitField0_ |= 1;
@@ -340,7 +339,7 @@ namespace com.mysql.cj.x.protobuf
                     }
                     else
                     {
-                        this.collectionBuilder_.setMessage((com.google.protobuf.AbstractMessage)builderForValue.build());
+                        this.collectionBuilder_.setMessage(builderForValue.build());
                     }
 
                     this.bitField0_ |= 1;
@@ -351,7 +350,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     if (this.collectionBuilder_ == null)
                     {
-                        this.collection_ = (MysqlxCrud.Collection)null;
+                        this.collection_ = null;
                         base.onChanged();
                     }
                     else
@@ -371,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     this.bitField0_ |= 1;
                     base.onChanged();
-                    return (MysqlxCrud.Collection.Builder)(object)this.getCollectionFieldBuilder().getBuilder();
+                    return (MysqlxCrud.Collection.Builder)this.getCollectionFieldBuilder().getBuilder();
                 }
 
                 public MysqlxCrud.CollectionOrBuilder getCollectionOrBuilder()
@@ -380,17 +379,17 @@ namespace com.mysql.cj.x.protobuf
                     // the builder is edited.
                     if (this.collectionBuilder_ != null)
                     {
-                        return (MysqlxCrud.CollectionOrBuilder)(object)this.collectionBuilder_.getMessageOrBuilder();
+                        return (MysqlxCrud.CollectionOrBuilder)this.collectionBuilder_.getMessageOrBuilder();
                     }
 
-                    return !((object)this.collection_ == null)
+                    return this.collection_ != null
                         ? this.collection_
                         : MysqlxCrud.Collection.getDefaultInstance();
                 }
 
                 public bool hasIfExists()
                 {
-                    return ((this.bitField0_ & 2) == 0 ? 0 : 1) != 0;
+                    return (this.bitField0_ & 2) != 0;
                 }
 
                 public bool getIfExists()

@@ -9,7 +9,7 @@ namespace com.mysql.cj.x.protobuf {
             , com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
 
-            internal sealed partial class ev : com.google.protobuf.AbstractParser
+            internal sealed partial class CloseParser : com.google.protobuf.AbstractParser
             {
 
 
@@ -64,7 +64,7 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // Merging the shared default instance is a no-op and returns early, which also
                     // skips onChanged().
-                    if ((object)other == MysqlxCursor.Close.getDefaultInstance())
+                    if (other == MysqlxCursor.Close.getDefaultInstance())
                     {
                         return this;
                     }
@@ -85,7 +85,7 @@ namespace com.mysql.cj.x.protobuf {
                 // The marker parameter only selects this constructor. Its value is ignored.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTableAttribute((ushort)2856)]
-                internal Builder(MysqlxCursor.eu marker)
+                internal Builder(MysqlxCursor.SyntheticAccessor marker)
                     : this()
                 {
                 }
@@ -93,7 +93,7 @@ namespace com.mysql.cj.x.protobuf {
 
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTableAttribute((ushort)2856)]
-                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, MysqlxCursor.eu marker)
+                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, MysqlxCursor.SyntheticAccessor marker)
                     : this(parent)
                 {
                 }
@@ -117,8 +117,8 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // The message is created first and its fields are then filled in through the
                     // static accessors below.
-                    MysqlxCursor.Close close = new MysqlxCursor.Close((com.google.protobuf.GeneratedMessageV3.Builder)this, 
-                                                                      (MysqlxCursor.eu)null);
+                    MysqlxCursor.Close close = new MysqlxCursor.Close(this, 
+                                                                      (MysqlxCursor.SyntheticAccessor)null);
                     int field = this.bitField0_;
                     int value = 0;
                     if ((field & 1) != 0)
@@ -126,14 +126,14 @@ namespace com.mysql.cj.x.protobuf {
                         // Bit 1 of bitField0_ is copied across only when the id was set, so a
                         // message built from a builder with no id reports hasCursorId() false even
                         // though its stored value is 0.
-                        MysqlxCursor.Close.cap(close, this.cursorId_);
+                        MysqlxCursor.Close.accessSetCursorId(close, this.cursorId_);
                         value |= 1;
                     }
                     
                     // The presence bits are handed to the message last, after the value. A message
                     // built here carries only bit 1, whatever other bits the builder's field
                     // holds.
-                    MysqlxCursor.Close.caq(close, value);
+                    MysqlxCursor.Close.accessSetBitField0(close, value);
                     base.onBuilt();
                     return close;
                 }
@@ -234,7 +234,7 @@ namespace com.mysql.cj.x.protobuf {
                 {
                     // A null registry is rejected before any bytes are consumed, so the input
                     // stream's position is unchanged.
-                    if ((object)extensionRegistry == null)
+                    if (extensionRegistry == null)
                     {
                         throw new java.lang.NullPointerException();
                     }
@@ -291,7 +291,7 @@ namespace com.mysql.cj.x.protobuf {
                     // type goes through the generic descriptor-based merge in the base class.
                     if (other is MysqlxCursor.Close)
                     {
-                        return this.mergeFrom((MysqlxCursor.Close)(object)other);
+                        return this.mergeFrom((MysqlxCursor.Close)other);
                     }
                     
                     base.mergeFrom(other);
@@ -325,14 +325,14 @@ namespace com.mysql.cj.x.protobuf {
                 [LineNumberTableAttribute((ushort)2862)]
                 public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
                 {
-                    return MysqlxCursor.cag();
+                    return MysqlxCursor.getCloseDescriptor();
                 }
 
 
                 [LineNumberTableAttribute(new byte[]{170, 194, 111, 39})]
                 protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return MysqlxCursor.cah().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Close>.Value, 
+                    return MysqlxCursor.getCloseFieldAccessorTable().ensureFieldAccessorsInitialized(ClassLiteral<MysqlxCursor.Close>.Value, 
                         ClassLiteral<MysqlxCursor.Close.Builder>.Value);
                 }
 
@@ -340,7 +340,7 @@ namespace com.mysql.cj.x.protobuf {
                 [LineNumberTableAttribute((ushort)2894)]
                 public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
                 {
-                    return MysqlxCursor.cag();
+                    return MysqlxCursor.getCloseDescriptor();
                 }
 
 

@@ -17,7 +17,7 @@ namespace com.mysql.cj.x.protobuf
         /// </summary>
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
-          if ((object) extensionRegistry == null)
+          if (extensionRegistry == null)
             throw new global::java.lang.NullPointerException();
           try
           {
@@ -34,7 +34,7 @@ namespace com.mysql.cj.x.protobuf
                 case 10:
                   // Merges into the existing collection builder rather than replacing it, so a
                   // repeated field 1 on the wire combines with what is already set.
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getCollectionFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getCollectionFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 1;
                   break;
                 case 16:
@@ -42,9 +42,9 @@ namespace com.mysql.cj.x.protobuf
                   // 2, so it survives a re-serialize, and the data model stays unset.
                   int value = input.readEnum();
                   MysqlxCrud.DataModel dataModel = MysqlxCrud.DataModel.forNumber(value);
-                  if ((object) dataModel == null)
+                  if (dataModel == null)
                   {
-                    this.mergeUnknownVarintField(2, value);
+                    this.mergeUnknownVarintField(DATA_MODEL_FIELD_NUMBER, value);
                   }
                   else
                   {
@@ -53,11 +53,11 @@ namespace com.mysql.cj.x.protobuf
                   }
                   break;
                 case 26:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getCriteriaFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getCriteriaFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 4;
                   break;
                 case 34:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getLimitFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getLimitFieldBuilder().getBuilder(), extensionRegistry);
                   this.bitField0_ |= 8;
                   break;
                 case 42:
@@ -69,10 +69,10 @@ namespace com.mysql.cj.x.protobuf
                   if (this.orderBuilder_ == null)
                   {
                     this.ensureOrderIsMutable();
-                    this.order_.add((object) order);
+                    this.order_.add(order);
                   }
                   else
-                    this.orderBuilder_.addMessage((global::com.google.protobuf.AbstractMessage) order);
+                    this.orderBuilder_.addMessage(order);
                   break;
                 case 50:
                   // Bound arguments are appended in wire order, which the server relies on to
@@ -81,13 +81,13 @@ namespace com.mysql.cj.x.protobuf
                   if (this.argsBuilder_ == null)
                   {
                     this.ensureArgsIsMutable();
-                    this.args_.add((object) scalar);
+                    this.args_.add(scalar);
                   }
                   else
-                    this.argsBuilder_.addMessage((global::com.google.protobuf.AbstractMessage) scalar);
+                    this.argsBuilder_.addMessage(scalar);
                   break;
                 case 58:
-                  input.readMessage((global::com.google.protobuf.MessageLite.Builder) this.getLimitExprFieldBuilder().getBuilder(), extensionRegistry);
+                  input.readMessage(this.getLimitExprFieldBuilder().getBuilder(), extensionRegistry);
                   // Bit 64 marks limit_expr; bits 16 and 32 are left for the order and args lists,
                   // whose presence is tracked separately.
                   this.bitField0_ |= 64;
@@ -140,7 +140,7 @@ namespace com.mysql.cj.x.protobuf
 
         protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
         {
-          return MysqlxCrud.getDeleteFieldAccessorTable().ensureFieldAccessorsInitialized((global::java.lang.Class) global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete>.Value, (global::java.lang.Class) global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder>.Value);
+          return MysqlxCrud.getDeleteFieldAccessorTable().ensureFieldAccessorsInitialized(global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete>.Value, global::IKVM.Runtime.ClassLiteral<global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder>.Value);
         }
 
         public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
@@ -185,13 +185,13 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.collectionBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.collection_ = value;
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 1;
           return this;
         }
@@ -209,7 +209,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 1;
           return this;
         }
@@ -219,7 +219,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.collectionBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.collection_ = (MysqlxCrud.Collection) null;
+            this.collection_ = null;
             this.onChanged();
           }
           else
@@ -246,7 +246,7 @@ namespace com.mysql.cj.x.protobuf
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxCrud.CollectionOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
           // Never returns null: with nothing set it gives the shared default instance.
-          return this.collection_ != null ? (MysqlxCrud.Collection) this.collection_ : ((global::com.mysql.cj.x.protobuf.MysqlxCrud.CollectionOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxCrud.Collection.getDefaultInstance());
+          return this.collection_ != null ? this.collection_ : global::com.mysql.cj.x.protobuf.MysqlxCrud.Collection.getDefaultInstance();
         }
 
         public bool hasDataModel()
@@ -260,7 +260,7 @@ namespace com.mysql.cj.x.protobuf
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.DataModel getDataModel()
         {
           MysqlxCrud.DataModel dataModel = MysqlxCrud.DataModel.valueOf(this.dataModel_);
-          return (object) dataModel != null ? dataModel : MysqlxCrud.DataModel.DOCUMENT;
+          return dataModel != null ? dataModel : MysqlxCrud.DataModel.DOCUMENT;
         }
 
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Delete.Builder clearDataModel()
@@ -281,13 +281,13 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.criteriaBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.criteria_ = value;
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 4;
           return this;
         }
@@ -301,7 +301,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 4;
           return this;
         }
@@ -311,7 +311,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.criteriaBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.criteria_ = (MysqlxExpr.Expr) null;
+            this.criteria_ = null;
             this.onChanged();
           }
           else
@@ -337,7 +337,7 @@ namespace com.mysql.cj.x.protobuf
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
           // Returns the default expression when criteria is unset, never null.
-          return this.criteria_ != null ? (MysqlxExpr.Expr) this.criteria_ : ((global::com.mysql.cj.x.protobuf.MysqlxExpr.ExprOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance());
+          return this.criteria_ != null ? this.criteria_ : global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr.getDefaultInstance();
         }
 
         /// <summary>
@@ -349,13 +349,13 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.limit_ = value;
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) value);
+            singleFieldBuilderV3.setMessage(value);
           this.bitField0_ |= 8;
           return this;
         }
@@ -369,7 +369,7 @@ namespace com.mysql.cj.x.protobuf
             this.onChanged();
           }
           else
-            singleFieldBuilderV3.setMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            singleFieldBuilderV3.setMessage(builderForValue.build());
           this.bitField0_ |= 8;
           return this;
         }
@@ -379,7 +379,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 == null)
           {
-            this.limit_ = (MysqlxCrud.Limit) null;
+            this.limit_ = null;
             this.onChanged();
           }
           else
@@ -404,7 +404,7 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.SingleFieldBuilderV3 singleFieldBuilderV3 = this.limitBuilder_;
           if (singleFieldBuilderV3 != null)
             return (com.mysql.cj.x.protobuf.MysqlxCrud.LimitOrBuilder) singleFieldBuilderV3.getMessageOrBuilder();
-          return this.limit_ != null ? (MysqlxCrud.Limit) this.limit_ : ((global::com.mysql.cj.x.protobuf.MysqlxCrud.LimitOrBuilder) global::com.mysql.cj.x.protobuf.MysqlxCrud.Limit.getDefaultInstance());
+          return this.limit_ != null ? this.limit_ : global::com.mysql.cj.x.protobuf.MysqlxCrud.Limit.getDefaultInstance();
         }
 
         /// <summary>
@@ -415,8 +415,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.order_);
+            return repeatedFieldBuilderV3.getMessageList();
+          return global::java.util.Collections.unmodifiableList(this.order_);
         }
 
         /// <summary>
@@ -428,14 +428,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.set(index, (object) value);
+            this.order_.set(index, value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.setMessage(index, value);
           return this;
         }
 
@@ -445,11 +445,11 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.set(index, (object) builderForValue.build());
+            this.order_.set(index, builderForValue.build());
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.setMessage(index, builderForValue.build());
           return this;
         }
 
@@ -461,14 +461,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.add((object) value);
+            this.order_.add(value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(value);
           return this;
         }
 
@@ -480,14 +480,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureOrderIsMutable();
-            this.order_.add(index, (object) value);
+            this.order_.add(index, value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(index, value);
           return this;
         }
 
@@ -497,11 +497,11 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.add((object) builderForValue.build());
+            this.order_.add(builderForValue.build());
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.addMessage(builderForValue.build());
           return this;
         }
 
@@ -511,11 +511,11 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureOrderIsMutable();
-            this.order_.add(index, (object) builderForValue.build());
+            this.order_.add(index, builderForValue.build());
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.addMessage(index, builderForValue.build());
           return this;
         }
 
@@ -593,8 +593,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.orderBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageOrBuilderList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.order_);
+            return repeatedFieldBuilderV3.getMessageOrBuilderList();
+          return global::java.util.Collections.unmodifiableList(this.order_);
         }
 
         /// <summary>
@@ -602,12 +602,12 @@ namespace com.mysql.cj.x.protobuf
         /// </summary>
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder addOrderBuilder()
         {
-          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder((global::com.google.protobuf.AbstractMessage) global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
+          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
         }
 
         public global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder addOrderBuilder(int index)
         {
-          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(index, (global::com.google.protobuf.AbstractMessage) global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
+          return (com.mysql.cj.x.protobuf.MysqlxCrud.Order.Builder) this.getOrderFieldBuilder().addBuilder(index, global::com.mysql.cj.x.protobuf.MysqlxCrud.Order.getDefaultInstance());
         }
 
         public global::java.util.List getOrderBuilderList()
@@ -622,8 +622,8 @@ namespace com.mysql.cj.x.protobuf
         {
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 != null)
-            return (global::java.util.List) repeatedFieldBuilderV3.getMessageList();
-          return global::java.util.Collections.unmodifiableList((global::java.util.List) this.args_);
+            return repeatedFieldBuilderV3.getMessageList();
+          return global::java.util.Collections.unmodifiableList(this.args_);
         }
 
         /// <summary>
@@ -635,14 +635,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.set(index, (object) value);
+            this.args_.set(index, value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.setMessage(index, value);
           return this;
         }
 
@@ -652,11 +652,11 @@ namespace com.mysql.cj.x.protobuf
           if (repeatedFieldBuilderV3 == null)
           {
             this.ensureArgsIsMutable();
-            this.args_.set(index, (object) builderForValue.build());
+            this.args_.set(index, builderForValue.build());
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.setMessage(index, (global::com.google.protobuf.AbstractMessage) builderForValue.build());
+            repeatedFieldBuilderV3.setMessage(index, builderForValue.build());
           return this;
         }
 
@@ -668,14 +668,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.add((object) value);
+            this.args_.add(value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage((global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(value);
           return this;
         }
 
@@ -688,14 +688,14 @@ namespace com.mysql.cj.x.protobuf
           global::com.google.protobuf.RepeatedFieldBuilderV3 repeatedFieldBuilderV3 = this.argsBuilder_;
           if (repeatedFieldBuilderV3 == null)
           {
-            if ((object) value == null)
+            if (value == null)
               throw new global::java.lang.NullPointerException();
             this.ensureArgsIsMutable();
-            this.args_.add(index, (object) value);
+            this.args_.add(index, value);
             this.onChanged();
           }
           else
-            repeatedFieldBuilderV3.addMessage(index, (global::com.google.protobuf.AbstractMessage) value);
+            repeatedFieldBuilderV3.addMessage(index, value);
           return this;
         }
       }
