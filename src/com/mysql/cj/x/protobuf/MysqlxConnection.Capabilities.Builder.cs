@@ -87,7 +87,7 @@ namespace com.mysql.cj.x.protobuf
 
 			[Modifiers(Modifiers.Synthetic)]
 			[LineNumberTable(909)]
-			internal Capabilities(GeneratedMessageV3.Builder builder, MysqlxConnection.ConstructorMarker marker) : this(builder)
+			internal Capabilities(GeneratedMessageV3.Builder builder, MysqlxConnection.SyntheticAccessor marker) : this(builder)
 			{
 			}
 
@@ -307,13 +307,13 @@ namespace com.mysql.cj.x.protobuf
 
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(1159)]
-				internal Builder(MysqlxConnection.ConstructorMarker marker) : this()
+				internal Builder(MysqlxConnection.SyntheticAccessor marker) : this()
 				{
 				}
 
 				[LineNumberTable(1159)]
 				[Modifiers(Modifiers.Synthetic)]
-				internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxConnection.ConstructorMarker marker) : this(parent)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxConnection.SyntheticAccessor marker) : this(parent)
 				{
 				}
 
@@ -371,7 +371,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					// The marker argument only selects the internal constructor. Its value is not
 					// used.
-					Capabilities result = new Capabilities(this, (MysqlxConnection.ConstructorMarker)null);
+					Capabilities result = new Capabilities(this, (MysqlxConnection.SyntheticAccessor)null);
 					// Exactly one of capabilities_ and capabilitiesBuilder_ holds the entries at a
 					// time. Every accessor below branches on capabilitiesBuilder_ == null.
 					if (capabilitiesBuilder_ == null)

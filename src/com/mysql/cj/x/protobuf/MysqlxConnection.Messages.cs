@@ -70,9 +70,9 @@ namespace com.mysql.cj.x.protobuf
 		}
 
 		/// <summary>Selects the constructors the builders and messages reach each other through; never created.</summary>
-		internal sealed class ConstructorMarker : java.lang.Object
+		internal sealed class SyntheticAccessor : java.lang.Object
 		{
-			private ConstructorMarker()
+			private SyntheticAccessor()
 			{
 			}
 		}
@@ -522,7 +522,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return this == DEFAULT_INSTANCE ? new Builder((ConstructorMarker)null) : new Builder((ConstructorMarker)null).mergeFrom(this);
+				return this == DEFAULT_INSTANCE ? new Builder((SyntheticAccessor)null) : new Builder((SyntheticAccessor)null).mergeFrom(this);
 			}
 
 			protected internal Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)

@@ -90,15 +90,15 @@ namespace com.mysql.cj.x.protobuf
                         {
                             toBits |= 1;
                         }
-                        Scalar.Octets.assignValue(octets, value_);
+                        Scalar.Octets.accessSetValue(octets, value_);
                         if ((fromBits & 2) != 0)
                         {
-                            Scalar.Octets.assignContentType(octets, contentType_);
+                            Scalar.Octets.accessSetContentType(octets, contentType_);
                             toBits |= 2;
                         }
                         // The message's presence word holds only bits 1 (value) and 2 (content
                         // type), and only when they are set in the builder.
-                        Scalar.Octets.assignBitField(octets, toBits);
+                        Scalar.Octets.accessSetBitField0(octets, toBits);
                         onBuilt();
                         return octets;
                     }

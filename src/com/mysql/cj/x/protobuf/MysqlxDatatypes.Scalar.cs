@@ -320,19 +320,19 @@ namespace com.mysql.cj.x.protobuf
                     value_ = ByteString.EMPTY;
                 }
 
-                internal static ByteString assignValue(Octets message, ByteString value)
+                internal static ByteString accessSetValue(Octets message, ByteString value)
                 {
                     message.value_ = value;
                     return value;
                 }
 
-                internal static int assignContentType(Octets message, int value)
+                internal static int accessSetContentType(Octets message, int value)
                 {
                     message.contentType_ = value;
                     return value;
                 }
 
-                internal static int assignBitField(Octets message, int value)
+                internal static int accessSetBitField0(Octets message, int value)
                 {
                     message.bitField0_ = value;
                     return value;

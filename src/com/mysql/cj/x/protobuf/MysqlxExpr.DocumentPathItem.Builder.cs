@@ -188,7 +188,7 @@ namespace com.mysql.cj.x.protobuf
                 {
                     // Bit 1 = type, bit 2 = value, bit 4 = index. The same bit numbers are used in
                     // the built message.
-                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (ConstructorMarker)null);
+                    DocumentPathItem documentPathItem = new DocumentPathItem(this, (SyntheticAccessor)null);
                     int fromBits = bitField0_;
                     int bits = 0;
                     if ((fromBits & 1) != 0)
@@ -198,18 +198,18 @@ namespace com.mysql.cj.x.protobuf
                     // type_ and value_ are copied even when unset, so the message carries the
                     // defaults (type 1, empty value); only index is copied solely when its bit is
                     // set. The presence bits are passed separately.
-                    DocumentPathItem.assignType(documentPathItem, type_);
+                    DocumentPathItem.accessSetType(documentPathItem, type_);
                     if ((fromBits & 2) != 0)
                     {
                         bits |= 2;
                     }
-                    DocumentPathItem.assignValue(documentPathItem, value_);
+                    DocumentPathItem.accessSetValue(documentPathItem, value_);
                     if ((fromBits & 4) != 0)
                     {
-                        DocumentPathItem.assignIndex(documentPathItem, index_);
+                        DocumentPathItem.accessSetIndex(documentPathItem, index_);
                         bits |= 4;
                     }
-                    DocumentPathItem.assignBitField(documentPathItem, bits);
+                    DocumentPathItem.accessSetBitField0(documentPathItem, bits);
                     base.onBuilt();
                     return documentPathItem;
                 }
@@ -245,7 +245,7 @@ namespace com.mysql.cj.x.protobuf
                     if (other.hasValue())
                     {
                         bitField0_ |= 2;
-                        value_ = DocumentPathItem.readValue(other);
+                        value_ = DocumentPathItem.accessGetValue(other);
                         base.onChanged();
                     }
                     if (other.hasIndex())

@@ -127,7 +127,7 @@ namespace com.mysql.cj.x.protobuf {
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Synthetic)]
-				internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+				internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.SyntheticAccessor marker)
 					: this()
 				{
 				}
@@ -138,7 +138,7 @@ namespace com.mysql.cj.x.protobuf {
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTableAttribute(3689)]
 				[global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Synthetic)]
-				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.SyntheticAccessor marker)
 					: this(parent)
 				{
 				}

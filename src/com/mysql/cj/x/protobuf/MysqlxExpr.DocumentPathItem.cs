@@ -41,7 +41,7 @@ namespace com.mysql.cj.x.protobuf
 			/// <summary>
 			/// The marker only selects the overload used by Builder.buildPartial; it is always null.
 			/// </summary>
-			internal DocumentPathItem(GeneratedMessageV3.Builder builder, ConstructorMarker marker)
+			internal DocumentPathItem(GeneratedMessageV3.Builder builder, SyntheticAccessor marker)
 				: this(builder)
 			{
 			}
@@ -60,31 +60,31 @@ namespace com.mysql.cj.x.protobuf
 			}
 
 			// Field setters and the value reader that Builder.buildPartial and mergeFrom use.
-			internal static int assignType(DocumentPathItem message, int type)
+			internal static int accessSetType(DocumentPathItem message, int type)
 			{
 				message.type_ = type;
 				return type;
 			}
 
-			internal static object assignValue(DocumentPathItem message, object value)
+			internal static object accessSetValue(DocumentPathItem message, object value)
 			{
 				message.value_ = value;
 				return value;
 			}
 
-			internal static int assignIndex(DocumentPathItem message, int index)
+			internal static int accessSetIndex(DocumentPathItem message, int index)
 			{
 				message.index_ = index;
 				return index;
 			}
 
-			internal static int assignBitField(DocumentPathItem message, int bits)
+			internal static int accessSetBitField0(DocumentPathItem message, int bits)
 			{
 				message.bitField0_ = bits;
 				return bits;
 			}
 
-			internal static object readValue(DocumentPathItem message)
+			internal static object accessGetValue(DocumentPathItem message)
 			{
 				return message.value_;
 			}
@@ -370,7 +370,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			public Builder newBuilderForType()

@@ -225,7 +225,7 @@ namespace com.mysql.cj.x.protobuf
 			{
 				// For every message except the default instance, the builder starts as a copy of
 				// this message, so changes to the builder do not touch this message.
-				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			protected internal Builder newBuilderForType(BuilderParent parent)

@@ -180,12 +180,12 @@ namespace com.mysql.cj.x.protobuf
 				/// <summary>
 				/// The marker only selects the overload; it is always null.
 				/// </summary>
-				internal Builder(ConstructorMarker marker)
+				internal Builder(SyntheticAccessor marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor marker)
 					: this(parent)
 				{
 				}
@@ -501,9 +501,9 @@ namespace com.mysql.cj.x.protobuf
 		/// Marker type whose only use is to select the builders' and messages' package-level
 		/// constructors; it is always passed as null.
 		/// </summary>
-		internal sealed class ConstructorMarker : java.lang.Object
+		internal sealed class SyntheticAccessor : java.lang.Object
 		{
-			private ConstructorMarker()
+			private SyntheticAccessor()
 			{
 			}
 		}

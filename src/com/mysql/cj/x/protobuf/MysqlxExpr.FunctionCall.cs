@@ -291,7 +291,7 @@ namespace com.mysql.cj.x.protobuf
 
 			public Builder toBuilder()
 			{
-				return (this != DEFAULT_INSTANCE) ? new Builder((ConstructorMarker)null).mergeFrom(this) : new Builder((ConstructorMarker)null);
+				return (this != DEFAULT_INSTANCE) ? new Builder((SyntheticAccessor)null).mergeFrom(this) : new Builder((SyntheticAccessor)null);
 			}
 
 			public Builder newBuilderForType()
@@ -379,12 +379,12 @@ namespace com.mysql.cj.x.protobuf
 					param_ = java.util.Collections.emptyList();
 				}
 
-				internal Builder(ConstructorMarker marker)
+				internal Builder(SyntheticAccessor marker)
 					: this()
 				{
 				}
 
-				internal Builder(GeneratedMessageV3.BuilderParent parent, ConstructorMarker marker)
+				internal Builder(GeneratedMessageV3.BuilderParent parent, SyntheticAccessor marker)
 					: this(parent)
 				{
 				}

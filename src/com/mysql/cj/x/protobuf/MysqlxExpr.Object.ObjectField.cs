@@ -215,12 +215,12 @@ namespace com.mysql.cj.x.protobuf
 
                 /// <summary>
                 /// Used by Builder.buildPartial to write into a freshly made message. The barrier
-                /// after the store pairs with the one in readKey, so a thread that sees the message
+                /// after the store pairs with the one in accessGetKey, so a thread that sees the message
                 /// also sees key_. key_ can be a String or a ByteString.
                 /// </summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4104)]
-                internal static object assignKey(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message, object key)
+                internal static object accessSetKey(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message, object key)
                 {
                     message.key_ = key;
                     global::System.Threading.Thread.MemoryBarrier();
@@ -228,12 +228,12 @@ namespace com.mysql.cj.x.protobuf
                 }
 
                 /// <summary>
-                /// No barrier here, unlike assignKey. The value is published together with the
+                /// No barrier here, unlike accessSetKey. The value is published together with the
                 /// message that holds it.
                 /// </summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4104)]
-                internal static global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr assignValue(
+                internal static global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr accessSetValue(
                   global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message, global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr value)
                 {
                     message.value_ = value;
@@ -246,19 +246,19 @@ namespace com.mysql.cj.x.protobuf
                 /// </summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4104)]
-                internal static int assignBitField(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message, int bits)
+                internal static int accessSetBitField0(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message, int bits)
                 {
                     message.bitField0_ = bits;
                     return bits;
                 }
 
                 /// <summary>
-                /// The barrier comes before the read so that a key written by assignKey on another
+                /// The barrier comes before the read so that a key written by accessSetKey on another
                 /// thread is seen in full.
                 /// </summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4104)]
-                internal static object readKey(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message)
+                internal static object accessGetKey(global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField message)
                 {
                     global::System.Threading.Thread.MemoryBarrier();
                     return message.key_;
@@ -339,7 +339,7 @@ namespace com.mysql.cj.x.protobuf
                 /// </summary>
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((int)8265)]
-                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+                internal ObjectField(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::com.mysql.cj.x.protobuf.MysqlxExpr.SyntheticAccessor marker)
                     : this(builder)
                 {
                 }
@@ -430,7 +430,7 @@ namespace com.mysql.cj.x.protobuf
                     // into the message by buildPartial.
                     private int bitField0_;
 
-                    // Holds a String once set here. After a merge it may hold whatever readKey
+                    // Holds a String once set here. After a merge it may hold whatever accessGetKey
                     // returned, String or ByteString.
                     private object key_;
 
@@ -474,8 +474,8 @@ namespace com.mysql.cj.x.protobuf
                         if (other.hasKey())
                         {
                             bitField0_ |= 1;
-                            // readKey is used so the cross-thread read goes through the barrier.
-                            key_ = ObjectField.readKey(other);
+                            // accessGetKey is used so the cross-thread read goes through the barrier.
+                            key_ = ObjectField.accessGetKey(other);
                             base.onChanged();
                         }
 
@@ -492,14 +492,14 @@ namespace com.mysql.cj.x.protobuf
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+                    internal Builder(global::com.mysql.cj.x.protobuf.MysqlxExpr.SyntheticAccessor marker)
                         : this()
                     {
                     }
 
                     [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4096)]
                     [global::IKVM.Attributes.LineNumberTableAttribute((int)8592)]
-                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.ConstructorMarker marker)
+                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::com.mysql.cj.x.protobuf.MysqlxExpr.SyntheticAccessor marker)
                         : this(parent)
                     {
                     }
@@ -562,7 +562,7 @@ namespace com.mysql.cj.x.protobuf
                         132, 104, 102 })]
                     public global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField buildPartial()
                     {
-                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (ConstructorMarker)null);
+                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField result = new ObjectField(this, (SyntheticAccessor)null);
                         int fromBits = bitField0_;
                         int toBits = 0;
                         // Only bits 1 and 2 are carried over. For example, fromBits 3 gives toBits
@@ -572,7 +572,7 @@ namespace com.mysql.cj.x.protobuf
                             toBits |= 1;
                         }
 
-                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignKey(result, key_);
+                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.accessSetKey(result, key_);
 
                         if ((fromBits & 2) != 0)
                         {
@@ -580,11 +580,11 @@ namespace com.mysql.cj.x.protobuf
                             // Exactly one of them does once the value builder exists.
                             if (valueBuilder_ == null)
                             {
-                                global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignValue(result, value_);
+                                global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.accessSetValue(result, value_);
                             }
                             else
                             {
-                                global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignValue(result, (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)valueBuilder_.build());
+                                global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.accessSetValue(result, (global::com.mysql.cj.x.protobuf.MysqlxExpr.Expr)valueBuilder_.build());
                             }
 
                             toBits |= 2;
@@ -592,7 +592,7 @@ namespace com.mysql.cj.x.protobuf
 
                         // The bits are assigned last, after both fields, so the presence bits
                         // match the data written.
-                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.assignBitField(result, toBits);
+                        global::com.mysql.cj.x.protobuf.MysqlxExpr.Object.ObjectField.accessSetBitField0(result, toBits);
                         // onBuilt marks the builder as clean, so later edits notify the parent
                         // again.
                         base.onBuilt();

@@ -182,7 +182,7 @@ namespace com.mysql.cj.x.protobuf
                 // parameterless constructor does.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(MysqlxExpr.ConstructorMarker marker)
+                internal Builder(MysqlxExpr.SyntheticAccessor marker)
                     : this()
                 {
                 }
@@ -191,7 +191,7 @@ namespace com.mysql.cj.x.protobuf
                 // changes to this builder can be reported to the builder that contains it.
                 [Modifiers(Modifiers.Synthetic)]
                 [LineNumberTable(7396)]
-                internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxExpr.ConstructorMarker marker)
+                internal Builder(GeneratedMessageV3.BuilderParent parent, MysqlxExpr.SyntheticAccessor marker)
                     : this(parent)
                 {
                 }

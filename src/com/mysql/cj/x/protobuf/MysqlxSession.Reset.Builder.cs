@@ -69,10 +69,10 @@ namespace com.mysql.cj.x.protobuf
 					int toBits = 0;
 					if ((fromBits & 1) != 0)
 					{
-						global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.assignKeepOpen(reset, keepOpen_);
+						global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.accessSetKeepOpen(reset, keepOpen_);
 						toBits |= 1;
 					}
-					global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.assignBitField(reset, toBits);
+					global::com.mysql.cj.x.protobuf.MysqlxSession.Reset.accessSetBitField0(reset, toBits);
 					onBuilt();
 					return reset;
 				}

@@ -92,13 +92,13 @@ namespace com.mysql.cj.x.protobuf
 				memoizedIsInitialized = -1;
 			}
 
-			internal static bool assignKeepOpen(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, bool value)
+			internal static bool accessSetKeepOpen(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, bool value)
 			{
 				message.keepOpen_ = value;
 				return value;
 			}
 
-			internal static int assignBitField(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, int value)
+			internal static int accessSetBitField0(global::com.mysql.cj.x.protobuf.MysqlxSession.Reset message, int value)
 			{
 				message.bitField0_ = value;
 				return value;
